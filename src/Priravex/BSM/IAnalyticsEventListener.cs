@@ -1,0 +1,10 @@
+namespace Priravex.BSM
+{
+	public interface IAnalyticsEventListener
+	{
+		/// <summary>
+		/// Same signature as IAnalyticsController.Init, so one public method satisfies both.
+		/// </summary>
+		void Init();
+	}
+}

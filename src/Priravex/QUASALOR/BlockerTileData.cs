@@ -1,0 +1,18 @@
+using Priravex.Common.Data;
+using System;
+using UnityEngine;
+
+namespace Priravex.QUASALOR
+{
+    [Serializable]
+    public class BlockerTileData : DBData, ICloneable
+    {
+        /// <summary>
+        /// Builds a new instance and copies only id.
+        /// </summary>
+        public object Clone()
+        {
+            return new BlockerTileData() { id = id };
+        }
+    }
+}

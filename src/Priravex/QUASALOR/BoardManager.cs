@@ -1,0 +1,6 @@
+namespace Priravex.QUASALOR
+{
+    public class BoardManager : Singleton<BoardManagerImpl>
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using Entitas;
+
+namespace Priravex.QUASALOR
+{
+    /// <summary>
+    /// Flag component with no data; only its presence on an entity matters.
+    /// </summary>
+    [Game]
+    public sealed class PowerUpTileComponent : IComponent
+    {
+    }
+}
