@@ -1,0 +1,7 @@
+// Replaces the Entitas library for this project: the mark of a component class.
+namespace Entitas
+{
+    public interface IComponent
+    {
+    }
+}
