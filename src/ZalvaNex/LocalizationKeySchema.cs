@@ -1,6 +1,5 @@
 using UnityEngine;
 using GameDBLibrary;
-using UnityEngine.UI;
 using Newtonsoft.Json;
 
 namespace ZalvaNex

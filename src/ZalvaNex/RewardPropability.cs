@@ -4,7 +4,6 @@ using GameDBLibrary;
 using TypeHelpers = GameDBHelpers.TypeHelpers;
 
 using UnityEngine;
-using UnityEngine.Purchasing;
 
 namespace ZalvaNex
 {

@@ -1,0 +1,9 @@
+namespace GameDBLibraryUnity
+{
+    /// <summary>
+    /// The Unity form maker the databases hand to WebRequestHelper.
+    /// </summary>
+    public class FormFactory
+    {
+    }
+}
