@@ -5,6 +5,11 @@ namespace UnityEngine
 {
     public static class Debug
     {
+        /// <summary>
+        /// True for a development build; the host or a test sets false for a release build.
+        /// </summary>
+        public static bool isDebugBuild { get; set; } = true;
+
         public static void Log(object message)
         {
             Console.Error.WriteLine(message);

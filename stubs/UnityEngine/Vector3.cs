@@ -18,6 +18,29 @@ namespace UnityEngine
 
         public static Vector3 zero { get { return new Vector3(0, 0, 0); } }
         public static Vector3 one { get { return new Vector3(1, 1, 1); } }
+        public static Vector3 right { get { return new Vector3(1, 0, 0); } }
+        public static Vector3 forward { get { return new Vector3(0, 0, 1); } }
+
+        public float magnitude { get { return (float)System.Math.Sqrt(x * x + y * y + z * z); } }
+
+        public Vector3 normalized
+        {
+            get
+            {
+                float m = magnitude;
+                return m > 1E-05f ? this / m : zero;
+            }
+        }
+
+        public static float Dot(Vector3 a, Vector3 b) { return a.x * b.x + a.y * b.y + a.z * b.z; }
+
+        /// <summary>
+        /// The direction bounced off the plane with the given normal.
+        /// </summary>
+        public static Vector3 Reflect(Vector3 inDirection, Vector3 inNormal)
+        {
+            return inDirection - 2f * Dot(inNormal, inDirection) * inNormal;
+        }
 
         public static Vector3 operator +(Vector3 a, Vector3 b) { return new Vector3(a.x + b.x, a.y + b.y, a.z + b.z); }
         public static Vector3 operator -(Vector3 a, Vector3 b) { return new Vector3(a.x - b.x, a.y - b.y, a.z - b.z); }

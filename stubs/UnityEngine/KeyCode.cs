@@ -1,0 +1,12 @@
+// Stand-in for UnityEngine.KeyCode (Unity engine): the keys the game reads.
+namespace UnityEngine
+{
+    public enum KeyCode
+    {
+        None,
+        A,
+        D,
+        S,
+        Escape
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for UnityEngine.Screen (Unity engine): the screen size in pixels, a phone's portrait screen unless the host sets another.
+namespace UnityEngine
+{
+    public static class Screen
+    {
+        public static int width { get; set; } = 1080;
+
+        public static int height { get; set; } = 1920;
+    }
+}
