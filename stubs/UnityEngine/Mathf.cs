@@ -12,5 +12,15 @@ namespace UnityEngine
         {
             return (float)Math.Round(f);
         }
+
+        public static float Min(float a, float b)
+        {
+            return a < b ? a : b;
+        }
+
+        public static int Max(int a, int b)
+        {
+            return a > b ? a : b;
+        }
     }
 }
