@@ -147,6 +147,10 @@ namespace UnityEngine
             {
                 clone.transform.SetParent(parent, false);
             }
+            else
+            {
+                clone.transform.position = sourceGo.transform.position;
+            }
             clone.Enter(PlayerLoop.ActiveSceneHandle);
             return (T)map[original];
         }
