@@ -21,10 +21,5 @@ namespace UnityEngine
                 }
             }
         }
-
-        public bool isActiveAndEnabled
-        {
-            get { return enabledQuiet && owner != null && owner.activeInHierarchy; }
-        }
     }
 }

@@ -1,6 +1,4 @@
 // Stand-in for UnityEngine.Component (Unity engine): a part attached to a GameObject, with the component lookups.
-using System;
-
 namespace UnityEngine
 {
     public class Component : Object
@@ -32,11 +30,6 @@ namespace UnityEngine
             return owner.GetComponent<T>();
         }
 
-        public Component GetComponent(Type type)
-        {
-            return owner.GetComponent(type);
-        }
-
         public T GetComponentInChildren<T>(bool includeInactive = false)
         {
             return owner.GetComponentInChildren<T>(includeInactive);
@@ -50,11 +43,6 @@ namespace UnityEngine
         public T GetComponentInParent<T>()
         {
             return owner.GetComponentInParent<T>();
-        }
-
-        public T[] GetComponentsInParent<T>(bool includeInactive = false)
-        {
-            return owner.GetComponentsInParent<T>(includeInactive);
         }
     }
 }

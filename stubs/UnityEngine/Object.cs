@@ -206,28 +206,16 @@ namespace UnityEngine
             }
         }
 
+        /// <summary>
+        /// The first T on an active object of the running scenes, or null.
+        /// </summary>
         public static T FindObjectOfType<T>() where T : Object
         {
-            return (T)FindObjectOfType(typeof(T));
-        }
-
-        public static Object FindObjectOfType(Type type)
-        {
-            foreach (var found in PlayerLoop.FindObjects(type))
-            {
-                return found;
-            }
-            return null;
-        }
-
-        public static T[] FindObjectsOfType<T>() where T : Object
-        {
-            var list = new List<T>();
             foreach (var found in PlayerLoop.FindObjects(typeof(T)))
             {
-                list.Add((T)found);
+                return (T)found;
             }
-            return list.ToArray();
+            return null;
         }
     }
 }

@@ -24,7 +24,7 @@ namespace UnityEngine
         public static void SetInt(string key, int value)
         {
             Values()[key] = value;
-            Save();
+            Write();
         }
 
         public static string GetString(string key, string defaultValue = "")
@@ -36,27 +36,19 @@ namespace UnityEngine
         public static void SetString(string key, string value)
         {
             Values()[key] = value;
-            Save();
+            Write();
         }
 
-        public static bool HasKey(string key)
-        {
-            return Values().ContainsKey(key);
-        }
-
-        public static void DeleteKey(string key)
-        {
-            Values().Remove(key);
-            Save();
-        }
-
+        /// <summary>
+        /// Host and tests: forgets every key.
+        /// </summary>
         public static void DeleteAll()
         {
             Values().Clear();
-            Save();
+            Write();
         }
 
-        public static void Save()
+        private static void Write()
         {
             var path = FilePath();
             Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));

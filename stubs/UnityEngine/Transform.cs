@@ -25,10 +25,9 @@ namespace UnityEngine
         public Transform parent
         {
             get { return parentTransform; }
-            set { SetParent(value); }
         }
 
-        public Transform root
+        internal Transform root
         {
             get { return parentTransform == null ? this : parentTransform.root; }
         }

@@ -1,13 +1,12 @@
 // Stand-in for UnityEngine.SceneManagement.SceneManager (Unity engine): scene switches without scene files.
-using System;
 using System.Collections.Generic;
 
 namespace UnityEngine.SceneManagement
 {
     /// <summary>
     /// A load completes at the start of the next frame: the active scene's objects end (all but
-    /// those kept by DontDestroyOnLoad), the new scene becomes active, and sceneLoaded is raised so
-    /// the host can create that scene's objects.
+    /// those kept by DontDestroyOnLoad) and the new scene becomes active; the host, seeing the new
+    /// active scene, creates that scene's objects.
     /// </summary>
     public static class SceneManager
     {
@@ -15,8 +14,6 @@ namespace UnityEngine.SceneManagement
 
         private static Scene active = new Scene(0);
         private static int pending = -1;
-
-        public static event Action<Scene, LoadSceneMode> sceneLoaded;
 
         public static Scene GetActiveScene()
         {
@@ -55,10 +52,6 @@ namespace UnityEngine.SceneManagement
                 }
             }
             active = scene;
-            if (sceneLoaded != null)
-            {
-                sceneLoaded(scene, LoadSceneMode.Single);
-            }
         }
 
         internal static void Reset()
