@@ -9,7 +9,7 @@ namespace Priravex.BSM
     {
         // Data field
         public bool     isMissionReward;
-        public int      rarity;
+        public RewardRarity rarity;
 
         public ProductRewardData() : base()
         {

@@ -1,0 +1,11 @@
+using System;
+
+namespace Priravex.BSM
+{
+    [Serializable]
+    public class PlayerSettingData
+    {
+        public bool musicEnabled;
+        public bool soundEnabled;
+    }
+}
