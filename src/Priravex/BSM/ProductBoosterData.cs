@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using Priravex;
 using Priravex.QUASALOR;
-using Priravex.Utility;
 
 namespace Priravex.BSM
 {

@@ -3,7 +3,6 @@ using UnityEngine;
 using Priravex;
 using Priravex.QUASALOR;
 using Priravex.BSM.Editor;
-using Priravex.Utility;
 
 namespace Priravex.BSM
 {
