@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when active is set on the entity.
+/// </summary>
+[Game]
+public sealed class ActiveListenerComponent : IComponent {
+    public List<IActiveListener> value;
+}

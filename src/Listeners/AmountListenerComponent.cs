@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when amount is set on the entity.
+/// </summary>
+[Game]
+public sealed class AmountListenerComponent : IComponent {
+    public List<IAmountListener> value;
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when big match is set on the entity.
+/// </summary>
+[Game]
+public sealed class BigMatchListenerComponent : IComponent {
+    public List<IBigMatchListener> value;
+}

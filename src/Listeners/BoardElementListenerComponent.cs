@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when board element is set on the entity.
+/// </summary>
+[Game]
+public sealed class BoardElementListenerComponent : IComponent {
+    public List<IBoardElementListener> value;
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when board element is removed from the entity.
+/// </summary>
+[Game]
+public sealed class BoardElementRemovedListenerComponent : IComponent {
+    public List<IBoardElementRemovedListener> value;
+}

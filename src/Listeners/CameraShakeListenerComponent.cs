@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when camera shake is set on the entity.
+/// </summary>
+[Game]
+public sealed class CameraShakeListenerComponent : IComponent {
+    public List<ICameraShakeListener> value;
+}

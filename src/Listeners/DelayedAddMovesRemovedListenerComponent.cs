@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when delayed add moves is removed from the entity.
+/// </summary>
+[Game]
+public sealed class DelayedAddMovesRemovedListenerComponent : IComponent {
+    public List<IDelayedAddMovesRemovedListener> value;
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when empty is set on the entity.
+/// </summary>
+[Game]
+public sealed class EmptyListenerComponent : IComponent {
+    public List<IEmptyListener> value;
+}

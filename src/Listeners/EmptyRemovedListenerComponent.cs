@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when empty is removed from the entity.
+/// </summary>
+[Game]
+public sealed class EmptyRemovedListenerComponent : IComponent {
+    public List<IEmptyRemovedListener> value;
+}

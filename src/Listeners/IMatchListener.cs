@@ -1,0 +1,6 @@
+/// <summary>
+/// Told when match is set on an entity.
+/// </summary>
+public interface IMatchListener {
+    void OnMatch(GameEntity entity);
+}

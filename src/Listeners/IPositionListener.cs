@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Told when position is set on an entity.
+/// </summary>
+public interface IPositionListener {
+    void OnPosition(GameEntity entity, Vector3 value);
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Told when rebound is set on an entity.
+/// </summary>
+public interface IReboundListener {
+    void OnRebound(GameEntity entity, float amplitude, Vector3 direction, int range, float time, bool source);
+}

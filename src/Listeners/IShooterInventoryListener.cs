@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+
+/// <summary>
+/// Told when shooter inventory is set on an entity.
+/// </summary>
+public interface IShooterInventoryListener {
+    void OnShooterInventory(GameEntity entity, List<GameEntity> inventory);
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Told when show booster is set on an entity.
+/// </summary>
+public interface IShowBoosterListener {
+    void OnShowBooster(GameEntity entity);
+}

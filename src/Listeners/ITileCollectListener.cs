@@ -1,0 +1,6 @@
+/// <summary>
+/// Told when tile collect is set on an entity.
+/// </summary>
+public interface ITileCollectListener {
+    void OnTileCollect(GameEntity entity, GameEntity tileEntity, GameEntity collectorEntity, bool perfectCollect);
+}

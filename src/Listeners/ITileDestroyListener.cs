@@ -1,0 +1,6 @@
+/// <summary>
+/// Told when tile destroy is set on an entity.
+/// </summary>
+public interface ITileDestroyListener {
+    void OnTileDestroy(GameEntity entity, GameEntity tileEntity, bool withEffect);
+}

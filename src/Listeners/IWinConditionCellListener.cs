@@ -1,0 +1,6 @@
+/// <summary>
+/// Told when win condition cell is set on an entity.
+/// </summary>
+public interface IWinConditionCellListener {
+    void OnWinConditionCell(GameEntity entity);
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when landed is set on the entity.
+/// </summary>
+[Game]
+public sealed class LandedListenerComponent : IComponent {
+    public List<ILandedListener> value;
+}

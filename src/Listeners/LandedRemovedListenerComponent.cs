@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when landed is removed from the entity.
+/// </summary>
+[Game]
+public sealed class LandedRemovedListenerComponent : IComponent {
+    public List<ILandedRemovedListener> value;
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when layer destroyed is set on the entity.
+/// </summary>
+[Game]
+public sealed class LayerDestroyedListenerComponent : IComponent {
+    public List<ILayerDestroyedListener> value;
+}

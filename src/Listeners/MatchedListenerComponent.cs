@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when matched is set on the entity.
+/// </summary>
+[Game]
+public sealed class MatchedListenerComponent : IComponent {
+    public List<IMatchedListener> value;
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when movable is set on the entity.
+/// </summary>
+[Game]
+public sealed class MovableListenerComponent : IComponent {
+    public List<IMovableListener> value;
+}

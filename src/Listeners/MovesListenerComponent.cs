@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when moves is set on the entity.
+/// </summary>
+[GameState]
+public sealed class MovesListenerComponent : IComponent {
+    public List<IMovesListener> value;
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when nearby matched is set on the entity.
+/// </summary>
+[Game]
+public sealed class NearbyMatchedListenerComponent : IComponent {
+    public List<INearbyMatchedListener> value;
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when nearby matched is removed from the entity.
+/// </summary>
+[Game]
+public sealed class NearbyMatchedRemovedListenerComponent : IComponent {
+    public List<INearbyMatchedRemovedListener> value;
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when party time is removed from the entity.
+/// </summary>
+[Game]
+public sealed class PartyTimeRemovedListenerComponent : IComponent {
+    public List<IPartyTimeRemovedListener> value;
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when position is set on the entity.
+/// </summary>
+[Game]
+public sealed class PositionListenerComponent : IComponent {
+    public List<IPositionListener> value;
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when power up activate is set on the entity.
+/// </summary>
+[Game]
+public sealed class PowerUpActivateListenerComponent : IComponent {
+    public List<IPowerUpActivateListener> value;
+}

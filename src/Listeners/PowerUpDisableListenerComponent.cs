@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when power up disable is set on the entity.
+/// </summary>
+[Game]
+public sealed class PowerUpDisableListenerComponent : IComponent {
+    public List<IPowerUpDisableListener> value;
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when rebound is removed from the entity.
+/// </summary>
+[Game]
+public sealed class ReboundRemovedListenerComponent : IComponent {
+    public List<IReboundRemovedListener> value;
+}

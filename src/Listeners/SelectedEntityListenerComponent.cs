@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when selected entity is set on the entity.
+/// </summary>
+[Game]
+public sealed class SelectedEntityListenerComponent : IComponent {
+    public List<ISelectedEntityListener> value;
+}

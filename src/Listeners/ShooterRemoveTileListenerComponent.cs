@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when shooter remove tile is set on the entity.
+/// </summary>
+[Game]
+public sealed class ShooterRemoveTileListenerComponent : IComponent {
+    public List<IShooterRemoveTileListener> value;
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when shooter shoot is set on the entity.
+/// </summary>
+[Game]
+public sealed class ShooterShootListenerComponent : IComponent {
+    public List<IShooterShootListener> value;
+}

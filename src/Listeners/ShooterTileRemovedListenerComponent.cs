@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when shooter tile is removed from the entity.
+/// </summary>
+[Game]
+public sealed class ShooterTileRemovedListenerComponent : IComponent {
+    public List<IShooterTileRemovedListener> value;
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when show booster is set on the entity.
+/// </summary>
+[Game]
+public sealed class ShowBoosterListenerComponent : IComponent {
+    public List<IShowBoosterListener> value;
+}

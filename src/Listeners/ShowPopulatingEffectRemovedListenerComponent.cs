@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when show populating effect is removed from the entity.
+/// </summary>
+[Game]
+public sealed class ShowPopulatingEffectRemovedListenerComponent : IComponent {
+    public List<IShowPopulatingEffectRemovedListener> value;
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when source is set on the entity.
+/// </summary>
+[Game]
+public sealed class SourceListenerComponent : IComponent {
+    public List<ISourceListener> value;
+}

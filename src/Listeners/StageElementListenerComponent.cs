@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when stage element is set on the entity.
+/// </summary>
+[Game]
+public sealed class StageElementListenerComponent : IComponent {
+    public List<IStageElementListener> value;
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when sync is removed from the entity.
+/// </summary>
+[Game]
+public sealed class SyncRemovedListenerComponent : IComponent {
+    public List<ISyncRemovedListener> value;
+}

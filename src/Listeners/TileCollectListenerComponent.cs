@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when tile collect is set on the entity.
+/// </summary>
+[Game]
+public sealed class TileCollectListenerComponent : IComponent {
+    public List<ITileCollectListener> value;
+}

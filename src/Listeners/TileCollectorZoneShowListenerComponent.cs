@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when tile collector zone show is set on the entity.
+/// </summary>
+[Game]
+public sealed class TileCollectorZoneShowListenerComponent : IComponent {
+    public List<ITileCollectorZoneShowListener> value;
+}

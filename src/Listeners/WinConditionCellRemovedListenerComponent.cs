@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when win condition cell is removed from the entity.
+/// </summary>
+[Game]
+public sealed class WinConditionCellRemovedListenerComponent : IComponent {
+    public List<IWinConditionCellRemovedListener> value;
+}

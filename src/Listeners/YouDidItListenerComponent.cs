@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Entitas;
+
+/// <summary>
+/// Listeners told when you did it is set on the entity.
+/// </summary>
+[Game]
+public sealed class YouDidItListenerComponent : IComponent {
+    public List<IYouDidItListener> value;
+}

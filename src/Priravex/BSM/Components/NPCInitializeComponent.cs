@@ -1,0 +1,14 @@
+using Entitas;
+using UnityEngine;
+
+namespace Priravex.BSM
+{
+    /// <summary>
+    /// Npc initialize: position.
+    /// </summary>
+    [MetaGame]
+    public sealed class NPCInitializeComponent : IComponent
+    {
+        public Vector3 position;
+    }
+}

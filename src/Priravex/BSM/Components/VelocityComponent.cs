@@ -1,0 +1,13 @@
+using Entitas;
+
+namespace Priravex.BSM
+{
+    /// <summary>
+    /// Velocity: value.
+    /// </summary>
+    [MetaGame]
+    public sealed class VelocityComponent : IComponent
+    {
+        public float value;
+    }
+}

@@ -1,0 +1,13 @@
+using Entitas;
+
+namespace Priravex.QUASALOR
+{
+    /// <summary>
+    /// Ai tile nearby matched: sourceId.
+    /// </summary>
+    [Game]
+    public sealed class AITileNearbyMatchedComponent : IComponent
+    {
+        public string sourceId;
+    }
+}

@@ -1,0 +1,13 @@
+using Entitas;
+
+namespace Priravex.QUASALOR
+{
+    /// <summary>
+    /// Asset: name.
+    /// </summary>
+    [Game]
+    public sealed class AssetComponent : IComponent
+    {
+        public string name;
+    }
+}

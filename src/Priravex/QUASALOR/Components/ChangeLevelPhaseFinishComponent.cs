@@ -1,0 +1,12 @@
+using Entitas;
+
+namespace Priravex.QUASALOR
+{
+    /// <summary>
+    /// Flag: change level phase finish. It carries no data.
+    /// </summary>
+    [MetaGame]
+    public sealed class ChangeLevelPhaseFinishComponent : IComponent
+    {
+    }
+}

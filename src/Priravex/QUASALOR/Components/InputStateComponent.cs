@@ -1,0 +1,14 @@
+using Entitas;
+using Entitas.CodeGeneration.Attributes;
+
+namespace Priravex.QUASALOR
+{
+    /// <summary>
+    /// Input state: enabled.
+    /// </summary>
+    [GameState, Unique]
+    public sealed class InputStateComponent : IComponent
+    {
+        public bool enabled;
+    }
+}
