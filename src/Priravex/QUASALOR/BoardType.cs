@@ -1,0 +1,10 @@
+namespace Priravex.QUASALOR
+{
+	/// <summary>
+	/// Kind of board; BoardConfigData starts with Normal.
+	/// </summary>
+	public enum BoardType
+	{
+		Normal
+	}
+}

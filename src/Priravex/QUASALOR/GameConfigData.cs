@@ -1,0 +1,15 @@
+using System;
+
+namespace Priravex.QUASALOR
+{
+	/// <summary>
+	/// Game settings read by the gameplay code, kept in the GameConfig component.
+	/// </summary>
+	[Serializable]
+	public class GameConfigData
+	{
+		public float aiDeadZone;
+		public float aimRayDistance;
+		public float shooterDetectorRadious;
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Priravex.QUASALOR
+{
+	/// <summary>
+	/// Stage shown by a view.
+	/// </summary>
+	[Serializable]
+	public class GameStage
+	{
+	}
+}
