@@ -1,5 +1,4 @@
 using Priravex.Common.Data;
-using Priravex.Common.Editor;
 using System;
 using UnityEngine;
 using Priravex.QUASALOR.Editor;
