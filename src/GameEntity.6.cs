@@ -3,6 +3,8 @@
 /// </summary>
 public sealed partial class GameEntity {
 
+    static readonly Priravex.QUASALOR.MimeticV2TileComponent mimeticV2TileComponent = new Priravex.QUASALOR.MimeticV2TileComponent();
+
     public void AddBoardMove(GameEntity newBoard, bool newIsTraveling) {
         var index = 56;
         var component = CreateComponent<Priravex.QUASALOR.BoardMoveComponent>(index);
@@ -308,6 +310,25 @@ public sealed partial class GameEntity {
         var component = CreateComponent<Priravex.QUASALOR.EffectServiceComponent>(index);
         component.instance = newInstance;
         ReplaceComponent(index, component);
+    }
+
+    public bool isEmpty {
+        get { return HasComponent(136); }
+        set {
+            if (value != isEmpty) {
+                var index = 136;
+                if (value) {
+                    var componentPool = GetComponentPool(index);
+                    var component = componentPool.Count > 0
+                            ? componentPool.Pop()
+                            : emptyComponent;
+
+                    AddComponent(index, component);
+                } else {
+                    RemoveComponent(index);
+                }
+            }
+        }
     }
 
     public bool isExplosiveTile {
@@ -656,6 +677,25 @@ public sealed partial class GameEntity {
                     var component = componentPool.Count > 0
                             ? componentPool.Pop()
                             : mimeticTileComponent;
+
+                    AddComponent(index, component);
+                } else {
+                    RemoveComponent(index);
+                }
+            }
+        }
+    }
+
+    public bool isMimeticV2Tile {
+        get { return HasComponent(199); }
+        set {
+            if (value != isMimeticV2Tile) {
+                var index = 199;
+                if (value) {
+                    var componentPool = GetComponentPool(index);
+                    var component = componentPool.Count > 0
+                            ? componentPool.Pop()
+                            : mimeticV2TileComponent;
 
                     AddComponent(index, component);
                 } else {
