@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Entitas;
 
 /// <summary>
-/// Listeners told when board element is removed from the entity.
+/// Listeners told when board element is removed from a game entity.
 /// </summary>
 [Game]
 public sealed class BoardElementRemovedListenerComponent : IComponent {

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Entitas;
 
 /// <summary>
-/// Listeners told when game state activated is set on the entity.
+/// Listeners told when activated is set on a game state entity.
 /// </summary>
 [GameState]
 public sealed class GameStateActivatedListenerComponent : IComponent {

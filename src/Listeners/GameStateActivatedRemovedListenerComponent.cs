@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Entitas;
 
 /// <summary>
-/// Listeners told when game state activated is removed from the entity.
+/// Listeners told when activated is removed from a game state entity.
 /// </summary>
 [GameState]
 public sealed class GameStateActivatedRemovedListenerComponent : IComponent {

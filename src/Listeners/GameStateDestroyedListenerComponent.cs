@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Entitas;
 
 /// <summary>
-/// Listeners told when game state destroyed is set on the entity.
+/// Listeners told when destroyed is set on a game state entity.
 /// </summary>
 [GameState]
 public sealed class GameStateDestroyedListenerComponent : IComponent {

@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when active is set on an entity.
+/// Told when active is set on a game entity.
 /// </summary>
 public interface IActiveListener {
     void OnActive(GameEntity entity);

@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when active is removed from an entity.
+/// Told when active is removed from a game entity.
 /// </summary>
 public interface IActiveRemovedListener {
     void OnActiveRemoved(GameEntity entity);

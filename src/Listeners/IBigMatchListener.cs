@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when big match is set on an entity.
+/// Told when big match is set on a game entity.
 /// </summary>
 public interface IBigMatchListener {
     void OnBigMatch(GameEntity entity);

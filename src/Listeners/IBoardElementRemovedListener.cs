@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when board element is removed from an entity.
+/// Told when board element is removed from a game entity.
 /// </summary>
 public interface IBoardElementRemovedListener {
     void OnBoardElementRemoved(GameEntity entity);

@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when current visible row is set on an entity.
+/// Told when current visible row is set on a game entity.
 /// </summary>
 public interface ICurrentVisibleRowListener {
     void OnCurrentVisibleRow(GameEntity entity, int value);

@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when damaged is set on an entity.
+/// Told when damaged is set on a game entity.
 /// </summary>
 public interface IDamagedListener {
     void OnDamaged(GameEntity entity);

@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when damaged is removed from an entity.
+/// Told when damaged is removed from a game entity.
 /// </summary>
 public interface IDamagedRemovedListener {
     void OnDamagedRemoved(GameEntity entity);

@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when empty is set on an entity.
+/// Told when empty is set on a game entity.
 /// </summary>
 public interface IEmptyListener {
     void OnEmpty(GameEntity entity);

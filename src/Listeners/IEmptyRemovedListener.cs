@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when empty is removed from an entity.
+/// Told when empty is removed from a game entity.
 /// </summary>
 public interface IEmptyRemovedListener {
     void OnEmptyRemoved(GameEntity entity);

@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when activated is set on an entity.
+/// Told when activated is set on a game entity.
 /// </summary>
 public interface IGameActivatedListener {
     void OnActivated(GameEntity entity);

@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when activated is removed from an entity.
+/// Told when activated is removed from a game entity.
 /// </summary>
 public interface IGameActivatedRemovedListener {
     void OnActivatedRemoved(GameEntity entity);

@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when destroyed is set on an entity.
+/// Told when destroyed is set on a game entity.
 /// </summary>
 public interface IGameDestroyedListener {
     void OnDestroyed(GameEntity entity);

@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when activated is removed from an entity.
+/// Told when activated is removed from a game state entity.
 /// </summary>
 public interface IGameStateActivatedRemovedListener {
     void OnActivatedRemoved(GameStateEntity entity);

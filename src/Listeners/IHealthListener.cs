@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when health is set on an entity.
+/// Told when health is set on a game entity.
 /// </summary>
 public interface IHealthListener {
     void OnHealth(GameEntity entity);

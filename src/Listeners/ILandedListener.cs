@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when landed is set on an entity.
+/// Told when landed is set on a game entity.
 /// </summary>
 public interface ILandedListener {
     void OnLanded(GameEntity entity);

@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when landed is removed from an entity.
+/// Told when landed is removed from a game entity.
 /// </summary>
 public interface ILandedRemovedListener {
     void OnLandedRemoved(GameEntity entity);

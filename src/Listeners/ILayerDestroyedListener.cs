@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when layer destroyed is set on an entity.
+/// Told when layer destroyed is set on a game entity.
 /// </summary>
 public interface ILayerDestroyedListener {
     void OnLayerDestroyed(GameEntity entity);

@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when lose condition update is set on an entity.
+/// Told when lose condition update is set on a game entity.
 /// </summary>
 public interface ILoseConditionUpdateListener {
     void OnLoseConditionUpdate(GameEntity entity);

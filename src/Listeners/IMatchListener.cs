@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when match is set on an entity.
+/// Told when match is set on a game entity.
 /// </summary>
 public interface IMatchListener {
     void OnMatch(GameEntity entity);

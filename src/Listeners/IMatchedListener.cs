@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when matched is set on an entity.
+/// Told when matched is set on a game entity.
 /// </summary>
 public interface IMatchedListener {
     void OnMatched(GameEntity entity);

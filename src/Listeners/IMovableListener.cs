@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when movable is set on an entity.
+/// Told when movable is set on a game entity.
 /// </summary>
 public interface IMovableListener {
     void OnMovable(GameEntity entity);

@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when nearby matched is removed from an entity.
+/// Told when nearby matched is removed from a game entity.
 /// </summary>
 public interface INearbyMatchedRemovedListener {
     void OnNearbyMatchedRemoved(GameEntity entity);

@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when party time is removed from an entity.
+/// Told when party time is removed from a game entity.
 /// </summary>
 public interface IPartyTimeRemovedListener {
     void OnPartyTimeRemoved(GameEntity entity);

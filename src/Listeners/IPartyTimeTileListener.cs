@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when party time tile is set on an entity.
+/// Told when party time tile is set on a game entity.
 /// </summary>
 public interface IPartyTimeTileListener {
     void OnPartyTimeTile(GameEntity entity);

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Told when position is set on an entity.
+/// Told when position is set on a game entity.
 /// </summary>
 public interface IPositionListener {
     void OnPosition(GameEntity entity, Vector3 value);

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Told when rebound is set on an entity.
+/// Told when rebound is set on a game entity.
 /// </summary>
 public interface IReboundListener {
     void OnRebound(GameEntity entity, float amplitude, Vector3 direction, int range, float time, bool source);

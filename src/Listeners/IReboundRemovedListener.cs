@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when rebound is removed from an entity.
+/// Told when rebound is removed from a game entity.
 /// </summary>
 public interface IReboundRemovedListener {
     void OnReboundRemoved(GameEntity entity);

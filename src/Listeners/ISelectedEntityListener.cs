@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when selected entity is set on an entity.
+/// Told when selected entity is set on a game entity.
 /// </summary>
 public interface ISelectedEntityListener {
     void OnSelectedEntity(GameEntity entity, GameEntity e);

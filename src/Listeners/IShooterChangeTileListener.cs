@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when shooter change tile is set on an entity.
+/// Told when shooter change tile is set on a game entity.
 /// </summary>
 public interface IShooterChangeTileListener {
     void OnShooterChangeTile(GameEntity entity);

@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when shooter remove tile is set on an entity.
+/// Told when shooter remove tile is set on a game entity.
 /// </summary>
 public interface IShooterRemoveTileListener {
     void OnShooterRemoveTile(GameEntity entity);

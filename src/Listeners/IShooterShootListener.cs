@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when shooter shoot is set on an entity.
+/// Told when shooter shoot is set on a game entity.
 /// </summary>
 public interface IShooterShootListener {
     void OnShooterShoot(GameEntity entity);

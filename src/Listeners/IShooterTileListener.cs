@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when shooter tile is set on an entity.
+/// Told when shooter tile is set on a game entity.
 /// </summary>
 public interface IShooterTileListener {
     void OnShooterTile(GameEntity entity);

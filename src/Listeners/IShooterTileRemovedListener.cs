@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when shooter tile is removed from an entity.
+/// Told when shooter tile is removed from a game entity.
 /// </summary>
 public interface IShooterTileRemovedListener {
     void OnShooterTileRemoved(GameEntity entity);

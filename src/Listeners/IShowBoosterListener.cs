@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when show booster is set on an entity.
+/// Told when show booster is set on a game entity.
 /// </summary>
 public interface IShowBoosterListener {
     void OnShowBooster(GameEntity entity);

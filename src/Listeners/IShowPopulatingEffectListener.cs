@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when show populating effect is set on an entity.
+/// Told when show populating effect is set on a game entity.
 /// </summary>
 public interface IShowPopulatingEffectListener {
     void OnShowPopulatingEffect(GameEntity entity);

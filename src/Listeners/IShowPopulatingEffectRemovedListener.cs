@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when show populating effect is removed from an entity.
+/// Told when show populating effect is removed from a game entity.
 /// </summary>
 public interface IShowPopulatingEffectRemovedListener {
     void OnShowPopulatingEffectRemoved(GameEntity entity);

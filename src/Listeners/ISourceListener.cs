@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when source is set on an entity.
+/// Told when source is set on a game entity.
 /// </summary>
 public interface ISourceListener {
     void OnSource(GameEntity entity);

@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when stage element is set on an entity.
+/// Told when stage element is set on a game entity.
 /// </summary>
 public interface IStageElementListener {
     void OnStageElement(GameEntity entity);

@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when sync is removed from an entity.
+/// Told when sync is removed from a game entity.
 /// </summary>
 public interface ISyncRemovedListener {
     void OnSyncRemoved(GameEntity entity);

@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when tile collect is set on an entity.
+/// Told when tile collect is set on a game entity.
 /// </summary>
 public interface ITileCollectListener {
     void OnTileCollect(GameEntity entity, GameEntity tileEntity, GameEntity collectorEntity, bool perfectCollect);

@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when tile collector zone show is set on an entity.
+/// Told when tile collector zone show is set on a game entity.
 /// </summary>
 public interface ITileCollectorZoneShowListener {
     void OnTileCollectorZoneShow(GameEntity entity);

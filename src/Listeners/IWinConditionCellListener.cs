@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when win condition cell is set on an entity.
+/// Told when win condition cell is set on a game entity.
 /// </summary>
 public interface IWinConditionCellListener {
     void OnWinConditionCell(GameEntity entity);

@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when win condition cell is removed from an entity.
+/// Told when win condition cell is removed from a game entity.
 /// </summary>
 public interface IWinConditionCellRemovedListener {
     void OnWinConditionCellRemoved(GameEntity entity);

@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when win condition update is set on an entity.
+/// Told when win condition update is set on a game entity.
 /// </summary>
 public interface IWinConditionUpdateListener {
     void OnWinConditionUpdate(GameEntity entity, GameEntity winConditionEntity, int amount);

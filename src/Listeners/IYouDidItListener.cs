@@ -1,5 +1,5 @@
 /// <summary>
-/// Told when you did it is set on an entity.
+/// Told when you did it is set on a game entity.
 /// </summary>
 public interface IYouDidItListener {
     void OnYouDidIt(GameEntity entity);

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Entitas;
 
 /// <summary>
-/// Listeners told when tile collector zone show is set on the entity.
+/// Listeners told when tile collector zone show is set on a game entity.
 /// </summary>
 [Game]
 public sealed class TileCollectorZoneShowListenerComponent : IComponent {

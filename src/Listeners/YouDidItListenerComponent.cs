@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Entitas;
 
 /// <summary>
-/// Listeners told when you did it is set on the entity.
+/// Listeners told when you did it is set on a game entity.
 /// </summary>
 [Game]
 public sealed class YouDidItListenerComponent : IComponent {

@@ -4,7 +4,7 @@ using UnityEngine;
 namespace Priravex.BSM
 {
     /// <summary>
-    /// Npc initialize: position.
+    /// NPC initialize: position.
     /// </summary>
     [MetaGame]
     public sealed class NPCInitializeComponent : IComponent

@@ -4,7 +4,7 @@ using UnityEngine;
 namespace Priravex.BSM
 {
     /// <summary>
-    /// Npc move: velocity, target.
+    /// NPC move: velocity, target.
     /// </summary>
     [MetaGame]
     public sealed class NPCMoveComponent : IComponent

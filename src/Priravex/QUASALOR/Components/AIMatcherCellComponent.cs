@@ -3,7 +3,7 @@ using Entitas;
 namespace Priravex.QUASALOR
 {
     /// <summary>
-    /// Ai matcher cell: matcher.
+    /// AI matcher cell: matcher.
     /// </summary>
     [Game]
     public sealed class AIMatcherCellComponent : IComponent

@@ -4,7 +4,7 @@ using Entitas;
 namespace Priravex.QUASALOR
 {
     /// <summary>
-    /// Ai simulated mimetic colors: colors.
+    /// AI simulated mimetic colors: colors.
     /// </summary>
     [Game]
     public sealed class AISimulatedMimeticColorsComponent : IComponent

@@ -3,7 +3,7 @@ using Entitas;
 namespace Priravex.QUASALOR
 {
     /// <summary>
-    /// Ai tile isolated matched: sourceId.
+    /// AI tile isolated matched: sourceId.
     /// </summary>
     [Game]
     public sealed class AITileIsolatedMatchedComponent : IComponent

@@ -3,7 +3,7 @@ using Entitas;
 namespace Priravex.QUASALOR
 {
     /// <summary>
-    /// Ai tile matched: sourceId.
+    /// AI tile matched: sourceId.
     /// </summary>
     [Game]
     public sealed class AITileMatchedComponent : IComponent

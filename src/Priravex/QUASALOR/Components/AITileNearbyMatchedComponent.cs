@@ -3,7 +3,7 @@ using Entitas;
 namespace Priravex.QUASALOR
 {
     /// <summary>
-    /// Ai tile nearby matched: sourceId.
+    /// AI tile nearby matched: sourceId.
     /// </summary>
     [Game]
     public sealed class AITileNearbyMatchedComponent : IComponent

@@ -3,7 +3,8 @@ using Entitas;
 namespace Priravex.QUASALOR
 {
     /// <summary>
-    /// Collect tiles win condition: in the lookup with no accessors generated; no code reads fields on it.
+    /// Collect tiles win condition: in the lookup with no accessors generated; no code reads fields
+    /// on it.
     /// </summary>
     [Game]
     public sealed class CollectTilesWinConditionComponent : IComponent

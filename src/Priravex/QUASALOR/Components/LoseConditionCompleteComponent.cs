@@ -3,7 +3,8 @@ using Entitas;
 namespace Priravex.QUASALOR
 {
     /// <summary>
-    /// Lose condition complete: in the lookup with no accessors generated; no code reads fields on it.
+    /// Lose condition complete: in the lookup with no accessors generated; no code reads fields on
+    /// it.
     /// </summary>
     [Game]
     public sealed class LoseConditionCompleteComponent : IComponent

@@ -5,7 +5,8 @@ using Entitas.CodeGeneration.Attributes;
 namespace Priravex.QUASALOR
 {
     /// <summary>
-    /// Shooter: instance, aimId, maxBalls, minBalls, totalMoves, minAimAngle, soundConfig, tilesProbability.
+    /// Shooter: instance, aimId, maxBalls, minBalls, totalMoves, minAimAngle, soundConfig,
+    /// tilesProbability.
     /// </summary>
     [Game, Unique]
     public sealed class ShooterComponent : IComponent

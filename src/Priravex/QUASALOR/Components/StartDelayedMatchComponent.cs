@@ -3,7 +3,8 @@ using Entitas;
 namespace Priravex.QUASALOR
 {
     /// <summary>
-    /// Start delayed match: source, destroySourceTile, removeDetachableFromAllTilesAffected, findSecondaryMatches, ignoreMatchesCount, delay, triggerNearbyMatches, damageBySourceConfig.
+    /// Start delayed match: source, destroySourceTile, removeDetachableFromAllTilesAffected,
+    /// findSecondaryMatches, ignoreMatchesCount, delay, triggerNearbyMatches, damageBySourceConfig.
     /// </summary>
     [Game]
     public sealed class StartDelayedMatchComponent : IComponent

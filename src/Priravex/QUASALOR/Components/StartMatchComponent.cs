@@ -3,7 +3,8 @@ using Entitas;
 namespace Priravex.QUASALOR
 {
     /// <summary>
-    /// Start match: source, destroySourceTile, removeDetachableFromAllTilesAffected, findSecondaryMatches, ignoreMatchesCount, triggerNearbyMatches, damageBySourceConfig.
+    /// Start match: source, destroySourceTile, removeDetachableFromAllTilesAffected,
+    /// findSecondaryMatches, ignoreMatchesCount, triggerNearbyMatches, damageBySourceConfig.
     /// </summary>
     [Game]
     public sealed class StartMatchComponent : IComponent

@@ -5,7 +5,8 @@ using Entitas.CodeGeneration.Attributes;
 namespace Priravex.QUASALOR
 {
     /// <summary>
-    /// Stats: totalBubblesCauldron, totalBubblesExploded, totalBubblesSimple, usedMoves, totalBubblesFallen, startAimingTime, endAimigTime, shootType, tilesDestoyed, layersDestoyed.
+    /// Stats: totalBubblesCauldron, totalBubblesExploded, totalBubblesSimple, usedMoves,
+    /// totalBubblesFallen, startAimingTime, endAimigTime, shootType, tilesDestoyed, layersDestoyed.
     /// </summary>
     [GameState, Unique]
     public sealed class StatsComponent : IComponent

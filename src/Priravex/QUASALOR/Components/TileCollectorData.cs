@@ -4,7 +4,8 @@ using Entitas;
 namespace Priravex.QUASALOR
 {
     /// <summary>
-    /// Tile collector data: defaultTileTypes, defaultTileColors, doublePointTileTypes, doublePointTileColors, points, isTileDestroyer, animationData, resourcePath, id.
+    /// Tile collector data: defaultTileTypes, defaultTileColors, doublePointTileTypes,
+    /// doublePointTileColors, points, isTileDestroyer, animationData, resourcePath, id.
     /// </summary>
     [Game]
     public sealed class TileCollectorData : IComponent

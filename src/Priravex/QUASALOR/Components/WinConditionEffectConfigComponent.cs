@@ -4,7 +4,8 @@ using Entitas;
 namespace Priravex.QUASALOR
 {
     /// <summary>
-    /// Win condition effect config: winConditionId, stepEffectIds, completedEffectId, initializeEffectId, initializeCellEffectId.
+    /// Win condition effect config: winConditionId, stepEffectIds, completedEffectId,
+    /// initializeEffectId, initializeCellEffectId.
     /// </summary>
     [Game]
     public sealed class WinConditionEffectConfigComponent : IComponent
