@@ -1,9 +1,8 @@
 /// <summary>
-/// Members that GameContext, the I*Entity interfaces and the code under Priravex call and the other parts do not hold.
+/// Members that GameContext, the I*Entity interfaces and the code under Priravex call, which the
+/// other parts do not hold.
 /// </summary>
 public sealed partial class GameEntity {
-
-    static readonly Priravex.QUASALOR.MimeticV2TileComponent mimeticV2TileComponent = new Priravex.QUASALOR.MimeticV2TileComponent();
 
     public void AddBoardMove(GameEntity newBoard, bool newIsTraveling) {
         var index = 56;
