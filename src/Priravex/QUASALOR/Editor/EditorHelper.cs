@@ -13,6 +13,11 @@ namespace Priravex.QUASALOR.Editor
             return GetGameDB().TierTable.GetRows().Keys.ToArray();
         }
 
+        public static string[] getDirections()
+        {
+            return GetGameDB().DirectionTable.GetRows().Keys.ToArray();
+        }
+
         private static ZalvaNex.GameDB GetGameDB()
         {
             Singleton<DataManagerImpl>.instance.Init();
