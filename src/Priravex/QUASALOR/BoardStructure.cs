@@ -1,0 +1,7 @@
+namespace Priravex.QUASALOR
+{
+	public enum BoardStructure
+	{
+		Default
+	}
+}
