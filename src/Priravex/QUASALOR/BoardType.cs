@@ -1,5 +1,8 @@
 namespace Priravex.QUASALOR
 {
+	/// <summary>
+	/// Kind of board; BoardConfigData starts with Normal.
+	/// </summary>
 	public enum BoardType
 	{
 		Normal

@@ -3,7 +3,7 @@ using UnityEngine;
 namespace Priravex.QUASALOR
 {
 	/// <summary>
-	/// What a physics cast hit: the view it struck, where, and the surface normal there.
+	/// What a cast through IPhysicsService hit: the view, the hit point and the surface normal there.
 	/// </summary>
 	public class PhysicsRaycastHit
 	{
