@@ -2,6 +2,7 @@ using System.Collections.Generic;
 
 using Priravex.BSM;
 using Priravex.Common;
+using Priravex.QUASALOR;
 using ZalvaNex;
 
 namespace Priravex
@@ -90,6 +91,28 @@ namespace Priravex
                 cellData.resourcePath = cell.resourcePathVal;
             }
             return cellData;
+        }
+
+        /// <summary>
+        /// Null when no GameConfig row of the rules database has the id.
+        /// </summary>
+        public GameConfigData GetGameConfigData(string id)
+        {
+            GameConfigData gameConfigData = null;
+            ZalvaNexLogic.GameConfig gameConfig = null;
+            if (LogicDB.GameConfigTable.TryGetByKey(id, out gameConfig))
+            {
+                gameConfigData = new GameConfigData();
+                gameConfigData.aiDeadZone = gameConfig.aiDeadZoneVal;
+                gameConfigData.aimRayDistance = gameConfig.AimRayDistanceVal;
+                gameConfigData.shooterDetectorRadious = gameConfig.shooterDetectorRadiousVal;
+                gameConfigData.boardMoveVelocity = gameConfig.boardMoveVelocityVal;
+                gameConfigData.boardTravelVelocity = gameConfig.boardTravelVelocityVal;
+                gameConfigData.boardMaxVelocity = gameConfig.boardMaxVelocityVal;
+                gameConfigData.boardMoveAcceleration = gameConfig.boardMoveAccelerationVal;
+                gameConfigData.boardMoveOffset = gameConfig.boardMoveOffsetVal;
+            }
+            return gameConfigData;
         }
 
         /// <summary>

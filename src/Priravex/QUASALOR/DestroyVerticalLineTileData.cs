@@ -1,4 +1,3 @@
-using Priravex.Common.Misc;
 using System;
 using UnityEngine;
 

@@ -11,5 +11,10 @@ namespace Priravex.QUASALOR
 		public float aiDeadZone;
 		public float aimRayDistance;
 		public float shooterDetectorRadious;
+		public float boardMoveVelocity;
+		public float boardTravelVelocity;
+		public float boardMaxVelocity;
+		public float boardMoveAcceleration;
+		public float boardMoveOffset;
 	}
 }

@@ -6,7 +6,7 @@ using Priravex.Common;
 namespace Priravex.QUASALOR
 {
     /// <summary>
-    /// Game mode of the gameplay scene: it sets the game services, runs the gameplay systems
+    /// Game mode of the gameplay scene: it sets the game config and services, runs the gameplay systems
     /// every frame, and ends the level once the game state holds a result.
     /// </summary>
     public class GameplayGameMode : GameMode
@@ -45,6 +45,8 @@ namespace Priravex.QUASALOR
             Singleton<GameManagerImpl>.instance.CurrentGameplayGameMode = this;
 
             var contexts = Contexts.sharedInstance;
+            Singleton<DataManagerImpl>.instance.Init();
+            contexts.gameState.ReplaceGameConfig(Singleton<DataManagerImpl>.instance.GetGameConfigData(ZalvaNexLogic.GameConfigSchema.Keydefault));
             contexts.game.ReplaceBoardService(new UnityBoardService(contexts));
             contexts.gameState.ReplacePhaseService(new UnityPhaseService(contexts));
 

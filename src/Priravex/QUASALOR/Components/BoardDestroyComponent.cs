@@ -3,10 +3,11 @@ using Entitas;
 namespace Priravex.QUASALOR
 {
     /// <summary>
-    /// Board destroy: in the lookup with no accessors generated; no code reads fields on it.
+    /// Asks to destroy boardEntity with its cells and tiles.
     /// </summary>
     [Game]
     public sealed class BoardDestroyComponent : IComponent
     {
+        public GameEntity boardEntity;
     }
 }

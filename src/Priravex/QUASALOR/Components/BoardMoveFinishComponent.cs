@@ -3,10 +3,11 @@ using Entitas;
 namespace Priravex.QUASALOR
 {
     /// <summary>
-    /// Board move finish: in the lookup with no accessors generated; no code reads fields on it.
+    /// Marks that the move of board has finished.
     /// </summary>
     [Game]
     public sealed class BoardMoveFinishComponent : IComponent
     {
+        public GameEntity board;
     }
 }

@@ -1,12 +1,14 @@
+using System.Collections.Generic;
 using Entitas;
 
 namespace Priravex.QUASALOR
 {
     /// <summary>
-    /// Spawn rule: in the lookup with no accessors generated; no code reads fields on it.
+    /// What a cell spawns, one entry per spawn configuration of its board.
     /// </summary>
     [Game]
     public sealed class SpawnRuleComponent : IComponent
     {
+        public List<CellConfigData> configurations;
     }
 }
