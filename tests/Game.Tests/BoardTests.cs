@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using Priravex;
 using Priravex.QUASALOR;
 using Priravex.QUASALOR.Editor;
@@ -166,6 +168,33 @@ namespace Game.Tests
 
             Assert.Equal("ui_base_popup_star", spriteProvider.GetThumbnail(thumbnail).name);
             Assert.Null(spriteProvider.GetAtlasSprite("base", "hud_pwrup_bomb"));
+        }
+
+        [Fact]
+        public void BoardAndTileDataCloneKeepTheirJsonKeysAndListTheirIds()
+        {
+            var data = LevelBoard("Level_0001");
+            var clone = (BoardData)data.Clone();
+            clone.config.rows = 9;
+            clone.spawnSettings.groups[0].TileColors.Clear();
+
+            Assert.Equal(4, data.config.rows);
+            Assert.Equal(2, data.spawnSettings.groups[0].TileColors.Count);
+            Assert.Same(data.cells[0], clone.cells[0]);
+
+            var json = JObject.Parse(JsonConvert.SerializeObject(data));
+            Assert.Equal(6, (int)json["bcd"]["c"]);
+            Assert.Equal("Default", (string)json["scd"]["cfg"][0]["id"]);
+            Assert.Equal(1f, (float)json["cells"][0]["bp"]["v"]["y"]);
+            Assert.Equal(new[] { "Level_0001_Board_01", "Level_0002_Board_01" }, data.getItemIds());
+
+            var tile = Singleton<BoardManagerImpl>.instance.GetTileData("TileYellow");
+            var tileClone = (TileData)tile.Clone();
+
+            Assert.Equal(TileColor.Yellow, tileClone.color);
+            Assert.Equal("Tiles/TileYellow", tileClone.resourcePath);
+            Assert.NotSame(tile.matchConfig, tileClone.matchConfig);
+            Assert.Equal(6, tile.getItemIds().Length);
         }
     }
 }

@@ -52,6 +52,7 @@ namespace Priravex.QUASALOR
 
             systems = new Feature("Gameplay")
                 .Add(new BoardFeature(contexts, "Board"))
+                .Add(new AICleanCellsSystem(contexts))
                 .Add(new GameCleanupSystems(contexts));
             systems.Initialize();
         }
