@@ -3,8 +3,6 @@
 /// </summary>
 public sealed partial class GameEntity {
 
-    static readonly Priravex.QUASALOR.MimeticV2TileComponent mimeticV2TileComponent = new Priravex.QUASALOR.MimeticV2TileComponent();
-
     public void AddBoardMove(GameEntity newBoard, bool newIsTraveling) {
         var index = 56;
         var component = CreateComponent<Priravex.QUASALOR.BoardMoveComponent>(index);

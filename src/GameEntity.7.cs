@@ -1,5 +1,5 @@
 /// <summary>
-/// Members that the board systems, the board service and the AI call and the other parts do not hold.
+/// Members that the board systems, and the board service call and the other parts do not hold.
 /// </summary>
 public sealed partial class GameEntity {
 
@@ -120,44 +120,6 @@ public sealed partial class GameEntity {
                     var component = componentPool.Count > 0
                             ? componentPool.Pop()
                             : cellComponent;
-
-                    AddComponent(index, component);
-                } else {
-                    RemoveComponent(index);
-                }
-            }
-        }
-    }
-
-    public bool isEmpty {
-        get { return HasComponent(136); }
-        set {
-            if (value != isEmpty) {
-                var index = 136;
-                if (value) {
-                    var componentPool = GetComponentPool(index);
-                    var component = componentPool.Count > 0
-                            ? componentPool.Pop()
-                            : emptyComponent;
-
-                    AddComponent(index, component);
-                } else {
-                    RemoveComponent(index);
-                }
-            }
-        }
-    }
-
-    public bool isMimeticV2Tile {
-        get { return HasComponent(199); }
-        set {
-            if (value != isMimeticV2Tile) {
-                var index = 199;
-                if (value) {
-                    var componentPool = GetComponentPool(index);
-                    var component = componentPool.Count > 0
-                            ? componentPool.Pop()
-                            : mimeticV2TileComponent;
 
                     AddComponent(index, component);
                 } else {
