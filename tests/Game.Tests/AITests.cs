@@ -1,14 +1,46 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Newtonsoft.Json;
 using Priravex;
 using Priravex.QUASALOR;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using Xunit;
 
 namespace Game.Tests
 {
+    /// <summary>
+    /// Casts against the cell views that hold a tile: the nearest one whose centre lies within the
+    /// radius and half a cell of the ray, hit on the side facing the ray.
+    /// </summary>
+    public class CellCastPhysics : IPhysicsService
+    {
+        public PhysicsRaycastHit SphereCast(Vector3 origin, Vector3 direction, float distance, float radius, int layers)
+        {
+            PhysicsRaycastHit hit = null;
+            var nearest = distance;
+            direction = direction.normalized;
+            foreach (var cell in Contexts.sharedInstance.game.GetGroup(GameMatcher.AllOf(GameMatcher.Cell, GameMatcher.Attached)))
+            {
+                var toCell = cell.view.instance.Position - origin;
+                var along = Vector3.Dot(toCell, direction);
+                if (along > 0 && along < nearest && (toCell - direction * along).magnitude <= radius + 0.5f)
+                {
+                    nearest = along;
+                    hit = new PhysicsRaycastHit() { view = cell.view.instance, point = cell.view.instance.Position - direction * 0.5f, normal = -direction };
+                }
+            }
+            return hit;
+        }
+
+        public PhysicsRaycastHit RayCast(Vector3 origin, Vector3 direction, float distance, int layers) { throw new NotSupportedException(); }
+        public List<PhysicsRaycastHit> SphereCastAll(Vector3 origin, Vector3 direction, float distance, float radius, int layers) { throw new NotSupportedException(); }
+        public List<IViewController> OverlapSphere(Vector3 position, float radius, int layers) { throw new NotSupportedException(); }
+        public Vector3 ScreenToWorldPoint(Vector2 screenPoint) { throw new NotSupportedException(); }
+    }
+
     [Collection("Engine")]
     public class AITests : IDisposable
     {
@@ -50,6 +82,112 @@ namespace Game.Tests
             Assert.Equal("ProfileA", written.playerProfile);
             Assert.Equal(52f, written.matches.Single().xAngle);
             Assert.Same(collector.report, raised);
+        }
+
+        /// <summary>
+        /// A filled board whose requested tiles are attached to their cells and match by colour.
+        /// </summary>
+        private static GameEntity FilledBoard()
+        {
+            var context = Contexts.sharedInstance.game;
+            new GameObject("GameplayGameMode").AddComponent<GameplayGameMode>();
+            PlayerLoop.RunFrame(0.1f);
+            var factory = new GameObject("BoardFactory").AddComponent<BoardFactory>();
+            factory.Init();
+            var levelJson = Singleton<LevelManagerImpl>.instance.GetLevelJson("Level_0001");
+            var board = factory.CreateGameEntity(levelJson.boardDataList[0]);
+            context.CreateEntity().AddBoardActivate(board, true);
+            PlayerLoop.RunFrame(0.1f);
+
+            foreach (var request in context.GetGroup(GameMatcher.TileCreateByCell).GetEntities())
+            {
+                var tile = Tile(request.tileCreateByCell.tileId);
+                tile.AddBoardId(board.board.boardId);
+                tile.AddAttached(request.tileCreateByCell.cellEntity);
+                request.tileCreateByCell.cellEntity.AddAttached(tile);
+                request.Destroy();
+            }
+
+            context.SetLevel(levelJson.id, new List<string> { board.board.boardId }, board, null);
+            Singleton<LevelManagerImpl>.instance.SetCurrentLevelJson(levelJson);
+            return board;
+        }
+
+        private static GameEntity Tile(string tileId)
+        {
+            var tileData = Singleton<BoardManagerImpl>.instance.GetTileData(tileId);
+            var tile = Contexts.sharedInstance.game.CreateEntity();
+            tile.AddTile(tileId, tileData.type, tileData.color, 0f, null, null);
+            tile.isMatchedByColor = true;
+            return tile;
+        }
+
+        [Fact]
+        public void AIControllerPicksAScoringShotAndTapsItThroughTheInputGenerator()
+        {
+            Contexts.sharedInstance.game = new GameContext();
+            Contexts.sharedInstance.gameState = new GameStateContext();
+            Contexts.sharedInstance.input = new InputContext();
+            var context = Contexts.sharedInstance.game;
+            FilledBoard();
+            context.SetPhysicService(new CellCastPhysics());
+            var shooter = context.SetShooter(null, "", 2, 1, 20, 20f, null, null);
+            shooter.AddPosition(new Vector3(2.5f, -8f, 0f));
+            var loaded = Tile("TileGreen");
+            shooter.AddComponent(GameComponentsLookup.ShooterInventory, new ShooterInventoryComponent() { inventory = new List<GameEntity> { loaded } });
+            context.SetSelectedEntity(loaded);
+            AIShotResultData played = null;
+            Action<AIShotResultData> onShot = shot => played = shot;
+            AIController.OnAIShotExecuted += onShot;
+
+            var go = new GameObject("AI");
+            var controller = go.AddComponent<AIController>();
+            controller.inputGenerator = go.AddComponent<AIInputGenerator>();
+            controller.profilesSO = new AIProfiles() { AITestProfiles = new List<AIProfileData> { new AIProfileData()
+            {
+                shotsToSimulatePerStep = 16, bestShootRangeMin = 1f, bestShootRangeMax = 1f,
+                scoreConfig = new AIScoreData(), weighingConfig = new AIWeighingData() { match = 1f }
+            } } };
+            try
+            {
+                controller.Activate(1);
+                PlayerLoop.RunFrame(0.1f);
+            }
+            finally
+            {
+                AIController.OnAIShotExecuted -= onShot;
+            }
+
+            // The green group at the right of the board is the only one a green tile can join.
+            Assert.NotNull(played);
+            Assert.Equal("TileGreen", played.selectedTile);
+            Assert.True(played.weighing >= 2f);
+            Assert.Equal(0, controller.matchesLeft);
+            var input = (InputComponent)Contexts.sharedInstance.input.GetEntities().Single().GetComponent(InputComponentsLookup.Input);
+            var aim = input.worldPosition - shooter.position.value;
+            Assert.Equal(played.xAngle, (float)(Math.Atan2(aim.y, aim.x) * 180.0 / Math.PI), 2);
+            Assert.Equal(InputType.Tap, input.type);
+        }
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void ALevelResultEndsTheLevelAndTheAIStopsAndRestartsItUnlessItContinuesALoss(bool won)
+        {
+            Contexts.sharedInstance.gameState = new GameStateContext();
+            var gameMode = new GameObject("GameplayGameMode").AddComponent<GameplayGameMode>();
+            var controller = new GameObject("AI").AddComponent<AIController>();
+            controller.automaticContinue = true;
+            controller.isActivated = true;
+            PlayerLoop.RunFrame(0.1f);
+            Assert.Same(gameMode, Singleton<GameManagerImpl>.instance.CurrentGameplayGameMode);
+
+            Contexts.sharedInstance.gameState.SetGameResult(won);
+            PlayerLoop.RunFrame(0.1f);
+            PlayerLoop.RunFrame(0.1f);
+
+            Assert.Equal(!won, controller.isActivated);
+            Assert.Equal(won ? Priravex.BSM.SceneList.GameplayScene : 0, SceneManager.GetActiveScene().buildIndex);
         }
     }
 }

@@ -9,6 +9,9 @@ using Priravex.QUASALOR.Editor;
 using UnityEngine;
 using Xunit;
 
+// The tests share Contexts.sharedInstance and the engine stand-in, so they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Game.Tests
 {
     [Collection("Engine")]

@@ -12,6 +12,11 @@ namespace Priravex.QUASALOR
     /// </summary>
     public class UnityBoardService : IBoardService
     {
+        /// <summary>
+        /// Layer of the cell views, the one the shots are cast against.
+        /// </summary>
+        public const string CELL_LAYER = "Cell";
+
         protected readonly GameContext context;
         protected readonly IGroup<GameEntity> boardTiles;
 
@@ -94,6 +99,7 @@ namespace Priravex.QUASALOR
             {
                 entity.AddView(view);
                 view.Link(entity);
+                entity.ChangeLayerTo(CELL_LAYER);
             }
 
             return cell;
