@@ -189,5 +189,22 @@ namespace Game.Tests
             Assert.Equal(!won, controller.isActivated);
             Assert.Equal(won ? Priravex.BSM.SceneList.GameplayScene : 0, SceneManager.GetActiveScene().buildIndex);
         }
+
+        [Fact]
+        public void AContinueLosePhaseBuysTheContinueOfThePlayersTierAndRearmsTheAI()
+        {
+            Contexts.sharedInstance.game = new GameContext();
+            Singleton<LevelManagerImpl>.instance.SetCurrentLevelJson(Singleton<LevelManagerImpl>.instance.GetLevelJson("Level_0001"));
+            var controller = new GameObject("AI").AddComponent<AIController>();
+            controller.automaticContinue = true;
+
+            controller.HandlePhaseInit(ZalvaNexLogic.PhaseSchema.KeyContinueLose);
+
+            // The store stand-in answers unpaid; the continue goes on all the same.
+            Assert.Equal("pc_continue01", AppStore.AppStoreService.Purchases.Last());
+            Assert.True(((ContinueLoseFinishComponent)Contexts.sharedInstance.game.GetGroup(GameMatcher.ContinueLoseFinish).GetSingleEntity().GetComponent(GameComponentsLookup.ContinueLoseFinish)).value);
+            Assert.True(controller.isActivated);
+            Assert.Equal(5, controller.matchesLeft);
+        }
     }
 }
