@@ -1,5 +1,6 @@
 /// <summary>
-/// Members that GameContext, the I*Entity interfaces and the code under Priravex call and the other parts do not hold.
+/// Members that GameContext, the I*Entity interfaces and the code under Priravex call, which the
+/// other parts do not hold.
 /// </summary>
 public sealed partial class GameEntity {
 
