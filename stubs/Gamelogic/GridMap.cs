@@ -1,8 +1,21 @@
-// Stands in for Gamelogic.Grids2.GridMap<T> of the Gamelogic Grids library: the map between grid points and
-// world space; the meta game's grid component names it.
+// Replaces the Gamelogic grids library for this project: GridMap<TPoint>, the mapping between grid points and world positions.
+using System;
+using UnityEngine;
+
 namespace Gamelogic.Grids2
 {
     public class GridMap<TPoint>
     {
+        protected readonly Func<TPoint, Vector3> gridToWorld;
+
+        public GridMap(Func<TPoint, Vector3> gridToWorld)
+        {
+            this.gridToWorld = gridToWorld;
+        }
+
+        public Vector3 GridToWorld(TPoint point)
+        {
+            return gridToWorld(point);
+        }
     }
 }

@@ -1,9 +1,11 @@
+using System.Collections.Generic;
+
 namespace Priravex.QUASALOR
 {
-	/// <summary>
-	/// Board service the game context holds as a unique component.
-	/// </summary>
 	public interface IBoardService
 	{
+		GameEntity CreateBoardEntity(BoardData data, IViewController viewController, GameBoard gameBoard, bool initialize);
+		List<GameEntity> GetBoardTiles(string boardId);
+		TileData GetTileData(string tileId);
 	}
 }

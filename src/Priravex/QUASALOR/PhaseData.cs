@@ -2,11 +2,13 @@ using System;
 
 namespace Priravex.QUASALOR
 {
-	/// <summary>
-	/// Settings of a game phase, looked up by id through IPhaseService.
-	/// </summary>
-	[Serializable]
-	public class PhaseData
-	{
-	}
+    /// <summary>
+    /// A gameplay phase from the rules database: its id and the delay before it starts.
+    /// </summary>
+    [Serializable]
+    public class PhaseData
+    {
+        public string id;
+        public float startDelay;
+    }
 }
