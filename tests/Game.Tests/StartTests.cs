@@ -64,6 +64,18 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ReturningUserGoesFromSplashToLevelMap()
+        {
+            CreateSplashScene("Level_0001");
+            RunUntilSceneSwitch();
+            PlayerLoop.Reset();
+
+            CreateSplashScene("Level_0001");
+
+            Assert.Equal(SceneList.LevelScene, RunUntilSceneSwitch());
+        }
+
+        [Fact]
         public void ReleaseBuildWaitsForStoragePermission()
         {
             UnityEngine.Debug.isDebugBuild = false;

@@ -93,12 +93,15 @@ namespace Priravex.BSM
 
             this.Init(true);
             
-            // The key is -1 only on first launch; from then on it stays 0, which the splash
-            // controller reads as a first-time user.
+            // The key is -1 only on first launch, when it becomes 0, which the splash controller
+            // reads as a first-time user; every later launch sets it to 1.
             PlayerPrefs.SetInt("pref_show_next_level", 0);
 
             if (PlayerPrefs.GetInt(PREF_USER_FRIST_TIME, -1) == -1) {
                 PlayerPrefs.SetInt(PREF_USER_FRIST_TIME, 0);
+            }
+            else {
+                PlayerPrefs.SetInt(PREF_USER_FRIST_TIME, 1);
             }
 
             // Debug builds skip the storage permission check entirely.
