@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Analytics;
+using RemoteConfig;
 using Priravex;
 using Priravex.BSM;
 using Priravex.Common;
@@ -117,6 +118,25 @@ namespace Game.Tests
             var offer = SpecialOfferManager.instance.GetCurrentSpecialOffer();
             Assert.Equal(offerId, offer != null ? offer.id : null);
             Assert.Equal(tier, SpecialOfferManager.instance.GetTier());
+        }
+
+        [Theory]
+        [InlineData("1.2.0", "so_remote")]
+        [InlineData("0.9.0", "so_001")]
+        public void ARemoteSpecialOfferReplacesTheLocalOneOnlyWhenItsVersionIsNewer(string remoteVersion, string offerId)
+        {
+            RemoteConfigService.Config = "{ \"specialOffer\": { \"id\": \"so_remote\", \"minClientVersion\": \"" + remoteVersion + "\" } }";
+            try
+            {
+                RemoteConfigManager.instance.Init(true);
+                SpecialOfferManager.instance.Init(true);
+            }
+            finally
+            {
+                RemoteConfigService.Config = null;
+            }
+
+            Assert.Equal(offerId, SpecialOfferManager.instance.GetCurrentSpecialOffer().id);
         }
 
         [Fact]
