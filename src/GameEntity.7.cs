@@ -1,5 +1,5 @@
 /// <summary>
-/// Members that the board systems, and the board service call and the other parts do not hold.
+/// Members that the board systems, and the board and shooter services call and the other parts do not hold.
 /// </summary>
 public sealed partial class GameEntity {
 
@@ -99,6 +99,15 @@ public sealed partial class GameEntity {
 
     public void RemoveMaxVelocity() {
         RemoveComponent(197);
+    }
+
+    public Priravex.QUASALOR.ShooterChangeTileComponent shooterChangeTile { get { return (Priravex.QUASALOR.ShooterChangeTileComponent)GetComponent(246); } }
+
+    public void AddShooterChangeTile(GameEntity newTile) {
+        var index = 246;
+        var component = CreateComponent<Priravex.QUASALOR.ShooterChangeTileComponent>(index);
+        component.tile = newTile;
+        AddComponent(index, component);
     }
 
     public Priravex.QUASALOR.SpawnRuleComponent spawnRule { get { return (Priravex.QUASALOR.SpawnRuleComponent)GetComponent(270); } }

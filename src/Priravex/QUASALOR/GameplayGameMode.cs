@@ -48,6 +48,8 @@ namespace Priravex.QUASALOR
             Singleton<DataManagerImpl>.instance.Init();
             contexts.gameState.ReplaceGameConfig(Singleton<DataManagerImpl>.instance.GetGameConfigData(ZalvaNexLogic.GameConfigSchema.Keydefault));
             contexts.game.ReplaceBoardService(new UnityBoardService(contexts));
+            contexts.game.ReplaceLevelService(new UnityLevelService());
+            contexts.game.ReplaceShooterService(new UnityShooterService(contexts));
             contexts.gameState.ReplacePhaseService(new UnityPhaseService(contexts));
 
             systems = new Feature("Gameplay")

@@ -3,10 +3,11 @@ using Entitas;
 namespace Priravex.QUASALOR
 {
     /// <summary>
-    /// Shooter change tile: in the lookup with no accessors generated; no code reads fields on it.
+    /// Asks the shooter to change its loaded tile for tile, one of its inventory.
     /// </summary>
     [Game]
     public sealed class ShooterChangeTileComponent : IComponent
     {
+        public GameEntity tile;
     }
 }

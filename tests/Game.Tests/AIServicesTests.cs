@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Priravex;
+using Priravex.QUASALOR;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    [Collection("Engine")]
+    public class AIServicesTests : IDisposable
+    {
+        public class MatchProbe : AIController
+        {
+            public List<AIMatchedTileData> Generate(List<GameEntity> match)
+            {
+                return GenerateMatchedTilesData(match, "TileGreen", AIMatchedTileState.matched);
+            }
+        }
+
+        public AIServicesTests()
+        {
+            PlayerLoop.Reset();
+            Contexts.sharedInstance.game = new GameContext();
+            Contexts.sharedInstance.gameState = new GameStateContext();
+            Singleton<DataManagerImpl>.instance.Init(true);
+            new GameObject("GameplayGameMode").AddComponent<GameplayGameMode>();
+            PlayerLoop.RunFrame(0.1f);
+        }
+
+        public void Dispose()
+        {
+            PlayerLoop.Reset();
+        }
+
+        [Fact]
+        public void ChangeTileAsksTheGameShooterServiceForTheSecondInventoryTile()
+        {
+            var context = Contexts.sharedInstance.game;
+            var shooter = context.SetShooter(null, "", 2, 1, 20, 20f, null, null);
+            var second = context.CreateEntity();
+            shooter.AddComponent(GameComponentsLookup.ShooterInventory, new ShooterInventoryComponent() { inventory = new List<GameEntity> { context.CreateEntity(), second } });
+
+            new GameObject("AI").AddComponent<AIInputGenerator>().GenerateShooterChangeTile();
+
+            var command = context.GetEntities().Single(e => e.HasComponent(GameComponentsLookup.ShooterChangeTile));
+            Assert.Same(second, command.shooterChangeTile.tile);
+            Assert.True(command.isCommand);
+        }
+
+        [Fact]
+        public void HookTileCountsForTheWinConditionOnlyWhenTheCurrentLevelClearsColumns()
+        {
+            var context = Contexts.sharedInstance.game;
+            var probe = new GameObject("AI").AddComponent<MatchProbe>();
+            var level = new LevelJson() { levelConfig = new LevelConfig() };
+            level.levelConfig.winConditions.Add(new LevelConditionData() { id = "clear_random_cols" });
+            Singleton<LevelManagerImpl>.instance.SetCurrentLevelJson(level);
+            var hook = context.CreateEntity();
+            hook.isHook = true;
+            hook.AddAttached(context.CreateEntity());
+
+            Assert.Equal(AIMatchedTileState.winCondition, probe.Generate(new List<GameEntity> { hook }).Single().state);
+
+            level.levelConfig.winConditions[0].id = "clean_board";
+            hook.attached.entity.RemoveAITileMatched();
+            Assert.Equal(AIMatchedTileState.matched, probe.Generate(new List<GameEntity> { hook }).Single().state);
+        }
+    }
+}
