@@ -82,7 +82,7 @@ namespace UnityEngine
             }
         }
 
-        private Vector3 Scale()
+        internal Vector3 Scale()
         {
             var own = localScale;
             if (parentTransform == null)

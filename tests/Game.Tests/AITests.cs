@@ -11,36 +11,6 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>
-    /// Casts against the cell views that hold a tile: the nearest one whose centre lies within the
-    /// radius and half a cell of the ray, hit on the side facing the ray.
-    /// </summary>
-    public class CellCastPhysics : IPhysicsService
-    {
-        public PhysicsRaycastHit SphereCast(Vector3 origin, Vector3 direction, float distance, float radius, int layers)
-        {
-            PhysicsRaycastHit hit = null;
-            var nearest = distance;
-            direction = direction.normalized;
-            foreach (var cell in Contexts.sharedInstance.game.GetGroup(GameMatcher.AllOf(GameMatcher.Cell, GameMatcher.Attached)))
-            {
-                var toCell = cell.view.instance.Position - origin;
-                var along = Vector3.Dot(toCell, direction);
-                if (along > 0 && along < nearest && (toCell - direction * along).magnitude <= radius + 0.5f)
-                {
-                    nearest = along;
-                    hit = new PhysicsRaycastHit() { view = cell.view.instance, point = cell.view.instance.Position - direction * 0.5f, normal = -direction };
-                }
-            }
-            return hit;
-        }
-
-        public PhysicsRaycastHit RayCast(Vector3 origin, Vector3 direction, float distance, int layers) { throw new NotSupportedException(); }
-        public List<PhysicsRaycastHit> SphereCastAll(Vector3 origin, Vector3 direction, float distance, float radius, int layers) { throw new NotSupportedException(); }
-        public List<IViewController> OverlapSphere(Vector3 position, float radius, int layers) { throw new NotSupportedException(); }
-        public Vector3 ScreenToWorldPoint(Vector2 screenPoint) { throw new NotSupportedException(); }
-    }
-
     [Collection("Engine")]
     public class AITests : IDisposable
     {
@@ -85,7 +55,8 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// A filled board whose requested tiles are attached to their cells and match by colour.
+        /// A filled board whose requested tiles are attached to their cells, which join the Cell layer
+        /// the shots are cast against, and match by colour.
         /// </summary>
         private static GameEntity FilledBoard()
         {
@@ -105,6 +76,7 @@ namespace Game.Tests
                 tile.AddBoardId(board.board.boardId);
                 tile.AddAttached(request.tileCreateByCell.cellEntity);
                 request.tileCreateByCell.cellEntity.AddAttached(tile);
+                request.tileCreateByCell.cellEntity.ChangeLayerTo(UnityBoardService.CELL_LAYER);
                 request.Destroy();
             }
 
@@ -130,7 +102,6 @@ namespace Game.Tests
             Contexts.sharedInstance.input = new InputContext();
             var context = Contexts.sharedInstance.game;
             FilledBoard();
-            context.SetPhysicService(new CellCastPhysics());
             var shooter = context.SetShooter(null, "", 2, 1, 20, 20f, null, null);
             shooter.AddPosition(new Vector3(2.5f, -8f, 0f));
             var loaded = Tile("TileGreen");

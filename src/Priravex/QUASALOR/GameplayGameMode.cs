@@ -48,6 +48,7 @@ namespace Priravex.QUASALOR
             Singleton<DataManagerImpl>.instance.Init();
             contexts.gameState.ReplaceGameConfig(Singleton<DataManagerImpl>.instance.GetGameConfigData(ZalvaNexLogic.GameConfigSchema.Keydefault));
             contexts.game.ReplaceBoardService(new UnityBoardService(contexts));
+            contexts.game.ReplacePhysicService(new UnityPhysicsService());
             contexts.gameState.ReplacePhaseService(new UnityPhaseService(contexts));
 
             systems = new Feature("Gameplay")

@@ -13,7 +13,7 @@ namespace Priravex.QUASALOR
     public class UnityBoardService : IBoardService
     {
         /// <summary>
-        /// Layer of the cell views, the one the shots are cast against.
+        /// Layer of the cell views that hold a tile, the one the shots are cast against.
         /// </summary>
         public const string CELL_LAYER = "Cell";
 
@@ -85,6 +85,9 @@ namespace Priravex.QUASALOR
             var cell = GLMonoBehaviour.Instantiate(prefab, gameBoard.gameObject);
             cell.name = cellId + " " + point;
             cell.transform.localPosition = map.GridToWorld(point);
+            var collider = cell.GetComponent<SphereCollider>();
+            if (collider != null)
+                collider.radius = data.config.cellWidth / 2f;
 
             var entity = context.CreateEntity();
             entity.isCell = true;
@@ -99,7 +102,6 @@ namespace Priravex.QUASALOR
             {
                 entity.AddView(view);
                 view.Link(entity);
-                entity.ChangeLayerTo(CELL_LAYER);
             }
 
             return cell;
