@@ -50,6 +50,7 @@ namespace Priravex.QUASALOR
             contexts.game.ReplaceBoardService(new UnityBoardService(contexts));
             contexts.game.ReplaceLevelService(new UnityLevelService());
             contexts.game.ReplaceShooterService(new UnityShooterService(contexts));
+            contexts.game.ReplacePhysicService(new UnityPhysicsService());
             contexts.gameState.ReplacePhaseService(new UnityPhaseService(contexts));
 
             systems = new Feature("Gameplay")
