@@ -1,10 +1,9 @@
 using GameDBLibrary;
-using System;
 
 namespace ZalvaNex
 {
     /// <summary>
-    /// Typed row of the Character table; each property reads its field from the row on every access.
+    /// Typed row of the Character table; no code reads its fields yet, so it holds only its key.
     /// </summary>
     public class Character : RowBase
     {
@@ -14,21 +13,5 @@ namespace ZalvaNex
         {
             m_gameDB = gameDB;
         }
-
-		public string gameNameVal
-		{
-			get { return (string)Convert.ChangeType(GetValue(CharacterSchema.FieldgameName), typeof(string)); }
-		}
-
-		public string resourcePathVal
-		{
-			get { return (string)Convert.ChangeType(GetValue(CharacterSchema.FieldresourcePath), typeof(string)); }
-		}
-
-		public string thumbnailPathVal
-		{
-			get { return (string)Convert.ChangeType(GetValue(CharacterSchema.FieldthumbnailPath), typeof(string)); }
-		}
-
     }
 }

@@ -1,9 +1,9 @@
 namespace Priravex.Common
 {
     /// <summary>
-    /// Posts sound events by name: effects unless effects are muted, and one music event at a time
-    /// that stays current while music is muted. This build has no audio output, so posting logs
-    /// the event.
+    /// Posts sound events by name: effects unless effects are muted, music unless music is muted.
+    /// This build has no audio output: posting only hands the event to the game's Debug.Log, which
+    /// DEBUG_ON keeps silent.
     /// </summary>
     public class SoundManagerImpl : Manager
     {
@@ -17,7 +17,6 @@ namespace Priravex.Common
 
         protected bool musicMuted;
         protected bool fxMuted;
-        protected string currentMusic;
 
         public void PlaySound(string eventName)
         {
@@ -39,7 +38,6 @@ namespace Priravex.Common
 
         protected void PlayMusic(string eventName)
         {
-            currentMusic = eventName;
             if (!musicMuted)
             {
                 Debug.Log("[" + GetType().Name + "] Music: " + eventName);
