@@ -92,7 +92,7 @@ public static class Program
     /// The splash scene as Unity loads it: the game mode with its splash controller, and the
     /// inactive permission popup with its spinner.
     /// </summary>
-    public static SplashGameMode CreateSplashScene(string firstLevelId)
+    static SplashGameMode CreateSplashScene(string firstLevelId)
     {
         var popupGo = new GameObject("AndroidPermissionPopUp");
         popupGo.SetActive(false);

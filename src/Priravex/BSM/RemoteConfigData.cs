@@ -3,7 +3,8 @@ using System;
 namespace Priravex.BSM
 {
     /// <summary>
-    /// The config the game runs with: the remote one when published, else the local one.
+    /// The remote config as published; empty when nothing is published, and the game then goes on
+    /// with its local data.
     /// </summary>
     [Serializable]
     public class RemoteConfigData

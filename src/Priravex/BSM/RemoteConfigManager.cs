@@ -11,8 +11,8 @@ namespace Priravex.BSM
     }
 
     /// <summary>
-    /// Fetches the remote config; with none published the game goes on with the local config.
-    /// Either way OnConfigDataLoaded is raised with the config in use.
+    /// Fetches the remote config; with none published the game goes on with its local data.
+    /// Either way OnConfigDataLoaded is raised with what was fetched (empty when nothing is).
     /// </summary>
     public class RemoteConfigManagerImpl : Manager
     {

@@ -4,7 +4,8 @@ using Newtonsoft.Json;
 namespace Priravex.QUASALOR
 {
     /// <summary>
-    /// One spawn configuration of a board, chosen by the player's handicap.
+    /// One spawn configuration of a board and the player handicap it is for; the board fill uses
+    /// the first configuration.
     /// </summary>
     [Serializable]
     public class SpawnConfigurationData : ICloneable

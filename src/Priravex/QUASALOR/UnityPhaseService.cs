@@ -25,7 +25,7 @@ namespace Priravex.QUASALOR
             ZalvaNexLogic.Phase phase;
             if (Singleton<DataManagerImpl>.instance.LogicDB.PhaseTable.TryGetByKey(id, out phase))
             {
-                return new PhaseData() { id = phase.Name, startDelay = phase.startDelayVal };
+                return new PhaseData() { startDelay = phase.startDelayVal };
             }
 
             return null;
