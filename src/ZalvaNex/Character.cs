@@ -1,9 +1,10 @@
 using GameDBLibrary;
+using System;
 
 namespace ZalvaNex
 {
     /// <summary>
-    /// Typed row of the Character table; no code reads its fields yet, so it holds only its key.
+    /// Typed row of the Character table; each property reads its field from the row on every access.
     /// </summary>
     public class Character : RowBase
     {
@@ -13,5 +14,21 @@ namespace ZalvaNex
         {
             m_gameDB = gameDB;
         }
+
+		public string gameNameVal
+		{
+			get { return (string)Convert.ChangeType(GetValue(CharacterSchema.FieldgameName), typeof(string)); }
+		}
+
+		public string resourcePathVal
+		{
+			get { return (string)Convert.ChangeType(GetValue(CharacterSchema.FieldresourcePath), typeof(string)); }
+		}
+
+		public string thumbnailPathVal
+		{
+			get { return (string)Convert.ChangeType(GetValue(CharacterSchema.FieldthumbnailPath), typeof(string)); }
+		}
+
     }
 }
