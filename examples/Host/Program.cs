@@ -19,6 +19,9 @@ public static class Program
 
     public static int Main(string[] args)
     {
+        int editor = Array.IndexOf(args, "--editor");
+        if (editor >= 0 && editor + 1 < args.Length)
+            return EditorMode.Run(args[editor + 1]);
         bool release = Array.IndexOf(args, "--release") >= 0;
         bool deny = Array.IndexOf(args, "--deny-permission") >= 0;
         int level = Array.IndexOf(args, "--level");
