@@ -903,6 +903,13 @@ public sealed partial class GameEntity {
 
     public Priravex.QUASALOR.ShooterInventoryComponent shooterInventory { get { return (Priravex.QUASALOR.ShooterInventoryComponent)GetComponent(252); } }
 
+    public void AddShooterInventory(System.Collections.Generic.List<GameEntity> newInventory) {
+        var index = 252;
+        var component = CreateComponent<Priravex.QUASALOR.ShooterInventoryComponent>(index);
+        component.inventory = newInventory;
+        AddComponent(index, component);
+    }
+
     public Priravex.QUASALOR.ShooterServiceComponent shooterService { get { return (Priravex.QUASALOR.ShooterServiceComponent)GetComponent(255); } }
 
     public void AddShooterService(Priravex.QUASALOR.IShooterService newInstance) {

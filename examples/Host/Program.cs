@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -7,15 +8,20 @@ using UnityEngine.SceneManagement;
 using Priravex;
 using Priravex.BSM;
 using Priravex.Common;
+using Priravex.Common.Utils;
 using Priravex.QUASALOR;
 
 /// <summary>
 /// Does Unity's part: creates the splash scene's objects, runs frames and follows the scene
-/// switch, printing what the game does. Options: --release, --deny-permission, --level id, --fresh.
+/// switch; each time the gameplay scene loads, creates its objects and runs it a while, printing
+/// what the game does. Options: --release, --deny-permission, --level id, --fresh, --ai.
 /// </summary>
 public static class Program
 {
     const int MaxFrames = 1200;
+    const int GameplayFrames = 300;
+
+    static int frame;
 
     public static int Main(string[] args)
     {
@@ -24,6 +30,7 @@ public static class Program
             return EditorMode.Run(args[editor + 1]);
         bool release = Array.IndexOf(args, "--release") >= 0;
         bool deny = Array.IndexOf(args, "--deny-permission") >= 0;
+        bool ai = Array.IndexOf(args, "--ai") >= 0;
         int level = Array.IndexOf(args, "--level");
         if (Array.IndexOf(args, "--fresh") >= 0)
         {
@@ -35,7 +42,6 @@ public static class Program
         Console.WriteLine("start: " + (release ? "release" : "debug") + " build, storage permission "
             + (deny ? "denied" : "granted") + ", first launch: " + (PlayerPrefs.GetInt(SplashGameMode.PREF_USER_FRIST_TIME, -1) == -1 ? "yes" : "no"));
 
-        int frame = 0;
         var steps = new List<KeyValuePair<string, Func<bool>>>
         {
             Step("analytics", Started<AnalyticsManagerImpl>),
@@ -84,7 +90,7 @@ public static class Program
                 string levelId = levels != null ? levels.GetCurrentLevelId() : null;
                 Console.WriteLine("frame " + frame + ": scene " + scene.buildIndex + " (" + SceneName(scene.buildIndex)
                     + "), current level: " + (levelId ?? "none"));
-                return 0;
+                return scene.buildIndex == SceneList.GameplayScene ? RunGameplay(ai) : 0;
             }
         }
         Console.WriteLine("failed: still in the splash scene after " + MaxFrames + " frames");
@@ -114,6 +120,119 @@ public static class Program
         splash.splashController = controller;
         splash.androidPermissionsPopUp = popup;
         return splash;
+    }
+
+    /// <summary>
+    /// Runs the gameplay scene, creating its objects again whenever it loads anew (a restart);
+    /// with --ai the tester presses A once the level waits for a move.
+    /// </summary>
+    static int RunGameplay(bool ai)
+    {
+        UnityPhaseService.OnPhaseInit += phaseId => Console.WriteLine("frame " + frame + ": phase " + phaseId + " starts");
+        AIController.OnAIShotExecuted += PrintShot;
+        bool levelShown = false, pressed = false;
+        var taps = new HashSet<InputEntity>();
+
+        for (int end = frame + GameplayFrames; frame < end && SceneManager.GetActiveScene().buildIndex == SceneList.GameplayScene; )
+        {
+            if (UnityEngine.Object.FindObjectOfType<GameplayGameMode>() == null)
+            {
+                Console.WriteLine("frame " + frame + ": the gameplay scene loads");
+                CreateGameplayScene();
+                levelShown = pressed = false;
+            }
+            frame++;
+            PlayerLoop.RunFrame();
+
+            var contexts = Contexts.sharedInstance;
+            if (!levelShown && contexts.game.hasLevel && contexts.game.level.activeBoardEntity.hasCurrentVisibleRow)
+            {
+                levelShown = true;
+                PrintLevel();
+            }
+            if (ai && !pressed && contexts.gameState.hasCurrentPhase && contexts.gameState.currentPhase.id == ZalvaNexLogic.PhaseSchema.KeyWaitForMove)
+            {
+                pressed = true;
+                Console.WriteLine("frame " + frame + ": the level waits for a move; the tester presses A");
+                Input.PressKey(KeyCode.A);
+            }
+            foreach (InputEntity entity in contexts.input.GetEntities())
+            {
+                if (taps.Add(entity))
+                {
+                    var input = (InputComponent)entity.GetComponent(InputComponentsLookup.Input);
+                    Console.WriteLine("frame " + frame + ": input context: " + input.type + " x" + input.tapCount + " at " + input.worldPosition);
+                }
+            }
+        }
+        Console.WriteLine("frame " + frame + ": " + string.Join(", ", GUI.labels));
+        Console.WriteLine("stop: nothing consumes the tap (the game holds no shooting, matching or level-end systems)");
+        return 0;
+    }
+
+    /// <summary>
+    /// The gameplay scene as Unity loads it: the game mode with its board factory and the shooter's
+    /// place, the AI with its input generator, profiles, key detector and data collector, and the
+    /// FPS display.
+    /// </summary>
+    static void CreateGameplayScene()
+    {
+        var gameMode = new GameObject("GameplayGameMode").AddComponent<GameplayGameMode>();
+        gameMode.boardFactory = new GameObject("BoardFactory").AddComponent<BoardFactory>();
+        var shooter = new GameObject("Shooter");
+        shooter.AddComponent<UnityViewController>();
+        shooter.transform.position = new Vector3(2.5f, -8f, 0f);
+        gameMode.shooterPlace = shooter.transform;
+
+        var ai = new GameObject("AI");
+        var controller = ai.AddComponent<AIController>();
+        controller.inputGenerator = ai.AddComponent<AIInputGenerator>();
+        controller.profilesSO = Resources.Load<AIProfiles>("AI/AIProfiles");
+        var detector = ai.AddComponent<AIInputDetector>();
+        detector.config = new AIInputDetectorConfig();
+        detector.enable = true;
+        ai.AddComponent<AIDataCollector>();
+
+        new GameObject("FPSDisplay").AddComponent<FPSDisplay>();
+    }
+
+    static void PrintLevel()
+    {
+        var game = Contexts.sharedInstance.game;
+        Console.WriteLine("frame " + frame + ": level " + game.level.levelId + ", active board " + game.level.activeBoardEntity.board.boardId
+            + " (tile, or - for none; [group]):");
+        var cells = game.GetGroup(GameMatcher.AllOf(GameMatcher.Cell, GameMatcher.BoardId)).GetEntities();
+        foreach (string boardId in game.level.boardIds)
+        {
+            Console.WriteLine("  board " + boardId);
+            foreach (var row in cells.Where(cell => cell.boardId.value == boardId).GroupBy(cell => cell.boardPosition.value.y).OrderBy(row => row.Key))
+            {
+                Console.WriteLine("    row " + row.Key + ": " + string.Join(" ", row.OrderBy(cell => cell.boardPosition.value.x).Select(Describe)));
+            }
+        }
+        Console.WriteLine("  shooter at " + game.shooterEntity.position.value + ", tiles "
+            + string.Join(", ", game.shooterEntity.shooterInventory.inventory.Select(tile => tile.tile.id))
+            + ", loaded " + ((GameEntity)game.selectedEntity.e).tile.id);
+        Console.WriteLine("  moves " + Contexts.sharedInstance.gameState.moves.count + ", player tier "
+            + (Singleton<SpecialOfferManagerImpl>.instance.GetTier() ?? "not known yet"));
+    }
+
+    static string Describe(GameEntity cell)
+    {
+        var configuration = cell.spawnRule.configurations.FirstOrDefault();
+        return (cell.hasAttached ? cell.attached.entity.tile.id : "-")
+            + (configuration != null && configuration.groupId != null ? "[" + configuration.groupId + "]" : "");
+    }
+
+    static void PrintShot(AIShotResultData shot)
+    {
+        var board = Contexts.sharedInstance.game.level.activeBoardEntity.board.instance;
+        var target = Contexts.sharedInstance.game.GetGroup(GameMatcher.Cell).GetEntities()
+            .First(cell => cell.ToString().Split('(')[0] == shot.targetCell.Split('(')[0]);
+        Console.WriteLine("frame " + frame + ": the AI shoots " + shot.selectedTile + " at " + shot.xAngle.ToString("0.##")
+            + " degrees, weighing " + shot.weighing + ", into cell " + target.boardPosition.value
+            + (target.hasAttached ? " holding " + target.attached.entity.tile.id : " (free)") + " beside "
+            + string.Join(", ", board.GetCellNeighbours(target, 1, false).Select(cell => cell.attached.entity.tile.id + " " + cell.boardPosition.value)));
     }
 
     static KeyValuePair<string, Func<bool>> Step(string name, Func<bool> started)

@@ -3,13 +3,16 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.Json;
+using System.Text.Json.Serialization;
 
 namespace UnityEngine
 {
     /// <summary>
     /// A file Resources/&lt;path&gt;.prefab is a prefab: one component type full name a line; it loads
     /// as a template GameObject (out of every scene, no messages) holding those components, to be
-    /// cloned with Instantiate. Any other file loads as a TextAsset. LoadAll&lt;Sprite&gt;(path) reads
+    /// cloned with Instantiate. A file Resources/&lt;path&gt;.asset is a ScriptableObject asset: its
+    /// public fields in JSON, enums by name. Any other file loads as a TextAsset. LoadAll&lt;Sprite&gt;(path) reads
     /// a sprite sheet: a file Resources/&lt;path&gt;.* naming one sprite a line (blank sprites, no art).
     /// </summary>
     public static class Resources
@@ -41,7 +44,13 @@ namespace UnityEngine
                 return null;
             }
             Object asset;
-            if (Path.GetExtension(file) == ".prefab")
+            if (typeof(ScriptableObject).IsAssignableFrom(type) && Path.GetExtension(file) == ".asset")
+            {
+                var options = new JsonSerializerOptions { IncludeFields = true };
+                options.Converters.Add(new JsonStringEnumConverter());
+                asset = (Object)JsonSerializer.Deserialize(File.ReadAllText(file), type, options);
+            }
+            else if (Path.GetExtension(file) == ".prefab")
             {
                 asset = LoadPrefab(path);
             }

@@ -22,11 +22,8 @@ namespace Game.Tests
         public AIServicesTests()
         {
             PlayerLoop.Reset();
-            Contexts.sharedInstance.game = new GameContext();
-            Contexts.sharedInstance.gameState = new GameStateContext();
             Singleton<DataManagerImpl>.instance.Init(true);
-            new GameObject("GameplayGameMode").AddComponent<GameplayGameMode>();
-            PlayerLoop.RunFrame(0.1f);
+            GameplayScene.Start("Level_0001");
         }
 
         public void Dispose()
@@ -38,9 +35,7 @@ namespace Game.Tests
         public void ChangeTileAsksTheGameShooterServiceForTheSecondInventoryTile()
         {
             var context = Contexts.sharedInstance.game;
-            var shooter = context.SetShooter(null, "", 2, 1, 20, 20f, null, null);
-            var second = context.CreateEntity();
-            shooter.AddComponent(GameComponentsLookup.ShooterInventory, new ShooterInventoryComponent() { inventory = new List<GameEntity> { context.CreateEntity(), second } });
+            var second = context.shooterEntity.shooterInventory.inventory[1];
 
             new GameObject("AI").AddComponent<AIInputGenerator>().GenerateShooterChangeTile();
 

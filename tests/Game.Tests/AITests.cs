@@ -54,90 +54,51 @@ namespace Game.Tests
             Assert.Same(collector.report, raised);
         }
 
-        /// <summary>
-        /// A filled board whose requested tiles are attached to their cells, which join the Cell layer
-        /// the shots are cast against, and match by colour.
-        /// </summary>
-        private static GameEntity FilledBoard()
-        {
-            var context = Contexts.sharedInstance.game;
-            new GameObject("GameplayGameMode").AddComponent<GameplayGameMode>();
-            PlayerLoop.RunFrame(0.1f);
-            var factory = new GameObject("BoardFactory").AddComponent<BoardFactory>();
-            factory.Init();
-            var levelJson = Singleton<LevelManagerImpl>.instance.GetLevelJson("Level_0001");
-            var board = factory.CreateGameEntity(levelJson.boardDataList[0]);
-            context.CreateEntity().AddBoardActivate(board, true);
-            PlayerLoop.RunFrame(0.1f);
-
-            foreach (var request in context.GetGroup(GameMatcher.TileCreateByCell).GetEntities())
-            {
-                var tile = Tile(request.tileCreateByCell.tileId);
-                tile.AddBoardId(board.board.boardId);
-                tile.AddAttached(request.tileCreateByCell.cellEntity);
-                request.tileCreateByCell.cellEntity.AddAttached(tile);
-                request.tileCreateByCell.cellEntity.ChangeLayerTo(UnityBoardService.CELL_LAYER);
-                request.Destroy();
-            }
-
-            context.SetLevel(levelJson.id, new List<string> { board.board.boardId }, board, null);
-            Singleton<LevelManagerImpl>.instance.SetCurrentLevelJson(levelJson);
-            return board;
-        }
-
-        private static GameEntity Tile(string tileId)
-        {
-            var tileData = Singleton<BoardManagerImpl>.instance.GetTileData(tileId);
-            var tile = Contexts.sharedInstance.game.CreateEntity();
-            tile.AddTile(tileId, tileData.type, tileData.color, 0f, null, null);
-            tile.isMatchedByColor = true;
-            return tile;
-        }
-
         [Fact]
-        public void AIControllerPicksAScoringShotAndTapsItThroughTheInputGenerator()
+        public void GameplayStartsTheCurrentLevelAndTheActivatedAITapsAScoringShot()
         {
-            Contexts.sharedInstance.game = new GameContext();
-            Contexts.sharedInstance.gameState = new GameStateContext();
-            Contexts.sharedInstance.input = new InputContext();
-            var context = Contexts.sharedInstance.game;
-            FilledBoard();
-            var shooter = context.SetShooter(null, "", 2, 1, 20, 20f, null, null);
-            shooter.AddPosition(new Vector3(2.5f, -8f, 0f));
-            var loaded = Tile("TileGreen");
-            shooter.AddComponent(GameComponentsLookup.ShooterInventory, new ShooterInventoryComponent() { inventory = new List<GameEntity> { loaded } });
-            context.SetSelectedEntity(loaded);
             AIShotResultData played = null;
             Action<AIShotResultData> onShot = shot => played = shot;
             AIController.OnAIShotExecuted += onShot;
-
-            var go = new GameObject("AI");
-            var controller = go.AddComponent<AIController>();
-            controller.inputGenerator = go.AddComponent<AIInputGenerator>();
-            controller.profilesSO = new AIProfiles() { AITestProfiles = new List<AIProfileData> { new AIProfileData()
-            {
-                shotsToSimulatePerStep = 16, bestShootRangeMin = 1f, bestShootRangeMax = 1f,
-                scoreConfig = new AIScoreData(), weighingConfig = new AIWeighingData() { match = 1f }
-            } } };
             try
             {
-                controller.Activate(1);
-                PlayerLoop.RunFrame(0.1f);
+                var controller = GameplayScene.Start("Level_0001");
+                var game = Contexts.sharedInstance.game;
+                var gameState = Contexts.sharedInstance.gameState;
+                var board = game.level.activeBoardEntity;
+                var cells = game.GetGroup(GameMatcher.Cell).GetEntities().Where(cell => cell.boardId.value == board.board.boardId).ToList();
+
+                // Every cell with a tile or a group holds its tile; the group's cells share one.
+                Assert.Equal("Level_0001", game.level.levelId);
+                Assert.Equal(20, cells.Count(cell => cell.hasAttached && cell.attached.entity.attached.entity == cell));
+                var groupTile = Assert.Single(cells.Where(cell => cell.spawnRule.configurations.Any(c => c.groupId == "a"))
+                    .Select(cell => cell.attached.entity.tile.id).Distinct());
+                Assert.Contains(groupTile, new[] { "TileRed", "TileYellow" });
+                var inventory = game.shooterEntity.shooterInventory.inventory;
+                Assert.Equal(3, inventory.Count);
+                Assert.Same(inventory[0], game.selectedEntity.e);
+                Assert.Equal(20, gameState.moves.count);
+                Assert.Equal(ZalvaNexLogic.PhaseSchema.KeyWaitForMove, gameState.currentPhase.id);
+
+                controller.Activate(gameState.moves.count);
+                for (int frame = 0; frame < 10; frame++)
+                    PlayerLoop.RunFrame(0.1f);
+
+                // A free cell beside a tile of the shot tile's colour.
+                Assert.NotNull(played);
+                Assert.True(played.weighing >= 2f);
+                var target = cells.Single(cell => cell.ToString().Split('(')[0] == played.targetCell.Split('(')[0]);
+                Assert.False(target.hasAttached);
+                Assert.Contains(board.board.instance.GetCellNeighbours(target, 1, false), cell => cell.attached.entity.tile.id == played.selectedTile);
+                var input = (InputComponent)Contexts.sharedInstance.input.GetEntities().Single().GetComponent(InputComponentsLookup.Input);
+                var aim = input.worldPosition - game.shooterEntity.position.value;
+                Assert.Equal(played.xAngle, (float)(Math.Atan2(aim.y, aim.x) * 180.0 / Math.PI), 2);
+                Assert.Equal(InputType.Tap, input.type);
             }
             finally
             {
                 AIController.OnAIShotExecuted -= onShot;
             }
-
-            // The green group at the right of the board is the only one a green tile can join.
-            Assert.NotNull(played);
-            Assert.Equal("TileGreen", played.selectedTile);
-            Assert.True(played.weighing >= 2f);
-            Assert.Equal(0, controller.matchesLeft);
-            var input = (InputComponent)Contexts.sharedInstance.input.GetEntities().Single().GetComponent(InputComponentsLookup.Input);
-            var aim = input.worldPosition - shooter.position.value;
-            Assert.Equal(played.xAngle, (float)(Math.Atan2(aim.y, aim.x) * 180.0 / Math.PI), 2);
-            Assert.Equal(InputType.Tap, input.type);
         }
 
         [Theory]
@@ -145,13 +106,10 @@ namespace Game.Tests
         [InlineData(false)]
         public void ALevelResultEndsTheLevelAndTheAIStopsAndRestartsItUnlessItContinuesALoss(bool won)
         {
-            Contexts.sharedInstance.gameState = new GameStateContext();
-            var gameMode = new GameObject("GameplayGameMode").AddComponent<GameplayGameMode>();
-            var controller = new GameObject("AI").AddComponent<AIController>();
+            var controller = GameplayScene.Start("Level_0001");
             controller.automaticContinue = true;
             controller.isActivated = true;
-            PlayerLoop.RunFrame(0.1f);
-            Assert.Same(gameMode, Singleton<GameManagerImpl>.instance.CurrentGameplayGameMode);
+            Assert.NotNull(Singleton<GameManagerImpl>.instance.CurrentGameplayGameMode);
 
             Contexts.sharedInstance.gameState.SetGameResult(won);
             PlayerLoop.RunFrame(0.1f);

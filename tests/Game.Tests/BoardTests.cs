@@ -35,23 +35,6 @@ namespace Game.Tests
             return Singleton<LevelManagerImpl>.instance.GetLevelJson(levelId, true).boardDataList[0];
         }
 
-        /// <summary>
-        /// Starts the gameplay game mode, which sets the services and runs the board systems.
-        /// </summary>
-        private static GameplayGameMode StartGameplay()
-        {
-            var gameMode = new GameObject("GameplayGameMode").AddComponent<GameplayGameMode>();
-            PlayerLoop.RunFrame(0.1f);
-            return gameMode;
-        }
-
-        private static GameEntity CreateBoard(BoardData data)
-        {
-            var factory = new GameObject("BoardFactory").AddComponent<BoardFactory>();
-            factory.Init();
-            return factory.CreateGameEntity(data);
-        }
-
         private static List<GameEntity> Cells(string boardId)
         {
             return Contexts.sharedInstance.game.GetGroup(GameMatcher.AllOf(GameMatcher.Cell, GameMatcher.BoardId))
@@ -61,10 +44,10 @@ namespace Game.Tests
         [Fact]
         public void BoardFactoryBuildsTheBoardEntityAndItsCellsFromALevelFile()
         {
-            StartGameplay();
-            var data = LevelBoard("Level_0001");
+            GameplayScene.Start("Level_0001");
+            var data = Singleton<LevelManagerImpl>.instance.GetCurrentLevelJson().boardDataList[0];
 
-            var board = CreateBoard(data);
+            var board = Contexts.sharedInstance.game.level.activeBoardEntity;
 
             Assert.Equal("Level_0001_Board_01", board.board.boardId);
             Assert.Same(data.spawnSettings, board.boardSpawnSetting.value);
@@ -89,24 +72,14 @@ namespace Game.Tests
         [Fact]
         public void BoardFeatureTakesABoardFromActivationThroughFillAndMoveToItsDestroy()
         {
-            StartGameplay();
+            // The start activates the level's board, which is filled.
+            GameplayScene.Start("Level_0001");
             var context = Contexts.sharedInstance.game;
-            var data = LevelBoard("Level_0001");
-            var board = CreateBoard(data);
-            var tileRequests = context.GetGroup(GameMatcher.TileCreateByCell);
-
-            var activate = context.CreateEntity();
-            activate.AddBoardActivate(board, true);
-            PlayerLoop.RunFrame(0.1f);
+            var data = Singleton<LevelManagerImpl>.instance.GetCurrentLevelJson().boardDataList[0];
+            var board = context.level.activeBoardEntity;
 
             Assert.True(board.isActive);
-            // Every cell with a tile or a group asks for its tile; a group's cells share one tile.
-            Assert.Equal(20, tileRequests.count);
-            var groupTiles = tileRequests.GetEntities()
-                .Where(request => request.tileCreateByCell.cellEntity.spawnRule.configurations[0].groupId == "a")
-                .Select(request => request.tileCreateByCell.tileId).Distinct().ToList();
-            Assert.Single(groupTiles);
-            Assert.Contains(groupTiles[0], new[] { "TileRed", "TileYellow" });
+            Assert.Empty(context.GetGroup(GameMatcher.TileCreateByCell).GetEntities());
             // The last 3 of the 4 rows are in view.
             Assert.Equal(1, board.currentVisibleRow.value);
 

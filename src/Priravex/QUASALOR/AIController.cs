@@ -308,8 +308,8 @@ namespace Priravex.QUASALOR
                     {
                         // CalculateShot also returns a non-null result when the ray hits nothing
                         // or finds no cell. Its targetCell is then null, and the key becomes just
-                        // the tile id, so a second tile id that repeats would throw on Add.
-                        addedShots.Add(resultPerShot.targetCell + item.tile.id, resultPerShot);
+                        // the tile id, so a second tile of the same id replaces that result.
+                        addedShots[resultPerShot.targetCell + item.tile.id] = resultPerShot;
                     }
                 }
 

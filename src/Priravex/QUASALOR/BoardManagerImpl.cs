@@ -81,7 +81,8 @@ namespace Priravex.QUASALOR
         }
 
         /// <summary>
-        /// Line tiles get their range, delay and damage from their own table.
+        /// Line tiles get their range, delay and damage from their own table, and every tile its
+        /// match flags from its match config row.
         /// </summary>
         protected TileData Convert(Tile tile)
         {
@@ -114,6 +115,23 @@ namespace Priravex.QUASALOR
             tileData.thumbnail = !string.IsNullOrEmpty(tile.thumbnailKeyVal) ?
                 Singleton<DataManagerImpl>.instance.GetThumbnailData(tile.thumbnailKeyVal) :
                 null;
+
+            // A tile with no match config row keeps the default one.
+            var matchConfig = tile.tileMatchConfigVal;
+            if (matchConfig != null)
+            {
+                tileData.matchConfig = new TileMatchConfigData()
+                {
+                    isMatchedBySource = matchConfig.bySourceVal,
+                    isMatchedByAny = matchConfig.byAnyVal,
+                    isMatchedByNone = matchConfig.byNoneVal,
+                    isMatchedByColor = matchConfig.byColorVal,
+                    isMatchedByType = matchConfig.byTypeVal,
+                    isMatchedByTypeAndColor = matchConfig.byTypeAndColorVal,
+                    isMatchedByNeighbours = matchConfig.ByNeighbourVal,
+                    isMatchFinderBlocker = matchConfig.isFinderBlockerVal
+                };
+            }
 
             return tileData;
         }

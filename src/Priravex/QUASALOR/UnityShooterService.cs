@@ -1,11 +1,13 @@
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 
 namespace Priravex.QUASALOR
 {
     /// <summary>
-    /// Shooter service of the game: it makes the commands the shooter systems carry out. Only the
-    /// tile change is made yet; the shooter, aim and inventory systems are not in the game.
+    /// Shooter service of the game: it makes the shooter of a level and the commands the shooter
+    /// systems carry out. Only the tile change is made yet; the shooter, aim and inventory systems
+    /// are not in the game.
     /// </summary>
     public class UnityShooterService : IShooterService
     {
@@ -36,9 +38,21 @@ namespace Priravex.QUASALOR
             throw new NotSupportedException("No aim systems");
         }
 
+        /// <summary>
+        /// The levels name no shooter, so every level has the default one.
+        /// </summary>
         public ShooterConfig GetCurrentLevelShooterConfig()
         {
-            throw new NotSupportedException("ShooterConfig holds no settings of its rows yet");
+            var row = Singleton<DataManagerImpl>.instance.GameDB.ShooterConfigTable.GetByKey(ZalvaNex.ShooterConfigSchema.KeyShooterDefault);
+
+            return new ShooterConfig()
+            {
+                aimId = row.aimIdKeyVal,
+                maxBalls = row.maxBallsVal,
+                minBalls = row.minBallsVal,
+                totalMoves = row.totalMovesVal,
+                minAimAngle = row.minAimAngleVal
+            };
         }
 
         public void ChangeTileProbability(string selectedTileId)
@@ -46,9 +60,29 @@ namespace Priravex.QUASALOR
             throw new NotSupportedException("No shooter systems");
         }
 
+        /// <summary>
+        /// The shooter has the level's moves; its inventory holds maxBalls tiles that the active
+        /// board may spawn, and the first is the selected one, loaded to be shot.
+        /// </summary>
         public GameEntity CreateShooter(ShooterConfig shooterConfig, Vector3 position, int moves, IViewController viewController, IShooterController shooterController)
         {
-            throw new NotSupportedException("No shooter systems");
+            var entity = context.SetShooter(shooterController, shooterConfig.aimId, shooterConfig.maxBalls, shooterConfig.minBalls,
+                moves, shooterConfig.minAimAngle, null, new List<SpawnTileProbability>());
+            entity.AddView(viewController);
+            viewController.Link(entity);
+            entity.ChangePosition(position);
+
+            var availableTiles = context.level.activeBoardEntity.boardSpawnSetting.value.getAvailableTilesIds();
+            var inventory = new List<GameEntity>();
+            for (int i = 0; i < shooterConfig.maxBalls; i++)
+            {
+                var tileId = Singleton<BoardManagerImpl>.instance.GetRandomTileId(null, null, null, availableTiles, null);
+                inventory.Add(context.CreateTile(Singleton<BoardManagerImpl>.instance.GetTileData(tileId)));
+            }
+            entity.AddShooterInventory(inventory);
+            context.ReplaceSelectedEntity(inventory[0]);
+
+            return entity;
         }
 
         public GameEntity CreateShoot(Vector3 position, GameEntity entity)
