@@ -62,6 +62,8 @@ namespace Game.Tests
             AIController.OnAIShotExecuted += onShot;
             try
             {
+                // A seeded fill and shooter, in which a shooter tile can reach a tile of its colour.
+                UnityEngine.Random.InitState(2);
                 var controller = GameplayScene.Start("Level_0001");
                 var game = Contexts.sharedInstance.game;
                 var gameState = Contexts.sharedInstance.gameState;
@@ -80,6 +82,8 @@ namespace Game.Tests
                 Assert.Equal(20, gameState.moves.count);
                 Assert.Equal(ZalvaNexLogic.PhaseSchema.KeyWaitForMove, gameState.currentPhase.id);
 
+                // Shots of two tiles of one id that both miss the board are weighed once.
+                inventory.Add(game.CreateTile(Singleton<BoardManagerImpl>.instance.GetTileData(inventory[0].tile.id)));
                 controller.Activate(gameState.moves.count);
                 for (int frame = 0; frame < 10; frame++)
                     PlayerLoop.RunFrame(0.1f);

@@ -170,6 +170,8 @@ namespace Game.Tests
             Assert.Equal(TileColor.Yellow, tileClone.color);
             Assert.Equal("Tiles/TileYellow", tileClone.resourcePath);
             Assert.NotSame(tile.matchConfig, tileClone.matchConfig);
+            // A colour tile matches by colour alone, as its match config row says.
+            Assert.True(tileClone.matchConfig.isMatchedByColor && !tileClone.matchConfig.isMatchedBySource);
             Assert.Equal(6, tile.getItemIds().Length);
         }
     }
