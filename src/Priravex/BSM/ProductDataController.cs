@@ -17,7 +17,8 @@ namespace Priravex.BSM
         public override ProductData Convert(Product dbData)
         {
             ProductData productData = null;
-            // Returns null when the database is not loaded or the row is null.
+            // Returns null when the database is not loaded, the row is null, or no per-type table
+            // holds the row's Name.
             if (gameDB != null && dbData != null)
             {
                 // Adding extra data form database table
@@ -97,6 +98,11 @@ namespace Priravex.BSM
                     productData = new ProductRewardData();
                     ((ProductRewardData)productData).isMissionReward = productReward.isMissionRewardVal;
                     ((ProductRewardData)productData).rarity = productReward.rarityVal;
+                }
+
+                if (productData == null)
+                {
+                    return null;
                 }
 
                 // Base fields are set after the subtype block because the object is only created
