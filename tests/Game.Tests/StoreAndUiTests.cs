@@ -121,10 +121,12 @@ namespace Game.Tests
         }
 
         [Theory]
-        [InlineData("1.2.0", "so_remote")]
-        [InlineData("0.9.0", "so_001")]
-        public void ARemoteSpecialOfferReplacesTheLocalOneOnlyWhenItsVersionIsNewer(string remoteVersion, string offerId)
+        [InlineData("1.0.0", "1.2.0", "so_remote")]
+        [InlineData("1.0.0", "0.9.0", "so_001")]
+        [InlineData("9.9.9", "0.9.0", "so_remote")]
+        public void ARemoteSpecialOfferReplacesAMissingLocalOneOrAnOlderOne(string version, string remoteVersion, string offerId)
         {
+            Application.version = version;
             RemoteConfigService.Config = "{ \"specialOffer\": { \"id\": \"so_remote\", \"minClientVersion\": \"" + remoteVersion + "\" } }";
             try
             {

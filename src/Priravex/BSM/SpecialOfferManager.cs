@@ -57,9 +57,8 @@ namespace Priravex.BSM {
             var localOffer = GetSpecialOffers(Application.version);
             var remoteOffer = RemoteConfigManager.instance.GetSpecialOffers();
 
-            // With no local match this stays null even if a remote offer exists, because the
-            // remote check needs both.
-            specialOffers = localOffer;
+            // With no local match the remote offer, if any, is used.
+            specialOffers = localOffer ?? remoteOffer;
             // use the remote offer if its client version is greater than the local one
             if (remoteOffer != null && localOffer != null) {
                 // Throws when minClientVersion is not a dotted numeric version string.
