@@ -88,7 +88,11 @@ namespace Game.Tests
 
             UniAndroidPermission.Permitted = true;
             splash.RequestPermission();
+            PlayerLoop.RunFrame();
+            var gameDB = Singleton<DataManagerImpl>.instance.GameDB;
             Assert.Equal(SceneList.GameplayScene, RunUntilSceneSwitch());
+            // The grant started the services once; the later permission check starts nothing again.
+            Assert.Same(gameDB, Singleton<DataManagerImpl>.instance.GameDB);
         }
     }
 }

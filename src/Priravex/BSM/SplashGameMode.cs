@@ -26,6 +26,7 @@ namespace Priravex.BSM
         public AndroidPermissionPopUpController androidPermissionsPopUp;
 
         protected bool permissionRequired;
+        protected bool splashStarted;
 
         #region Init
         public void Start()
@@ -163,8 +164,9 @@ namespace Priravex.BSM
         #region Monobehaviour
         protected void InitSplashGameMode()
         {
-            if (splashController != null)
+            if (splashController != null && !splashStarted)
             {
+                splashStarted = true;
                 splashController.StartSplash();
                 StartCoroutine(SplashCoroutine());
             }
