@@ -61,8 +61,8 @@ namespace Priravex.Common
             T prefab = getGameobjectFromCache(objectData);
             if (prefab == null)
             {
-                // Throws if objectData is null, because the message reads objectData.id.
-                Debug.LogWarning("[" + GetType().Name + "] Unable to get prefab: " + objectData.id); 
+                // The message shows "null" when objectData is null.
+                Debug.LogWarning("[" + GetType().Name + "] Unable to get prefab: " + (objectData != null ? objectData.id : "null")); 
             }
             else
             {
