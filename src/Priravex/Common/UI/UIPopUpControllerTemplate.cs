@@ -10,9 +10,9 @@ namespace Priravex.Common.UI
         protected override void ShowActions()
         {
             base.ShowActions();
-            // Calls the one-argument Controller.Init, which does nothing once initialised because
-            // forceInit is true only when set.
-            Init(true);
+            // Calls Init with forceInit set so the controllers re-initialise on every show;
+            // the data argument is ignored by this template.
+            Init(null, true);
         }
 
         protected override void setData(object data)
