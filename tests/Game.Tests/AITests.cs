@@ -52,6 +52,11 @@ namespace Game.Tests
             Assert.Equal("ProfileA", written.playerProfile);
             Assert.Equal(52f, written.matches.Single().xAngle);
             Assert.Same(collector.report, raised);
+
+            // A second run reports its own shots only.
+            collector.HandleMatchFinished(new AIShotResultData() { matchId = 4 });
+            collector.HandleAIFinished("ProfileA");
+            Assert.Equal(4, raised.matches.Single().matchId);
         }
 
         [Fact]

@@ -108,7 +108,7 @@ namespace Priravex.QUASALOR
                 report = new AIReportData();
             }
 
-            // Stores the list by reference; shots added to matches later also show up in this
+            // Stores the list by reference; shots added to that list later also show up in this
             // report.
             report.matches = _matches;
             report.playerProfile = currentPlayerProfile;
@@ -156,6 +156,7 @@ namespace Priravex.QUASALOR
             if (matches != null && matches.Count > 0)
             {
                 GenerateReport(matches);
+                matches = new List<AIShotResultData>();
             }
         }
 
