@@ -113,7 +113,10 @@ namespace Game.Tests
             var go = new GameObject("Board");
             go.AddComponent<GameBoard>();
             var editorBoard = go.AddComponent<EditorBoard>();
-            editorBoard.Data = LevelBoard("Level_0002");
+            // With no board data of its own, the editor board edits a copy of its level's first board.
+            var level = new GameObject("Level").AddComponent<EditorLevel>();
+            level.Data = Singleton<LevelManagerImpl>.instance.GetLevelJson("Level_0002", true);
+            go.transform.SetParent(level.transform);
 
             editorBoard.Populate();
 

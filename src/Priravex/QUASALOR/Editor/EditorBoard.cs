@@ -87,9 +87,9 @@ namespace Priravex.QUASALOR.Editor
                 // Groups are rebuilt before the grid is filled so cells created during the fill
                 // see the current group choices.
                 FillGroups();
-                // The original argument is passed here, not Data, so a fallback board chosen above
-                // is not the one handed to the game board.
-                gameBoard.EditorPopulate(data, CreateCells, false);
+                // Data is passed here, so a fallback board chosen above is the one handed to the
+                // game board.
+                gameBoard.EditorPopulate(Data, CreateCells, false);
                 // Data.cells is refreshed from the created EditorCell children and replaces
                 // whatever cell list was stored.
                 Data.cells = GetAllCells();
