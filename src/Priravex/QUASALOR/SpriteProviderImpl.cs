@@ -58,7 +58,8 @@ namespace Priravex.QUASALOR
 
             // Reassigns the same dictionary when the atlas is already cached, since
             // LoadAllAtlasSprites returns the cached entry.
-            preloadedAtlas[atlasId] = LoadAllAtlasSprites(atlasId);
+            Dictionary<string, Sprite> atlasSprites = LoadAllAtlasSprites(atlasId);
+            if (atlasSprites != null) preloadedAtlas[atlasId] = atlasSprites;
         }
 
         public void UnloadAtlas(string atlasId)
