@@ -9,7 +9,7 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     /// hasStageActivate is false. Use ReplaceStageActivate when that isn't known.
     /// </summary>
     public void AddStageActivate(GameEntity newStageEntity) {
-        var index = 275; 
+        var index = GameComponentsLookup.StageActivate; 
         // CreateComponent may return a pooled instance that still holds an earlier value, so every
         // field must be assigned before the component is attached.
         var component = (StageActivateComponent) CreateComponent(index, typeof(StageActivateComponent)); 
@@ -22,7 +22,7 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     /// it raises a change, even when the new value equals the old one.
     /// </summary>
     public void ReplaceStageActivate(GameEntity newStageEntity) { 
-        var index = 275; 
+        var index = GameComponentsLookup.StageActivate; 
         var component = (StageActivateComponent) CreateComponent(index, typeof(StageActivateComponent)); 
         component.stageEntity = newStageEntity; 
         ReplaceComponent(index, component); 
@@ -33,49 +33,49 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     /// have been removed.
     /// </summary>
     public void RemoveStageActivate() {
-        RemoveComponent(275);
+        RemoveComponent(GameComponentsLookup.StageActivate);
     }
 
     /// <summary>
     /// GetComponent throws when index 276 is absent, so read this only after hasStageAdjust is
     /// true.
     /// </summary>
-    public StageAdjustComponent stageAdjust { get { return (StageAdjustComponent) GetComponent(276); } }
-    public bool hasStageAdjust { get { return HasComponent(276); } }
+    public StageAdjustComponent stageAdjust { get { return (StageAdjustComponent) GetComponent(GameComponentsLookup.StageAdjust); } }
+    public bool hasStageAdjust { get { return HasComponent(GameComponentsLookup.StageAdjust); } }
 
     /// <summary>
     /// The index literal must match in the getter, has-check, Add, Replace and Remove. A mismatch
     /// in one of them would read or remove a different component.
     /// </summary>
     public void AddStageAdjust(GameEntity newStage) {
-        var index = 276; 
+        var index = GameComponentsLookup.StageAdjust; 
         var component = (StageAdjustComponent) CreateComponent(index, typeof(StageAdjustComponent)); 
         component.stage = newStage; 
         AddComponent(index, component); 
     }
 
     public void ReplaceStageAdjust(GameEntity newStage) { 
-        var index = 276; 
+        var index = GameComponentsLookup.StageAdjust; 
         var component = (StageAdjustComponent) CreateComponent(index, typeof(StageAdjustComponent)); 
         component.stage = newStage; 
         ReplaceComponent(index, component); 
     }
 
     public void RemoveStageAdjust() {
-        RemoveComponent(276);
+        RemoveComponent(GameComponentsLookup.StageAdjust);
     }
 
     /// <summary>
     /// A flag component: presence alone carries the meaning, and there are no fields to set.
     /// </summary>
     public bool isStage {
-        get { return HasComponent(277); }
+        get { return HasComponent(GameComponentsLookup.Stage); }
         set {
             // This guard makes repeated assignments no-ops. Setting true twice would otherwise
             // call AddComponent twice and throw, and setting false twice would call
             // RemoveComponent on a missing component.
             if (value != isStage) {
-                var index = 277;
+                var index = GameComponentsLookup.Stage;
                 if (value) {
                     // A pooled instance is reused first. The stageComponent member is used only
                     // when the pool for index 277 is empty.
@@ -92,59 +92,59 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
         }
     }
 
-    public StageCreateComponent stageCreate { get { return (StageCreateComponent) GetComponent(278); } }
-    public bool hasStageCreate { get { return HasComponent(278); } }
+    public StageCreateComponent stageCreate { get { return (StageCreateComponent) GetComponent(GameComponentsLookup.StageCreate); } }
+    public bool hasStageCreate { get { return HasComponent(GameComponentsLookup.StageCreate); } }
 
     /// <summary>
     /// The id is stored exactly as passed. Null or empty strings are not rejected here.
     /// </summary>
     public void AddStageCreate(string newStageId) {
-        var index = 278; 
+        var index = GameComponentsLookup.StageCreate; 
         var component = (StageCreateComponent) CreateComponent(index, typeof(StageCreateComponent)); 
         component.stageId = newStageId; 
         AddComponent(index, component); 
     }
 
     public void ReplaceStageCreate(string newStageId) { 
-        var index = 278; 
+        var index = GameComponentsLookup.StageCreate; 
         var component = (StageCreateComponent) CreateComponent(index, typeof(StageCreateComponent)); 
         component.stageId = newStageId; 
         ReplaceComponent(index, component); 
     }
 
     public void RemoveStageCreate() {
-        RemoveComponent(278);
+        RemoveComponent(GameComponentsLookup.StageCreate);
     }
 
-    public StageDestroyComponent stageDestroy { get { return (StageDestroyComponent) GetComponent(279); } }
-    public bool hasStageDestroy { get { return HasComponent(279); } }
+    public StageDestroyComponent stageDestroy { get { return (StageDestroyComponent) GetComponent(GameComponentsLookup.StageDestroy); } }
+    public bool hasStageDestroy { get { return HasComponent(GameComponentsLookup.StageDestroy); } }
 
     public void AddStageDestroy(GameEntity newStageEntity) {
-        var index = 279; 
+        var index = GameComponentsLookup.StageDestroy; 
         var component = (StageDestroyComponent) CreateComponent(index, typeof(StageDestroyComponent)); 
         component.stageEntity = newStageEntity; 
         AddComponent(index, component); 
     }
 
     public void ReplaceStageDestroy(GameEntity newStageEntity) { 
-        var index = 279; 
+        var index = GameComponentsLookup.StageDestroy; 
         var component = (StageDestroyComponent) CreateComponent(index, typeof(StageDestroyComponent)); 
         component.stageEntity = newStageEntity; 
         ReplaceComponent(index, component); 
     }
 
     public void RemoveStageDestroy() {
-        RemoveComponent(279);
+        RemoveComponent(GameComponentsLookup.StageDestroy);
     }
 
     /// <summary>
     /// Same flag pattern as isStage, on index 280, falling back to stageElementComponent.
     /// </summary>
     public bool isStageElement {
-        get { return HasComponent(280); }
+        get { return HasComponent(GameComponentsLookup.StageElement); }
         set {
             if (value != isStageElement) {
-                var index = 280;
+                var index = GameComponentsLookup.StageElement;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -159,15 +159,15 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
         }
     }
 
-    public StageElementData stageElementData { get { return (StageElementData) GetComponent(281); } }
-    public bool hasStageElementData { get { return HasComponent(281); } }
+    public StageElementData stageElementData { get { return (StageElementData) GetComponent(GameComponentsLookup.StageElementData); } }
+    public bool hasStageElementData { get { return HasComponent(GameComponentsLookup.StageElementData); } }
 
     /// <summary>
     /// Both parameters are strings in the order resourcePath, id. Swapping the arguments compiles
     /// and silently stores them in the wrong fields.
     /// </summary>
     public void AddStageElementData(string newResourcePath, string newId) {
-        var index = 281; 
+        var index = GameComponentsLookup.StageElementData; 
         var component = (StageElementData) CreateComponent(index, typeof(StageElementData)); 
         component.resourcePath = newResourcePath; 
         component.id = newId; 
@@ -175,7 +175,7 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     }
 
     public void ReplaceStageElementData(string newResourcePath, string newId) { 
-        var index = 281; 
+        var index = GameComponentsLookup.StageElementData; 
         var component = (StageElementData) CreateComponent(index, typeof(StageElementData)); 
         component.resourcePath = newResourcePath; 
         component.id = newId; 
@@ -183,32 +183,32 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     }
 
     public void RemoveStageElementData() {
-        RemoveComponent(281);
+        RemoveComponent(GameComponentsLookup.StageElementData);
     }
 
-    public StageElementListenerComponent stageElementListener { get { return (StageElementListenerComponent) GetComponent(368); } }
-    public bool hasStageElementListener { get { return HasComponent(368); } }
+    public StageElementListenerComponent stageElementListener { get { return (StageElementListenerComponent) GetComponent(GameComponentsLookup.StageElementListener); } }
+    public bool hasStageElementListener { get { return HasComponent(GameComponentsLookup.StageElementListener); } }
 
     /// <summary>
     /// The list is stored by reference. Later changes the caller makes to it are seen through
     /// stageElementListener.value without any replace event.
     /// </summary>
     public void AddStageElementListener(List<IStageElementListener> newValue) {
-        var index = 368; 
+        var index = GameComponentsLookup.StageElementListener; 
         var component = (StageElementListenerComponent) CreateComponent(index, typeof(StageElementListenerComponent)); 
         component.value = newValue; 
         AddComponent(index, component); 
     }
 
     public void ReplaceStageElementListener(List<IStageElementListener> newValue) { 
-        var index = 368; 
+        var index = GameComponentsLookup.StageElementListener; 
         var component = (StageElementListenerComponent) CreateComponent(index, typeof(StageElementListenerComponent)); 
         component.value = newValue; 
         ReplaceComponent(index, component); 
     }
 
     public void RemoveStageElementListener() {
-        RemoveComponent(368);
+        RemoveComponent(GameComponentsLookup.StageElementListener);
     }
 
     /// <summary>
@@ -240,10 +240,10 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     }
 
     public bool isStageInitialize {
-        get { return HasComponent(282); }
+        get { return HasComponent(GameComponentsLookup.StageInitialize); }
         set {
             if (value != isStageInitialize) {
-                var index = 282;
+                var index = GameComponentsLookup.StageInitialize;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -258,15 +258,15 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
         }
     }
 
-    public StageObstacleData stageObstacleData { get { return (StageObstacleData) GetComponent(283); } }
-    public bool hasStageObstacleData { get { return HasComponent(283); } }
+    public StageObstacleData stageObstacleData { get { return (StageObstacleData) GetComponent(GameComponentsLookup.StageObstacleData); } }
+    public bool hasStageObstacleData { get { return HasComponent(GameComponentsLookup.StageObstacleData); } }
 
     /// <summary>
     /// The two trailing strings follow the order resourcePath, id, as in AddStageElementData. The
     /// sound config comes first.
     /// </summary>
     public void AddStageObstacleData(StageObstacleSoundConfigData newSoundConfig, string newResourcePath, string newId) {
-        var index = 283; 
+        var index = GameComponentsLookup.StageObstacleData; 
         var component = (StageObstacleData) CreateComponent(index, typeof(StageObstacleData)); 
         component.soundConfig = newSoundConfig; 
         component.resourcePath = newResourcePath; 
@@ -275,7 +275,7 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     }
 
     public void ReplaceStageObstacleData(StageObstacleSoundConfigData newSoundConfig, string newResourcePath, string newId) { 
-        var index = 283; 
+        var index = GameComponentsLookup.StageObstacleData; 
         var component = (StageObstacleData) CreateComponent(index, typeof(StageObstacleData)); 
         component.soundConfig = newSoundConfig; 
         component.resourcePath = newResourcePath; 
@@ -284,11 +284,11 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     }
 
     public void RemoveStageObstacleData() {
-        RemoveComponent(283);
+        RemoveComponent(GameComponentsLookup.StageObstacleData);
     }
 
-    public StartDelayedMatchComponent startDelayedMatch { get { return (StartDelayedMatchComponent) GetComponent(284); } }
-    public bool hasStartDelayedMatch { get { return HasComponent(284); } }
+    public StartDelayedMatchComponent startDelayedMatch { get { return (StartDelayedMatchComponent) GetComponent(GameComponentsLookup.StartDelayedMatch); } }
+    public bool hasStartDelayedMatch { get { return HasComponent(GameComponentsLookup.StartDelayedMatch); } }
 
     /// <summary>
     /// The parameter list matches AddStartMatch except for the float delay, which sits between
@@ -296,7 +296,7 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     /// argument still compiles.
     /// </summary>
     public void AddStartDelayedMatch(GameEntity newSource, bool newDestroySourceTile, bool newRemoveDetachableFromAllTilesAffected, bool newFindSecondaryMatches, bool newIgnoreMatchesCount, float newDelay, bool newTriggerNearbyMatches, TileDamageConfigData.DamageBySourceConfigData newDamageBySourceConfig) {
-        var index = 284; 
+        var index = GameComponentsLookup.StartDelayedMatch; 
         var component = (StartDelayedMatchComponent) CreateComponent(index, typeof(StartDelayedMatchComponent)); 
         // source is a GameEntity reference held as is. Nothing here checks whether that entity is
         // still alive.
@@ -316,7 +316,7 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     /// a pooled instance's stale value.
     /// </summary>
     public void ReplaceStartDelayedMatch(GameEntity newSource, bool newDestroySourceTile, bool newRemoveDetachableFromAllTilesAffected, bool newFindSecondaryMatches, bool newIgnoreMatchesCount, float newDelay, bool newTriggerNearbyMatches, TileDamageConfigData.DamageBySourceConfigData newDamageBySourceConfig) { 
-        var index = 284; 
+        var index = GameComponentsLookup.StartDelayedMatch; 
         var component = (StartDelayedMatchComponent) CreateComponent(index, typeof(StartDelayedMatchComponent)); 
         component.source = newSource; 
         component.destroySourceTile = newDestroySourceTile; 
@@ -330,18 +330,18 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     }
 
     public void RemoveStartDelayedMatch() {
-        RemoveComponent(284);
+        RemoveComponent(GameComponentsLookup.StartDelayedMatch);
     }
 
-    public StartMatchComponent startMatch { get { return (StartMatchComponent) GetComponent(285); } }
-    public bool hasStartMatch { get { return HasComponent(285); } }
+    public StartMatchComponent startMatch { get { return (StartMatchComponent) GetComponent(GameComponentsLookup.StartMatch); } }
+    public bool hasStartMatch { get { return HasComponent(GameComponentsLookup.StartMatch); } }
 
     /// <summary>
     /// The seven arguments are assigned one-to-one in declaration order. Keep this in step with
     /// ReplaceStartMatch when fields change.
     /// </summary>
     public void AddStartMatch(GameEntity newSource, bool newDestroySourceTile, bool newRemoveDetachableFromAllTilesAffected, bool newFindSecondaryMatches, bool newIgnoreMatchesCount, bool newTriggerNearbyMatches, TileDamageConfigData.DamageBySourceConfigData newDamageBySourceConfig) {
-        var index = 285; 
+        var index = GameComponentsLookup.StartMatch; 
         var component = (StartMatchComponent) CreateComponent(index, typeof(StartMatchComponent)); 
         component.source = newSource; 
         component.destroySourceTile = newDestroySourceTile; 
@@ -354,7 +354,7 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     }
 
     public void ReplaceStartMatch(GameEntity newSource, bool newDestroySourceTile, bool newRemoveDetachableFromAllTilesAffected, bool newFindSecondaryMatches, bool newIgnoreMatchesCount, bool newTriggerNearbyMatches, TileDamageConfigData.DamageBySourceConfigData newDamageBySourceConfig) { 
-        var index = 285; 
+        var index = GameComponentsLookup.StartMatch; 
         var component = (StartMatchComponent) CreateComponent(index, typeof(StartMatchComponent)); 
         component.source = newSource; 
         component.destroySourceTile = newDestroySourceTile; 
@@ -367,17 +367,17 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     }
 
     public void RemoveStartMatch() {
-        RemoveComponent(285);
+        RemoveComponent(GameComponentsLookup.StartMatch);
     }
 
     /// <summary>
     /// Same flag pattern, on index 286, falling back to switchBoardComponent.
     /// </summary>
     public bool isSwitchBoard {
-        get { return HasComponent(286); }
+        get { return HasComponent(GameComponentsLookup.SwitchBoard); }
         set {
             if (value != isSwitchBoard) {
-                var index = 286;
+                var index = GameComponentsLookup.SwitchBoard;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -397,10 +397,10 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     /// exception.
     /// </summary>
     public bool isSwitchTargetReached {
-        get { return HasComponent(287); }
+        get { return HasComponent(GameComponentsLookup.SwitchTargetReached); }
         set {
             if (value != isSwitchTargetReached) {
-                var index = 287;
+                var index = GameComponentsLookup.SwitchTargetReached;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -419,10 +419,10 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     /// Same flag pattern, on index 288, falling back to syncComponent.
     /// </summary>
     public bool isSync {
-        get { return HasComponent(288); }
+        get { return HasComponent(GameComponentsLookup.Sync); }
         set {
             if (value != isSync) {
-                var index = 288;
+                var index = GameComponentsLookup.Sync;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -437,28 +437,28 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
         }
     }
 
-    public SyncRemovedListenerComponent syncRemovedListener { get { return (SyncRemovedListenerComponent) GetComponent(369); } }
-    public bool hasSyncRemovedListener { get { return HasComponent(369); } }
+    public SyncRemovedListenerComponent syncRemovedListener { get { return (SyncRemovedListenerComponent) GetComponent(GameComponentsLookup.SyncRemovedListener); } }
+    public bool hasSyncRemovedListener { get { return HasComponent(GameComponentsLookup.SyncRemovedListener); } }
 
     /// <summary>
     /// The list is stored by reference, as with the stage element listeners.
     /// </summary>
     public void AddSyncRemovedListener(List<ISyncRemovedListener> newValue) {
-        var index = 369; 
+        var index = GameComponentsLookup.SyncRemovedListener; 
         var component = (SyncRemovedListenerComponent) CreateComponent(index, typeof(SyncRemovedListenerComponent)); 
         component.value = newValue; 
         AddComponent(index, component); 
     }
 
     public void ReplaceSyncRemovedListener(List<ISyncRemovedListener> newValue) { 
-        var index = 369; 
+        var index = GameComponentsLookup.SyncRemovedListener; 
         var component = (SyncRemovedListenerComponent) CreateComponent(index, typeof(SyncRemovedListenerComponent)); 
         component.value = newValue; 
         ReplaceComponent(index, component); 
     }
 
     public void RemoveSyncRemovedListener() {
-        RemoveComponent(369);
+        RemoveComponent(GameComponentsLookup.SyncRemovedListener);
     }
 
     /// <summary>
@@ -485,40 +485,40 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
         }
     }
 
-    public TargetCellComponent targetCell { get { return (TargetCellComponent) GetComponent(289); } }
-    public bool hasTargetCell { get { return HasComponent(289); } }
+    public TargetCellComponent targetCell { get { return (TargetCellComponent) GetComponent(GameComponentsLookup.TargetCell); } }
+    public bool hasTargetCell { get { return HasComponent(GameComponentsLookup.TargetCell); } }
 
     /// <summary>
     /// Holds another entity by reference. Passing null stores null, and the has-check still reports
     /// true.
     /// </summary>
     public void AddTargetCell(GameEntity newValue) {
-        var index = 289; 
+        var index = GameComponentsLookup.TargetCell; 
         var component = (TargetCellComponent) CreateComponent(index, typeof(TargetCellComponent)); 
         component.value = newValue; 
         AddComponent(index, component); 
     }
 
     public void ReplaceTargetCell(GameEntity newValue) { 
-        var index = 289; 
+        var index = GameComponentsLookup.TargetCell; 
         var component = (TargetCellComponent) CreateComponent(index, typeof(TargetCellComponent)); 
         component.value = newValue; 
         ReplaceComponent(index, component); 
     }
 
     public void RemoveTargetCell() {
-        RemoveComponent(289);
+        RemoveComponent(GameComponentsLookup.TargetCell);
     }
 
-    public TargetComponent target { get { return (TargetComponent) GetComponent(290); } }
-    public bool hasTarget { get { return HasComponent(290); } }
+    public TargetComponent target { get { return (TargetComponent) GetComponent(GameComponentsLookup.Target); } }
+    public bool hasTarget { get { return HasComponent(GameComponentsLookup.Target); } }
 
     /// <summary>
     /// Vector3 is a struct, so the position is copied. Later edits to the caller's vector do not
     /// reach the component.
     /// </summary>
     public void AddTarget(UnityEngine.Vector3 newTargetPosition, float newDetectorOffset) {
-        var index = 290; 
+        var index = GameComponentsLookup.Target; 
         var component = (TargetComponent) CreateComponent(index, typeof(TargetComponent)); 
         component.targetPosition = newTargetPosition; 
         component.detectorOffset = newDetectorOffset; 
@@ -526,7 +526,7 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     }
 
     public void ReplaceTarget(UnityEngine.Vector3 newTargetPosition, float newDetectorOffset) { 
-        var index = 290; 
+        var index = GameComponentsLookup.Target; 
         var component = (TargetComponent) CreateComponent(index, typeof(TargetComponent)); 
         component.targetPosition = newTargetPosition; 
         component.detectorOffset = newDetectorOffset; 
@@ -534,17 +534,17 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     }
 
     public void RemoveTarget() {
-        RemoveComponent(290);
+        RemoveComponent(GameComponentsLookup.Target);
     }
 
     /// <summary>
     /// Same flag pattern, on index 291, falling back to targetReachedComponent.
     /// </summary>
     public bool isTargetReached {
-        get { return HasComponent(291); }
+        get { return HasComponent(GameComponentsLookup.TargetReached); }
         set {
             if (value != isTargetReached) {
-                var index = 291;
+                var index = GameComponentsLookup.TargetReached;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -559,15 +559,15 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
         }
     }
 
-    public TileAttachComponent tileAttach { get { return (TileAttachComponent) GetComponent(293); } }
-    public bool hasTileAttach { get { return HasComponent(293); } }
+    public TileAttachComponent tileAttach { get { return (TileAttachComponent) GetComponent(GameComponentsLookup.TileAttach); } }
+    public bool hasTileAttach { get { return HasComponent(GameComponentsLookup.TileAttach); } }
 
     /// <summary>
     /// Both parameters are GameEntity, in the order tile, cell. Swapping them compiles and inverts
     /// the relation.
     /// </summary>
     public void AddTileAttach(GameEntity newTileEntity, GameEntity newCellEntity) {
-        var index = 293; 
+        var index = GameComponentsLookup.TileAttach; 
         var component = (TileAttachComponent) CreateComponent(index, typeof(TileAttachComponent)); 
         component.tileEntity = newTileEntity; 
         component.cellEntity = newCellEntity; 
@@ -575,7 +575,7 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     }
 
     public void ReplaceTileAttach(GameEntity newTileEntity, GameEntity newCellEntity) { 
-        var index = 293; 
+        var index = GameComponentsLookup.TileAttach; 
         var component = (TileAttachComponent) CreateComponent(index, typeof(TileAttachComponent)); 
         component.tileEntity = newTileEntity; 
         component.cellEntity = newCellEntity; 
@@ -583,17 +583,17 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     }
 
     public void RemoveTileAttach() {
-        RemoveComponent(293);
+        RemoveComponent(GameComponentsLookup.TileAttach);
     }
 
     /// <summary>
     /// Same flag pattern, on index 294, falling back to tileChangeDirectionComponent.
     /// </summary>
     public bool isTileChangeDirection {
-        get { return HasComponent(294); }
+        get { return HasComponent(GameComponentsLookup.TileChangeDirection); }
         set {
             if (value != isTileChangeDirection) {
-                var index = 294;
+                var index = GameComponentsLookup.TileChangeDirection;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -608,14 +608,14 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
         }
     }
 
-    public TileCollectComponent tileCollect { get { return (TileCollectComponent) GetComponent(295); } }
-    public bool hasTileCollect { get { return HasComponent(295); } }
+    public TileCollectComponent tileCollect { get { return (TileCollectComponent) GetComponent(GameComponentsLookup.TileCollect); } }
+    public bool hasTileCollect { get { return HasComponent(GameComponentsLookup.TileCollect); } }
 
     /// <summary>
     /// The order is tile, then collector, both GameEntity. A swap is not caught by the compiler.
     /// </summary>
     public void AddTileCollect(GameEntity newTileEntity, GameEntity newCollectorEntity, bool newPerfectCollect) {
-        var index = 295; 
+        var index = GameComponentsLookup.TileCollect; 
         var component = (TileCollectComponent) CreateComponent(index, typeof(TileCollectComponent)); 
         component.tileEntity = newTileEntity; 
         component.collectorEntity = newCollectorEntity; 
@@ -624,7 +624,7 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     }
 
     public void ReplaceTileCollect(GameEntity newTileEntity, GameEntity newCollectorEntity, bool newPerfectCollect) { 
-        var index = 295; 
+        var index = GameComponentsLookup.TileCollect; 
         var component = (TileCollectComponent) CreateComponent(index, typeof(TileCollectComponent)); 
         component.tileEntity = newTileEntity; 
         component.collectorEntity = newCollectorEntity; 
@@ -633,31 +633,31 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     }
 
     public void RemoveTileCollect() {
-        RemoveComponent(295);
+        RemoveComponent(GameComponentsLookup.TileCollect);
     }
 
-    public TileCollectListenerComponent tileCollectListener { get { return (TileCollectListenerComponent) GetComponent(370); } }
-    public bool hasTileCollectListener { get { return HasComponent(370); } }
+    public TileCollectListenerComponent tileCollectListener { get { return (TileCollectListenerComponent) GetComponent(GameComponentsLookup.TileCollectListener); } }
+    public bool hasTileCollectListener { get { return HasComponent(GameComponentsLookup.TileCollectListener); } }
 
     /// <summary>
     /// The list is stored by reference, so any other holder of it shares its contents.
     /// </summary>
     public void AddTileCollectListener(List<ITileCollectListener> newValue) {
-        var index = 370; 
+        var index = GameComponentsLookup.TileCollectListener; 
         var component = (TileCollectListenerComponent) CreateComponent(index, typeof(TileCollectListenerComponent)); 
         component.value = newValue; 
         AddComponent(index, component); 
     }
 
     public void ReplaceTileCollectListener(List<ITileCollectListener> newValue) { 
-        var index = 370; 
+        var index = GameComponentsLookup.TileCollectListener; 
         var component = (TileCollectListenerComponent) CreateComponent(index, typeof(TileCollectListenerComponent)); 
         component.value = newValue; 
         ReplaceComponent(index, component); 
     }
 
     public void RemoveTileCollectListener() {
-        RemoveComponent(370);
+        RemoveComponent(GameComponentsLookup.TileCollectListener);
     }
 
     /// <summary>
@@ -684,15 +684,15 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
         }
     }
 
-    public TileCollectorData tileCollectorData { get { return (TileCollectorData) GetComponent(296); } }
-    public bool hasTileCollectorData { get { return HasComponent(296); } }
+    public TileCollectorData tileCollectorData { get { return (TileCollectorData) GetComponent(GameComponentsLookup.TileCollectorData); } }
+    public bool hasTileCollectorData { get { return HasComponent(GameComponentsLookup.TileCollectorData); } }
 
     /// <summary>
     /// The four lists are kept by reference, not copied. The two trailing strings are resourcePath,
     /// then id.
     /// </summary>
     public void AddTileCollectorData(List<TileType> newDefaultTileTypes, List<TileColor> newDefaultTileColors, List<TileType> newDoublePointTileTypes, List<TileColor> newDoublePointTileColors, int newPoints, bool newIsTileDestroyer, TileCollectorAnimationData newAnimationData, string newResourcePath, string newId) {
-        var index = 296; 
+        var index = GameComponentsLookup.TileCollectorData; 
         var component = (TileCollectorData) CreateComponent(index, typeof(TileCollectorData)); 
         component.defaultTileTypes = newDefaultTileTypes; 
         component.defaultTileColors = newDefaultTileColors; 
@@ -711,7 +711,7 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     /// owner.
     /// </summary>
     public void ReplaceTileCollectorData(List<TileType> newDefaultTileTypes, List<TileColor> newDefaultTileColors, List<TileType> newDoublePointTileTypes, List<TileColor> newDoublePointTileColors, int newPoints, bool newIsTileDestroyer, TileCollectorAnimationData newAnimationData, string newResourcePath, string newId) { 
-        var index = 296; 
+        var index = GameComponentsLookup.TileCollectorData; 
         var component = (TileCollectorData) CreateComponent(index, typeof(TileCollectorData)); 
         component.defaultTileTypes = newDefaultTileTypes; 
         component.defaultTileColors = newDefaultTileColors; 
@@ -726,17 +726,17 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     }
 
     public void RemoveTileCollectorData() {
-        RemoveComponent(296);
+        RemoveComponent(GameComponentsLookup.TileCollectorData);
     }
 
     /// <summary>
     /// Same flag pattern, on index 297, falling back to tileCollectorZoneShowComponent.
     /// </summary>
     public bool isTileCollectorZoneShow {
-        get { return HasComponent(297); }
+        get { return HasComponent(GameComponentsLookup.TileCollectorZoneShow); }
         set {
             if (value != isTileCollectorZoneShow) {
-                var index = 297;
+                var index = GameComponentsLookup.TileCollectorZoneShow;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -751,28 +751,28 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
         }
     }
 
-    public TileCollectorZoneShowListenerComponent tileCollectorZoneShowListener { get { return (TileCollectorZoneShowListenerComponent) GetComponent(371); } }
-    public bool hasTileCollectorZoneShowListener { get { return HasComponent(371); } }
+    public TileCollectorZoneShowListenerComponent tileCollectorZoneShowListener { get { return (TileCollectorZoneShowListenerComponent) GetComponent(GameComponentsLookup.TileCollectorZoneShowListener); } }
+    public bool hasTileCollectorZoneShowListener { get { return HasComponent(GameComponentsLookup.TileCollectorZoneShowListener); } }
 
     /// <summary>
     /// The list is stored by reference, as with the other listener components.
     /// </summary>
     public void AddTileCollectorZoneShowListener(List<ITileCollectorZoneShowListener> newValue) {
-        var index = 371; 
+        var index = GameComponentsLookup.TileCollectorZoneShowListener; 
         var component = (TileCollectorZoneShowListenerComponent) CreateComponent(index, typeof(TileCollectorZoneShowListenerComponent)); 
         component.value = newValue; 
         AddComponent(index, component); 
     }
 
     public void ReplaceTileCollectorZoneShowListener(List<ITileCollectorZoneShowListener> newValue) { 
-        var index = 371; 
+        var index = GameComponentsLookup.TileCollectorZoneShowListener; 
         var component = (TileCollectorZoneShowListenerComponent) CreateComponent(index, typeof(TileCollectorZoneShowListenerComponent)); 
         component.value = newValue; 
         ReplaceComponent(index, component); 
     }
 
     public void RemoveTileCollectorZoneShowListener() {
-        RemoveComponent(371);
+        RemoveComponent(GameComponentsLookup.TileCollectorZoneShowListener);
     }
 
     /// <summary>
@@ -802,15 +802,15 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     /// <summary>
     /// GetComponent throws if index 298 is absent, so check hasTile before reading tile.
     /// </summary>
-    public TileComponent tile { get { return (TileComponent) GetComponent(298); } }
-    public bool hasTile { get { return HasComponent(298); } }
+    public TileComponent tile { get { return (TileComponent) GetComponent(GameComponentsLookup.Tile); } }
+    public bool hasTile { get { return HasComponent(GameComponentsLookup.Tile); } }
 
     /// <summary>
     /// The id and the two config objects are stored as given, with no null or range checks on
     /// velocityModifier.
     /// </summary>
     public void AddTile(string newId, TileType newType, TileColor newColor, float newVelocityModifier, TileEffectConfigData newEffectConfig, TileSoundConfigData newSoundConfig) {
-        var index = 298; 
+        var index = GameComponentsLookup.Tile; 
         var component = (TileComponent) CreateComponent(index, typeof(TileComponent)); 
         component.id = newId; 
         component.type = newType; 
@@ -822,7 +822,7 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     }
 
     public void ReplaceTile(string newId, TileType newType, TileColor newColor, float newVelocityModifier, TileEffectConfigData newEffectConfig, TileSoundConfigData newSoundConfig) { 
-        var index = 298; 
+        var index = GameComponentsLookup.Tile; 
         var component = (TileComponent) CreateComponent(index, typeof(TileComponent)); 
         component.id = newId; 
         component.type = newType; 
@@ -834,18 +834,18 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     }
 
     public void RemoveTile() {
-        RemoveComponent(298);
+        RemoveComponent(GameComponentsLookup.Tile);
     }
 
-    public TileCreateByBoosterComponent tileCreateByBooster { get { return (TileCreateByBoosterComponent) GetComponent(299); } }
-    public bool hasTileCreateByBooster { get { return HasComponent(299); } }
+    public TileCreateByBoosterComponent tileCreateByBooster { get { return (TileCreateByBoosterComponent) GetComponent(GameComponentsLookup.TileCreateByBooster); } }
+    public bool hasTileCreateByBooster { get { return HasComponent(GameComponentsLookup.TileCreateByBooster); } }
 
     /// <summary>
     /// Three of the four parameters are strings (tileId, layerConfigId, boardId). Their positional
     /// order is the only thing keeping them in the right fields.
     /// </summary>
     public void AddTileCreateByBooster(string newTileId, GameEntity newCellEntity, string newLayerConfigId, string newBoardId) {
-        var index = 299; 
+        var index = GameComponentsLookup.TileCreateByBooster; 
         var component = (TileCreateByBoosterComponent) CreateComponent(index, typeof(TileCreateByBoosterComponent)); 
         component.tileId = newTileId; 
         component.cellEntity = newCellEntity; 
@@ -855,7 +855,7 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     }
 
     public void ReplaceTileCreateByBooster(string newTileId, GameEntity newCellEntity, string newLayerConfigId, string newBoardId) { 
-        var index = 299; 
+        var index = GameComponentsLookup.TileCreateByBooster; 
         var component = (TileCreateByBoosterComponent) CreateComponent(index, typeof(TileCreateByBoosterComponent)); 
         component.tileId = newTileId; 
         component.cellEntity = newCellEntity; 
@@ -865,11 +865,11 @@ public sealed partial class GameEntity : Entity, IActivatedEntity, IConsumedEnti
     }
 
     public void RemoveTileCreateByBooster() {
-        RemoveComponent(299);
+        RemoveComponent(GameComponentsLookup.TileCreateByBooster);
     }
 
     /// <summary>
     /// GetComponent throws if index 300 is absent on this entity.
     /// </summary>
-    public TileCreateByCellComponent tileCreateByCell { get { return (TileCreateByCellComponent) GetComponent(300); } }
+    public TileCreateByCellComponent tileCreateByCell { get { return (TileCreateByCellComponent) GetComponent(GameComponentsLookup.TileCreateByCell); } }
 }

@@ -5,36 +5,36 @@
 public sealed partial class GameEntity {
 
     public void AddBoardMove(GameEntity newBoard, bool newIsTraveling) {
-        var index = 56;
+        var index = GameComponentsLookup.BoardMove;
         var component = CreateComponent<Priravex.QUASALOR.BoardMoveComponent>(index);
         component.board = newBoard;
         component.isTraveling = newIsTraveling;
         AddComponent(index, component);
     }
 
-    public Priravex.QUASALOR.BoardPositionComponent boardPosition { get { return (Priravex.QUASALOR.BoardPositionComponent)GetComponent(58); } }
+    public Priravex.QUASALOR.BoardPositionComponent boardPosition { get { return (Priravex.QUASALOR.BoardPositionComponent)GetComponent(GameComponentsLookup.BoardPosition); } }
 
-    public Priravex.QUASALOR.BoardServiceComponent boardService { get { return (Priravex.QUASALOR.BoardServiceComponent)GetComponent(59); } }
+    public Priravex.QUASALOR.BoardServiceComponent boardService { get { return (Priravex.QUASALOR.BoardServiceComponent)GetComponent(GameComponentsLookup.BoardService); } }
 
     public void AddBoardService(Priravex.QUASALOR.IBoardService newInstance) {
-        var index = 59;
+        var index = GameComponentsLookup.BoardService;
         var component = CreateComponent<Priravex.QUASALOR.BoardServiceComponent>(index);
         component.instance = newInstance;
         AddComponent(index, component);
     }
 
     public void ReplaceBoardService(Priravex.QUASALOR.IBoardService newInstance) {
-        var index = 59;
+        var index = GameComponentsLookup.BoardService;
         var component = CreateComponent<Priravex.QUASALOR.BoardServiceComponent>(index);
         component.instance = newInstance;
         ReplaceComponent(index, component);
     }
 
     public bool isBottomBound {
-        get { return HasComponent(70); }
+        get { return HasComponent(GameComponentsLookup.BottomBound); }
         set {
             if (value != isBottomBound) {
-                var index = 70;
+                var index = GameComponentsLookup.BottomBound;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -50,10 +50,10 @@ public sealed partial class GameEntity {
     }
 
     public bool isButterflyTile {
-        get { return HasComponent(72); }
+        get { return HasComponent(GameComponentsLookup.ButterflyTile); }
         set {
             if (value != isButterflyTile) {
-                var index = 72;
+                var index = GameComponentsLookup.ButterflyTile;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -68,26 +68,26 @@ public sealed partial class GameEntity {
         }
     }
 
-    public Priravex.QUASALOR.CameraComponent camera { get { return (Priravex.QUASALOR.CameraComponent)GetComponent(74); } }
+    public Priravex.QUASALOR.CameraComponent camera { get { return (Priravex.QUASALOR.CameraComponent)GetComponent(GameComponentsLookup.Camera); } }
 
     public void AddCamera(Priravex.QUASALOR.ICameraController newInstance) {
-        var index = 74;
+        var index = GameComponentsLookup.Camera;
         var component = CreateComponent<Priravex.QUASALOR.CameraComponent>(index);
         component.instance = newInstance;
         AddComponent(index, component);
     }
 
     public void ReplaceCamera(Priravex.QUASALOR.ICameraController newInstance) {
-        var index = 74;
+        var index = GameComponentsLookup.Camera;
         var component = CreateComponent<Priravex.QUASALOR.CameraComponent>(index);
         component.instance = newInstance;
         ReplaceComponent(index, component);
     }
 
-    public Priravex.QUASALOR.CameraMoveComponent cameraMove { get { return (Priravex.QUASALOR.CameraMoveComponent)GetComponent(76); } }
+    public Priravex.QUASALOR.CameraMoveComponent cameraMove { get { return (Priravex.QUASALOR.CameraMoveComponent)GetComponent(GameComponentsLookup.CameraMove); } }
 
     public void AddCameraMove(UnityEngine.Vector3 newPosition, float newSpeed, float newOffset, bool newTeleport) {
-        var index = 76;
+        var index = GameComponentsLookup.CameraMove;
         var component = CreateComponent<Priravex.QUASALOR.CameraMoveComponent>(index);
         component.position = newPosition;
         component.speed = newSpeed;
@@ -97,7 +97,7 @@ public sealed partial class GameEntity {
     }
 
     public void ReplaceCameraMove(UnityEngine.Vector3 newPosition, float newSpeed, float newOffset, bool newTeleport) {
-        var index = 76;
+        var index = GameComponentsLookup.CameraMove;
         var component = CreateComponent<Priravex.QUASALOR.CameraMoveComponent>(index);
         component.position = newPosition;
         component.speed = newSpeed;
@@ -106,43 +106,43 @@ public sealed partial class GameEntity {
         ReplaceComponent(index, component);
     }
 
-    public Priravex.QUASALOR.CameraServiceComponent cameraService { get { return (Priravex.QUASALOR.CameraServiceComponent)GetComponent(78); } }
+    public Priravex.QUASALOR.CameraServiceComponent cameraService { get { return (Priravex.QUASALOR.CameraServiceComponent)GetComponent(GameComponentsLookup.CameraService); } }
 
     public void AddCameraService(Priravex.QUASALOR.ICameraService newInstance) {
-        var index = 78;
+        var index = GameComponentsLookup.CameraService;
         var component = CreateComponent<Priravex.QUASALOR.CameraServiceComponent>(index);
         component.instance = newInstance;
         AddComponent(index, component);
     }
 
     public void ReplaceCameraService(Priravex.QUASALOR.ICameraService newInstance) {
-        var index = 78;
+        var index = GameComponentsLookup.CameraService;
         var component = CreateComponent<Priravex.QUASALOR.CameraServiceComponent>(index);
         component.instance = newInstance;
         ReplaceComponent(index, component);
     }
 
-    public Priravex.QUASALOR.CharacterServiceComponent characterService { get { return (Priravex.QUASALOR.CharacterServiceComponent)GetComponent(91); } }
+    public Priravex.QUASALOR.CharacterServiceComponent characterService { get { return (Priravex.QUASALOR.CharacterServiceComponent)GetComponent(GameComponentsLookup.CharacterService); } }
 
     public void AddCharacterService(Priravex.QUASALOR.ICharacterService newInstance) {
-        var index = 91;
+        var index = GameComponentsLookup.CharacterService;
         var component = CreateComponent<Priravex.QUASALOR.CharacterServiceComponent>(index);
         component.instance = newInstance;
         AddComponent(index, component);
     }
 
     public void ReplaceCharacterService(Priravex.QUASALOR.ICharacterService newInstance) {
-        var index = 91;
+        var index = GameComponentsLookup.CharacterService;
         var component = CreateComponent<Priravex.QUASALOR.CharacterServiceComponent>(index);
         component.instance = newInstance;
         ReplaceComponent(index, component);
     }
 
     public bool isCollidable {
-        get { return HasComponent(102); }
+        get { return HasComponent(GameComponentsLookup.Collidable); }
         set {
             if (value != isCollidable) {
-                var index = 102;
+                var index = GameComponentsLookup.Collidable;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -158,10 +158,10 @@ public sealed partial class GameEntity {
     }
 
     public bool isCommand {
-        get { return HasComponent(106); }
+        get { return HasComponent(GameComponentsLookup.Command); }
         set {
             if (value != isCommand) {
-                var index = 106;
+                var index = GameComponentsLookup.Command;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -177,10 +177,10 @@ public sealed partial class GameEntity {
     }
 
     public bool isConsumed {
-        get { return HasComponent(110); }
+        get { return HasComponent(GameComponentsLookup.Consumed); }
         set {
             if (value != isConsumed) {
-                var index = 110;
+                var index = GameComponentsLookup.Consumed;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -196,56 +196,56 @@ public sealed partial class GameEntity {
     }
 
     public void AddContinueLoseFinish(bool newValue) {
-        var index = 112;
+        var index = GameComponentsLookup.ContinueLoseFinish;
         var component = CreateComponent<Priravex.QUASALOR.ContinueLoseFinishComponent>(index);
         component.value = newValue;
         AddComponent(index, component);
     }
 
-    public Priravex.QUASALOR.CurrentLevelBoardComponent currentLevelBoard { get { return (Priravex.QUASALOR.CurrentLevelBoardComponent)GetComponent(113); } }
+    public Priravex.QUASALOR.CurrentLevelBoardComponent currentLevelBoard { get { return (Priravex.QUASALOR.CurrentLevelBoardComponent)GetComponent(GameComponentsLookup.CurrentLevelBoard); } }
 
     public void AddCurrentLevelBoard(string newCurrentBoardId) {
-        var index = 113;
+        var index = GameComponentsLookup.CurrentLevelBoard;
         var component = CreateComponent<Priravex.QUASALOR.CurrentLevelBoardComponent>(index);
         component.currentBoardId = newCurrentBoardId;
         AddComponent(index, component);
     }
 
     public void ReplaceCurrentLevelBoard(string newCurrentBoardId) {
-        var index = 113;
+        var index = GameComponentsLookup.CurrentLevelBoard;
         var component = CreateComponent<Priravex.QUASALOR.CurrentLevelBoardComponent>(index);
         component.currentBoardId = newCurrentBoardId;
         ReplaceComponent(index, component);
     }
 
-    public Priravex.QUASALOR.CurrentVisibleRowComponent currentVisibleRow { get { return (Priravex.QUASALOR.CurrentVisibleRowComponent)GetComponent(114); } }
+    public Priravex.QUASALOR.CurrentVisibleRowComponent currentVisibleRow { get { return (Priravex.QUASALOR.CurrentVisibleRowComponent)GetComponent(GameComponentsLookup.CurrentVisibleRow); } }
 
-    public Priravex.QUASALOR.DelayComponent delay { get { return (Priravex.QUASALOR.DelayComponent)GetComponent(121); } }
-    public bool hasDelay { get { return HasComponent(121); } }
+    public Priravex.QUASALOR.DelayComponent delay { get { return (Priravex.QUASALOR.DelayComponent)GetComponent(GameComponentsLookup.Delay); } }
+    public bool hasDelay { get { return HasComponent(GameComponentsLookup.Delay); } }
 
     public void AddDelay(float newValue) {
-        var index = 121;
+        var index = GameComponentsLookup.Delay;
         var component = CreateComponent<Priravex.QUASALOR.DelayComponent>(index);
         component.value = newValue;
         AddComponent(index, component);
     }
 
     public void ReplaceDelay(float newValue) {
-        var index = 121;
+        var index = GameComponentsLookup.Delay;
         var component = CreateComponent<Priravex.QUASALOR.DelayComponent>(index);
         component.value = newValue;
         ReplaceComponent(index, component);
     }
 
     public void RemoveDelay() {
-        RemoveComponent(121);
+        RemoveComponent(GameComponentsLookup.Delay);
     }
 
     public bool isDestroyed {
-        get { return HasComponent(125); }
+        get { return HasComponent(GameComponentsLookup.Destroyed); }
         set {
             if (value != isDestroyed) {
-                var index = 125;
+                var index = GameComponentsLookup.Destroyed;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -261,10 +261,10 @@ public sealed partial class GameEntity {
     }
 
     public bool isDestroyLineTile {
-        get { return HasComponent(127); }
+        get { return HasComponent(GameComponentsLookup.DestroyLineTile); }
         set {
             if (value != isDestroyLineTile) {
-                var index = 127;
+                var index = GameComponentsLookup.DestroyLineTile;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -279,43 +279,43 @@ public sealed partial class GameEntity {
         }
     }
 
-    public bool hasDirection { get { return HasComponent(133); } }
+    public bool hasDirection { get { return HasComponent(GameComponentsLookup.Direction); } }
 
     public void AddDirection(UnityEngine.Vector3 newValue) {
-        var index = 133;
+        var index = GameComponentsLookup.Direction;
         var component = CreateComponent<Priravex.QUASALOR.DirectionComponent>(index);
         component.value = newValue;
         AddComponent(index, component);
     }
 
     public void ReplaceDirection(UnityEngine.Vector3 newValue) {
-        var index = 133;
+        var index = GameComponentsLookup.Direction;
         var component = CreateComponent<Priravex.QUASALOR.DirectionComponent>(index);
         component.value = newValue;
         ReplaceComponent(index, component);
     }
 
-    public Priravex.QUASALOR.EffectServiceComponent effectService { get { return (Priravex.QUASALOR.EffectServiceComponent)GetComponent(135); } }
+    public Priravex.QUASALOR.EffectServiceComponent effectService { get { return (Priravex.QUASALOR.EffectServiceComponent)GetComponent(GameComponentsLookup.EffectService); } }
 
     public void AddEffectService(Priravex.QUASALOR.IEffectService newInstance) {
-        var index = 135;
+        var index = GameComponentsLookup.EffectService;
         var component = CreateComponent<Priravex.QUASALOR.EffectServiceComponent>(index);
         component.instance = newInstance;
         AddComponent(index, component);
     }
 
     public void ReplaceEffectService(Priravex.QUASALOR.IEffectService newInstance) {
-        var index = 135;
+        var index = GameComponentsLookup.EffectService;
         var component = CreateComponent<Priravex.QUASALOR.EffectServiceComponent>(index);
         component.instance = newInstance;
         ReplaceComponent(index, component);
     }
 
     public bool isEmpty {
-        get { return HasComponent(136); }
+        get { return HasComponent(GameComponentsLookup.Empty); }
         set {
             if (value != isEmpty) {
-                var index = 136;
+                var index = GameComponentsLookup.Empty;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -331,10 +331,10 @@ public sealed partial class GameEntity {
     }
 
     public bool isExplosiveTile {
-        get { return HasComponent(139); }
+        get { return HasComponent(GameComponentsLookup.ExplosiveTile); }
         set {
             if (value != isExplosiveTile) {
-                var index = 139;
+                var index = GameComponentsLookup.ExplosiveTile;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -350,10 +350,10 @@ public sealed partial class GameEntity {
     }
 
     public bool isFinished {
-        get { return HasComponent(141); }
+        get { return HasComponent(GameComponentsLookup.Finished); }
         set {
             if (value != isFinished) {
-                var index = 141;
+                var index = GameComponentsLookup.Finished;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -368,32 +368,32 @@ public sealed partial class GameEntity {
         }
     }
 
-    public Priravex.QUASALOR.GameModeStartComponent gameModeStart { get { return (Priravex.QUASALOR.GameModeStartComponent)GetComponent(143); } }
-    public bool hasGameModeStart { get { return HasComponent(143); } }
+    public Priravex.QUASALOR.GameModeStartComponent gameModeStart { get { return (Priravex.QUASALOR.GameModeStartComponent)GetComponent(GameComponentsLookup.GameModeStart); } }
+    public bool hasGameModeStart { get { return HasComponent(GameComponentsLookup.GameModeStart); } }
 
     public void AddGameModeStart(string newGameModeId) {
-        var index = 143;
+        var index = GameComponentsLookup.GameModeStart;
         var component = CreateComponent<Priravex.QUASALOR.GameModeStartComponent>(index);
         component.gameModeId = newGameModeId;
         AddComponent(index, component);
     }
 
     public void ReplaceGameModeStart(string newGameModeId) {
-        var index = 143;
+        var index = GameComponentsLookup.GameModeStart;
         var component = CreateComponent<Priravex.QUASALOR.GameModeStartComponent>(index);
         component.gameModeId = newGameModeId;
         ReplaceComponent(index, component);
     }
 
     public void RemoveGameModeStart() {
-        RemoveComponent(143);
+        RemoveComponent(GameComponentsLookup.GameModeStart);
     }
 
     public bool isHook {
-        get { return HasComponent(150); }
+        get { return HasComponent(GameComponentsLookup.Hook); }
         set {
             if (value != isHook) {
-                var index = 150;
+                var index = GameComponentsLookup.Hook;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -408,27 +408,27 @@ public sealed partial class GameEntity {
         }
     }
 
-    public Priravex.QUASALOR.InputServiceComponent inputService { get { return (Priravex.QUASALOR.InputServiceComponent)GetComponent(154); } }
+    public Priravex.QUASALOR.InputServiceComponent inputService { get { return (Priravex.QUASALOR.InputServiceComponent)GetComponent(GameComponentsLookup.InputService); } }
 
     public void AddInputService(Priravex.QUASALOR.IInputService newInstance) {
-        var index = 154;
+        var index = GameComponentsLookup.InputService;
         var component = CreateComponent<Priravex.QUASALOR.InputServiceComponent>(index);
         component.instance = newInstance;
         AddComponent(index, component);
     }
 
     public void ReplaceInputService(Priravex.QUASALOR.IInputService newInstance) {
-        var index = 154;
+        var index = GameComponentsLookup.InputService;
         var component = CreateComponent<Priravex.QUASALOR.InputServiceComponent>(index);
         component.instance = newInstance;
         ReplaceComponent(index, component);
     }
 
     public bool isLeftBound {
-        get { return HasComponent(164); }
+        get { return HasComponent(GameComponentsLookup.LeftBound); }
         set {
             if (value != isLeftBound) {
-                var index = 164;
+                var index = GameComponentsLookup.LeftBound;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -443,10 +443,10 @@ public sealed partial class GameEntity {
         }
     }
 
-    public Priravex.QUASALOR.LevelComponent level { get { return (Priravex.QUASALOR.LevelComponent)GetComponent(165); } }
+    public Priravex.QUASALOR.LevelComponent level { get { return (Priravex.QUASALOR.LevelComponent)GetComponent(GameComponentsLookup.Level); } }
 
     public void AddLevel(string newLevelId, System.Collections.Generic.List<string> newBoardIds, GameEntity newActiveBoardEntity, GameEntity newNextBoardEntity) {
-        var index = 165;
+        var index = GameComponentsLookup.Level;
         var component = CreateComponent<Priravex.QUASALOR.LevelComponent>(index);
         component.levelId = newLevelId;
         component.boardIds = newBoardIds;
@@ -456,7 +456,7 @@ public sealed partial class GameEntity {
     }
 
     public void ReplaceLevel(string newLevelId, System.Collections.Generic.List<string> newBoardIds, GameEntity newActiveBoardEntity, GameEntity newNextBoardEntity) {
-        var index = 165;
+        var index = GameComponentsLookup.Level;
         var component = CreateComponent<Priravex.QUASALOR.LevelComponent>(index);
         component.levelId = newLevelId;
         component.boardIds = newBoardIds;
@@ -465,66 +465,66 @@ public sealed partial class GameEntity {
         ReplaceComponent(index, component);
     }
 
-    public Priravex.QUASALOR.LevelServiceComponent levelService { get { return (Priravex.QUASALOR.LevelServiceComponent)GetComponent(171); } }
+    public Priravex.QUASALOR.LevelServiceComponent levelService { get { return (Priravex.QUASALOR.LevelServiceComponent)GetComponent(GameComponentsLookup.LevelService); } }
 
     public void AddLevelService(Priravex.QUASALOR.ILevelService newInstance) {
-        var index = 171;
+        var index = GameComponentsLookup.LevelService;
         var component = CreateComponent<Priravex.QUASALOR.LevelServiceComponent>(index);
         component.instance = newInstance;
         AddComponent(index, component);
     }
 
     public void ReplaceLevelService(Priravex.QUASALOR.ILevelService newInstance) {
-        var index = 171;
+        var index = GameComponentsLookup.LevelService;
         var component = CreateComponent<Priravex.QUASALOR.LevelServiceComponent>(index);
         component.instance = newInstance;
         ReplaceComponent(index, component);
     }
 
-    public Priravex.QUASALOR.LifeTimeComponent lifeTime { get { return (Priravex.QUASALOR.LifeTimeComponent)GetComponent(173); } }
-    public bool hasLifeTime { get { return HasComponent(173); } }
+    public Priravex.QUASALOR.LifeTimeComponent lifeTime { get { return (Priravex.QUASALOR.LifeTimeComponent)GetComponent(GameComponentsLookup.LifeTime); } }
+    public bool hasLifeTime { get { return HasComponent(GameComponentsLookup.LifeTime); } }
 
     public void AddLifeTime(float newValue) {
-        var index = 173;
+        var index = GameComponentsLookup.LifeTime;
         var component = CreateComponent<Priravex.QUASALOR.LifeTimeComponent>(index);
         component.value = newValue;
         AddComponent(index, component);
     }
 
     public void ReplaceLifeTime(float newValue) {
-        var index = 173;
+        var index = GameComponentsLookup.LifeTime;
         var component = CreateComponent<Priravex.QUASALOR.LifeTimeComponent>(index);
         component.value = newValue;
         ReplaceComponent(index, component);
     }
 
     public void RemoveLifeTime() {
-        RemoveComponent(173);
+        RemoveComponent(GameComponentsLookup.LifeTime);
     }
 
-    public Priravex.QUASALOR.MatchCountComponent matchCount { get { return (Priravex.QUASALOR.MatchCountComponent)GetComponent(184); } }
+    public Priravex.QUASALOR.MatchCountComponent matchCount { get { return (Priravex.QUASALOR.MatchCountComponent)GetComponent(GameComponentsLookup.MatchCount); } }
 
     public void AddMatchCount(int newMatchCount) {
-        var index = 184;
+        var index = GameComponentsLookup.MatchCount;
         var component = CreateComponent<Priravex.QUASALOR.MatchCountComponent>(index);
         component.matchCount = newMatchCount;
         AddComponent(index, component);
     }
 
     public void ReplaceMatchCount(int newMatchCount) {
-        var index = 184;
+        var index = GameComponentsLookup.MatchCount;
         var component = CreateComponent<Priravex.QUASALOR.MatchCountComponent>(index);
         component.matchCount = newMatchCount;
         ReplaceComponent(index, component);
     }
 
-    public bool hasMatched { get { return HasComponent(192); } }
+    public bool hasMatched { get { return HasComponent(GameComponentsLookup.Matched); } }
 
     public bool isMatchedByAny {
-        get { return HasComponent(185); }
+        get { return HasComponent(GameComponentsLookup.MatchedByAny); }
         set {
             if (value != isMatchedByAny) {
-                var index = 185;
+                var index = GameComponentsLookup.MatchedByAny;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -540,10 +540,10 @@ public sealed partial class GameEntity {
     }
 
     public bool isMatchedByColor {
-        get { return HasComponent(186); }
+        get { return HasComponent(GameComponentsLookup.MatchedByColor); }
         set {
             if (value != isMatchedByColor) {
-                var index = 186;
+                var index = GameComponentsLookup.MatchedByColor;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -559,10 +559,10 @@ public sealed partial class GameEntity {
     }
 
     public bool isMatchedByNeighbours {
-        get { return HasComponent(187); }
+        get { return HasComponent(GameComponentsLookup.MatchedByNeighbours); }
         set {
             if (value != isMatchedByNeighbours) {
-                var index = 187;
+                var index = GameComponentsLookup.MatchedByNeighbours;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -578,10 +578,10 @@ public sealed partial class GameEntity {
     }
 
     public bool isMatchedBySource {
-        get { return HasComponent(189); }
+        get { return HasComponent(GameComponentsLookup.MatchedBySource); }
         set {
             if (value != isMatchedBySource) {
-                var index = 189;
+                var index = GameComponentsLookup.MatchedBySource;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -597,10 +597,10 @@ public sealed partial class GameEntity {
     }
 
     public bool isMatchedByType {
-        get { return HasComponent(191); }
+        get { return HasComponent(GameComponentsLookup.MatchedByType); }
         set {
             if (value != isMatchedByType) {
-                var index = 191;
+                var index = GameComponentsLookup.MatchedByType;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -616,10 +616,10 @@ public sealed partial class GameEntity {
     }
 
     public bool isMatchedByTypeAndColor {
-        get { return HasComponent(190); }
+        get { return HasComponent(GameComponentsLookup.MatchedByTypeAndColor); }
         set {
             if (value != isMatchedByTypeAndColor) {
-                var index = 190;
+                var index = GameComponentsLookup.MatchedByTypeAndColor;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -634,43 +634,43 @@ public sealed partial class GameEntity {
         }
     }
 
-    public Priravex.QUASALOR.MatchesFinderServiceComponent matchesFinderService { get { return (Priravex.QUASALOR.MatchesFinderServiceComponent)GetComponent(193); } }
+    public Priravex.QUASALOR.MatchesFinderServiceComponent matchesFinderService { get { return (Priravex.QUASALOR.MatchesFinderServiceComponent)GetComponent(GameComponentsLookup.MatchesFinderService); } }
 
     public void AddMatchesFinderService(Priravex.QUASALOR.IMatchesFinderService newInstance) {
-        var index = 193;
+        var index = GameComponentsLookup.MatchesFinderService;
         var component = CreateComponent<Priravex.QUASALOR.MatchesFinderServiceComponent>(index);
         component.instance = newInstance;
         AddComponent(index, component);
     }
 
     public void ReplaceMatchesFinderService(Priravex.QUASALOR.IMatchesFinderService newInstance) {
-        var index = 193;
+        var index = GameComponentsLookup.MatchesFinderService;
         var component = CreateComponent<Priravex.QUASALOR.MatchesFinderServiceComponent>(index);
         component.instance = newInstance;
         ReplaceComponent(index, component);
     }
 
-    public bool hasMaxVelocity { get { return HasComponent(197); } }
+    public bool hasMaxVelocity { get { return HasComponent(GameComponentsLookup.MaxVelocity); } }
 
     public void AddMaxVelocity(float newValue) {
-        var index = 197;
+        var index = GameComponentsLookup.MaxVelocity;
         var component = CreateComponent<Priravex.QUASALOR.MaxVelocityComponent>(index);
         component.value = newValue;
         AddComponent(index, component);
     }
 
     public void ReplaceMaxVelocity(float newValue) {
-        var index = 197;
+        var index = GameComponentsLookup.MaxVelocity;
         var component = CreateComponent<Priravex.QUASALOR.MaxVelocityComponent>(index);
         component.value = newValue;
         ReplaceComponent(index, component);
     }
 
     public bool isMimeticTile {
-        get { return HasComponent(198); }
+        get { return HasComponent(GameComponentsLookup.MimeticTile); }
         set {
             if (value != isMimeticTile) {
-                var index = 198;
+                var index = GameComponentsLookup.MimeticTile;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -686,10 +686,10 @@ public sealed partial class GameEntity {
     }
 
     public bool isMimeticV2Tile {
-        get { return HasComponent(199); }
+        get { return HasComponent(GameComponentsLookup.MimeticV2Tile); }
         set {
             if (value != isMimeticV2Tile) {
-                var index = 199;
+                var index = GameComponentsLookup.MimeticV2Tile;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -705,36 +705,36 @@ public sealed partial class GameEntity {
     }
 
     public void AddMove(GameEntity newSource) {
-        var index = 203;
+        var index = GameComponentsLookup.Move;
         var component = CreateComponent<Priravex.QUASALOR.MoveComponent>(index);
         component.source = newSource;
         AddComponent(index, component);
     }
 
-    public Priravex.QUASALOR.NeighboursComponent neighbours { get { return (Priravex.QUASALOR.NeighboursComponent)GetComponent(209); } }
-    public bool hasNeighbours { get { return HasComponent(209); } }
+    public Priravex.QUASALOR.NeighboursComponent neighbours { get { return (Priravex.QUASALOR.NeighboursComponent)GetComponent(GameComponentsLookup.Neighbours); } }
+    public bool hasNeighbours { get { return HasComponent(GameComponentsLookup.Neighbours); } }
 
-    public bool hasParent { get { return HasComponent(214); } }
+    public bool hasParent { get { return HasComponent(GameComponentsLookup.Parent); } }
 
     public void AddParent(Priravex.QUASALOR.IViewController newValue) {
-        var index = 214;
+        var index = GameComponentsLookup.Parent;
         var component = CreateComponent<Priravex.QUASALOR.ParentComponent>(index);
         component.value = newValue;
         AddComponent(index, component);
     }
 
     public void ReplaceParent(Priravex.QUASALOR.IViewController newValue) {
-        var index = 214;
+        var index = GameComponentsLookup.Parent;
         var component = CreateComponent<Priravex.QUASALOR.ParentComponent>(index);
         component.value = newValue;
         ReplaceComponent(index, component);
     }
 
     public bool isPartyTime {
-        get { return HasComponent(215); }
+        get { return HasComponent(GameComponentsLookup.PartyTime); }
         set {
             if (value != isPartyTime) {
-                var index = 215;
+                var index = GameComponentsLookup.PartyTime;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -749,62 +749,62 @@ public sealed partial class GameEntity {
         }
     }
 
-    public Priravex.QUASALOR.PhysicServiceComponent physicService { get { return (Priravex.QUASALOR.PhysicServiceComponent)GetComponent(218); } }
+    public Priravex.QUASALOR.PhysicServiceComponent physicService { get { return (Priravex.QUASALOR.PhysicServiceComponent)GetComponent(GameComponentsLookup.PhysicService); } }
 
     public void AddPhysicService(Priravex.QUASALOR.IPhysicsService newInstance) {
-        var index = 218;
+        var index = GameComponentsLookup.PhysicService;
         var component = CreateComponent<Priravex.QUASALOR.PhysicServiceComponent>(index);
         component.instance = newInstance;
         AddComponent(index, component);
     }
 
     public void ReplacePhysicService(Priravex.QUASALOR.IPhysicsService newInstance) {
-        var index = 218;
+        var index = GameComponentsLookup.PhysicService;
         var component = CreateComponent<Priravex.QUASALOR.PhysicServiceComponent>(index);
         component.instance = newInstance;
         ReplaceComponent(index, component);
     }
 
-    public Priravex.QUASALOR.PositionComponent position { get { return (Priravex.QUASALOR.PositionComponent)GetComponent(219); } }
-    public bool hasPosition { get { return HasComponent(219); } }
+    public Priravex.QUASALOR.PositionComponent position { get { return (Priravex.QUASALOR.PositionComponent)GetComponent(GameComponentsLookup.Position); } }
+    public bool hasPosition { get { return HasComponent(GameComponentsLookup.Position); } }
 
     public void AddPosition(UnityEngine.Vector3 newValue) {
-        var index = 219;
+        var index = GameComponentsLookup.Position;
         var component = CreateComponent<Priravex.QUASALOR.PositionComponent>(index);
         component.value = newValue;
         AddComponent(index, component);
     }
 
     public void ReplacePosition(UnityEngine.Vector3 newValue) {
-        var index = 219;
+        var index = GameComponentsLookup.Position;
         var component = CreateComponent<Priravex.QUASALOR.PositionComponent>(index);
         component.value = newValue;
         ReplaceComponent(index, component);
     }
 
-    public Priravex.QUASALOR.PowerUpServiceComponent powerUpService { get { return (Priravex.QUASALOR.PowerUpServiceComponent)GetComponent(226); } }
+    public Priravex.QUASALOR.PowerUpServiceComponent powerUpService { get { return (Priravex.QUASALOR.PowerUpServiceComponent)GetComponent(GameComponentsLookup.PowerUpService); } }
 
     public void AddPowerUpService(Priravex.QUASALOR.IPowerUpService newInstance) {
-        var index = 226;
+        var index = GameComponentsLookup.PowerUpService;
         var component = CreateComponent<Priravex.QUASALOR.PowerUpServiceComponent>(index);
         component.instance = newInstance;
         AddComponent(index, component);
     }
 
     public void ReplacePowerUpService(Priravex.QUASALOR.IPowerUpService newInstance) {
-        var index = 226;
+        var index = GameComponentsLookup.PowerUpService;
         var component = CreateComponent<Priravex.QUASALOR.PowerUpServiceComponent>(index);
         component.instance = newInstance;
         ReplaceComponent(index, component);
     }
 
-    public Priravex.QUASALOR.RangeComponent range { get { return (Priravex.QUASALOR.RangeComponent)GetComponent(228); } }
+    public Priravex.QUASALOR.RangeComponent range { get { return (Priravex.QUASALOR.RangeComponent)GetComponent(GameComponentsLookup.Range); } }
 
     public bool isRescueTile {
-        get { return HasComponent(233); }
+        get { return HasComponent(GameComponentsLookup.RescueTile); }
         set {
             if (value != isRescueTile) {
-                var index = 233;
+                var index = GameComponentsLookup.RescueTile;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -820,10 +820,10 @@ public sealed partial class GameEntity {
     }
 
     public bool isRightBound {
-        get { return HasComponent(234); }
+        get { return HasComponent(GameComponentsLookup.RightBound); }
         set {
             if (value != isRightBound) {
-                var index = 234;
+                var index = GameComponentsLookup.RightBound;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -838,43 +838,43 @@ public sealed partial class GameEntity {
         }
     }
 
-    public Priravex.QUASALOR.ScoreServiceComponent scoreService { get { return (Priravex.QUASALOR.ScoreServiceComponent)GetComponent(237); } }
+    public Priravex.QUASALOR.ScoreServiceComponent scoreService { get { return (Priravex.QUASALOR.ScoreServiceComponent)GetComponent(GameComponentsLookup.ScoreService); } }
 
     public void AddScoreService(Priravex.QUASALOR.IScoreService newInstance) {
-        var index = 237;
+        var index = GameComponentsLookup.ScoreService;
         var component = CreateComponent<Priravex.QUASALOR.ScoreServiceComponent>(index);
         component.instance = newInstance;
         AddComponent(index, component);
     }
 
     public void ReplaceScoreService(Priravex.QUASALOR.IScoreService newInstance) {
-        var index = 237;
+        var index = GameComponentsLookup.ScoreService;
         var component = CreateComponent<Priravex.QUASALOR.ScoreServiceComponent>(index);
         component.instance = newInstance;
         ReplaceComponent(index, component);
     }
 
-    public Priravex.QUASALOR.SelectedEntityComponent selectedEntity { get { return (Priravex.QUASALOR.SelectedEntityComponent)GetComponent(240); } }
-    public bool hasSelectedEntity { get { return HasComponent(240); } }
+    public Priravex.QUASALOR.SelectedEntityComponent selectedEntity { get { return (Priravex.QUASALOR.SelectedEntityComponent)GetComponent(GameComponentsLookup.SelectedEntity); } }
+    public bool hasSelectedEntity { get { return HasComponent(GameComponentsLookup.SelectedEntity); } }
 
     public void AddSelectedEntity(GameEntity newE) {
-        var index = 240;
+        var index = GameComponentsLookup.SelectedEntity;
         var component = CreateComponent<Priravex.QUASALOR.SelectedEntityComponent>(index);
         component.e = newE;
         AddComponent(index, component);
     }
 
     public void ReplaceSelectedEntity(GameEntity newE) {
-        var index = 240;
+        var index = GameComponentsLookup.SelectedEntity;
         var component = CreateComponent<Priravex.QUASALOR.SelectedEntityComponent>(index);
         component.e = newE;
         ReplaceComponent(index, component);
     }
 
-    public Priravex.QUASALOR.ShooterComponent shooter { get { return (Priravex.QUASALOR.ShooterComponent)GetComponent(248); } }
+    public Priravex.QUASALOR.ShooterComponent shooter { get { return (Priravex.QUASALOR.ShooterComponent)GetComponent(GameComponentsLookup.Shooter); } }
 
     public void AddShooter(Priravex.QUASALOR.IShooterController newInstance, string newAimId, int newMaxBalls, int newMinBalls, int newTotalMoves, float newMinAimAngle, Priravex.QUASALOR.ShooterSoundConfigData newSoundConfig, System.Collections.Generic.List<Priravex.QUASALOR.SpawnTileProbability> newTilesProbability) {
-        var index = 248;
+        var index = GameComponentsLookup.Shooter;
         var component = CreateComponent<Priravex.QUASALOR.ShooterComponent>(index);
         component.instance = newInstance;
         component.aimId = newAimId;
@@ -888,7 +888,7 @@ public sealed partial class GameEntity {
     }
 
     public void ReplaceShooter(Priravex.QUASALOR.IShooterController newInstance, string newAimId, int newMaxBalls, int newMinBalls, int newTotalMoves, float newMinAimAngle, Priravex.QUASALOR.ShooterSoundConfigData newSoundConfig, System.Collections.Generic.List<Priravex.QUASALOR.SpawnTileProbability> newTilesProbability) {
-        var index = 248;
+        var index = GameComponentsLookup.Shooter;
         var component = CreateComponent<Priravex.QUASALOR.ShooterComponent>(index);
         component.instance = newInstance;
         component.aimId = newAimId;
@@ -901,52 +901,52 @@ public sealed partial class GameEntity {
         ReplaceComponent(index, component);
     }
 
-    public Priravex.QUASALOR.ShooterInventoryComponent shooterInventory { get { return (Priravex.QUASALOR.ShooterInventoryComponent)GetComponent(252); } }
+    public Priravex.QUASALOR.ShooterInventoryComponent shooterInventory { get { return (Priravex.QUASALOR.ShooterInventoryComponent)GetComponent(GameComponentsLookup.ShooterInventory); } }
 
     public void AddShooterInventory(System.Collections.Generic.List<GameEntity> newInventory) {
-        var index = 252;
+        var index = GameComponentsLookup.ShooterInventory;
         var component = CreateComponent<Priravex.QUASALOR.ShooterInventoryComponent>(index);
         component.inventory = newInventory;
         AddComponent(index, component);
     }
 
-    public Priravex.QUASALOR.ShooterServiceComponent shooterService { get { return (Priravex.QUASALOR.ShooterServiceComponent)GetComponent(255); } }
+    public Priravex.QUASALOR.ShooterServiceComponent shooterService { get { return (Priravex.QUASALOR.ShooterServiceComponent)GetComponent(GameComponentsLookup.ShooterService); } }
 
     public void AddShooterService(Priravex.QUASALOR.IShooterService newInstance) {
-        var index = 255;
+        var index = GameComponentsLookup.ShooterService;
         var component = CreateComponent<Priravex.QUASALOR.ShooterServiceComponent>(index);
         component.instance = newInstance;
         AddComponent(index, component);
     }
 
     public void ReplaceShooterService(Priravex.QUASALOR.IShooterService newInstance) {
-        var index = 255;
+        var index = GameComponentsLookup.ShooterService;
         var component = CreateComponent<Priravex.QUASALOR.ShooterServiceComponent>(index);
         component.instance = newInstance;
         ReplaceComponent(index, component);
     }
 
-    public Priravex.QUASALOR.SoundServiceComponent soundService { get { return (Priravex.QUASALOR.SoundServiceComponent)GetComponent(268); } }
+    public Priravex.QUASALOR.SoundServiceComponent soundService { get { return (Priravex.QUASALOR.SoundServiceComponent)GetComponent(GameComponentsLookup.SoundService); } }
 
     public void AddSoundService(Priravex.QUASALOR.ISoundService newInstance) {
-        var index = 268;
+        var index = GameComponentsLookup.SoundService;
         var component = CreateComponent<Priravex.QUASALOR.SoundServiceComponent>(index);
         component.instance = newInstance;
         AddComponent(index, component);
     }
 
     public void ReplaceSoundService(Priravex.QUASALOR.ISoundService newInstance) {
-        var index = 268;
+        var index = GameComponentsLookup.SoundService;
         var component = CreateComponent<Priravex.QUASALOR.SoundServiceComponent>(index);
         component.instance = newInstance;
         ReplaceComponent(index, component);
     }
 
     public bool isSpecialTile {
-        get { return HasComponent(273); }
+        get { return HasComponent(GameComponentsLookup.SpecialTile); }
         set {
             if (value != isSpecialTile) {
-                var index = 273;
+                var index = GameComponentsLookup.SpecialTile;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0

@@ -6,13 +6,13 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
     /// GetComponent throws when the component is absent, so read this only after hasAcceleration is
     /// true.
     /// </summary>
-    public Priravex.QUASALOR.AccelerationComponent acceleration { get { return (Priravex.QUASALOR.AccelerationComponent)GetComponent(16); } }
-    public bool hasAcceleration { get { return HasComponent(16); } }
+    public Priravex.QUASALOR.AccelerationComponent acceleration { get { return (Priravex.QUASALOR.AccelerationComponent)GetComponent(GameComponentsLookup.Acceleration); } }
+    public bool hasAcceleration { get { return HasComponent(GameComponentsLookup.Acceleration); } }
 
     public void AddAcceleration(float newValue) {
         // Index 16 is the slot for this component. The getter, has check, add, replace and remove
         // must all use the same number, or they read and write different slots.
-        var index = 16;
+        var index = GameComponentsLookup.Acceleration;
         // CreateComponent may hand back a pooled instance that still holds an earlier value, so
         // every field is assigned before it is attached.
         var component = CreateComponent<Priravex.QUASALOR.AccelerationComponent>(index);
@@ -23,7 +23,7 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
     }
 
     public void ReplaceAcceleration(float newValue) {
-        var index = 16;
+        var index = GameComponentsLookup.Acceleration;
         var component = CreateComponent<Priravex.QUASALOR.AccelerationComponent>(index);
         component.value = newValue;
         // ReplaceComponent adds the component if it is absent and otherwise swaps it in, raising a
@@ -34,16 +34,16 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
     public void RemoveAcceleration() {
         // Entitas RemoveComponent throws when the component is absent. Check hasAcceleration first
         // if unsure.
-        RemoveComponent(16);
+        RemoveComponent(GameComponentsLookup.Acceleration);
     }
 
     public bool wasActionApplied {
-        get { return HasComponent(17); }
+        get { return HasComponent(GameComponentsLookup.ActionApplied); }
         set {
             // Setting the flag to the state it already has does nothing, so it never adds twice or
             // removes a missing component, and it raises no change event.
             if (value != wasActionApplied) {
-                var index = 17;
+                var index = GameComponentsLookup.ActionApplied;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     // A flag component carries no value, so any instance serves: a pooled one if
@@ -63,11 +63,11 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
     }
 
     public bool isActivated {
-        get { return HasComponent(18); }
+        get { return HasComponent(GameComponentsLookup.Activated); }
         set {
             // Unchanged values are ignored, so toggling to the same state raises no event.
             if (value != isActivated) {
-                var index = 18;
+                var index = GameComponentsLookup.Activated;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -83,11 +83,11 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
     }
 
     public bool isActive {
-        get { return HasComponent(19); }
+        get { return HasComponent(GameComponentsLookup.Active); }
         set {
             // Unchanged values are ignored. Only a real change adds or removes component 19.
             if (value != isActive) {
-                var index = 19;
+                var index = GameComponentsLookup.Active;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -106,15 +106,15 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
     /// Listener components sit at indices 0 to 3, apart from the data components they watch, e.g.
     /// activeListener at 0 while isActive uses 19.
     /// </summary>
-    public ActiveListenerComponent activeListener { get { return (ActiveListenerComponent)GetComponent(0); } }
-    public bool hasActiveListener { get { return HasComponent(0); } }
+    public ActiveListenerComponent activeListener { get { return (ActiveListenerComponent)GetComponent(GameComponentsLookup.ActiveListener); } }
+    public bool hasActiveListener { get { return HasComponent(GameComponentsLookup.ActiveListener); } }
 
     /// <summary>
     /// The list is stored by reference, not copied, so later changes to the caller's list show up
     /// in the component without any replace event.
     /// </summary>
     public void AddActiveListener(System.Collections.Generic.List<IActiveListener> newValue) {
-        var index = 0;
+        var index = GameComponentsLookup.ActiveListener;
         var component = CreateComponent<ActiveListenerComponent>(index);
         component.value = newValue;
         AddComponent(index, component);
@@ -125,7 +125,7 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
     /// rely on this.
     /// </summary>
     public void ReplaceActiveListener(System.Collections.Generic.List<IActiveListener> newValue) {
-        var index = 0;
+        var index = GameComponentsLookup.ActiveListener;
         var component = CreateComponent<ActiveListenerComponent>(index);
         // A new component wraps the list each time, while the list object itself may be the same.
         component.value = newValue;
@@ -133,7 +133,7 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
     }
 
     public void RemoveActiveListener() {
-        RemoveComponent(0);
+        RemoveComponent(GameComponentsLookup.ActiveListener);
     }
 
     /// <summary>
@@ -171,27 +171,27 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
         }
     }
 
-    public ActiveRemovedListenerComponent activeRemovedListener { get { return (ActiveRemovedListenerComponent)GetComponent(1); } }
-    public bool hasActiveRemovedListener { get { return HasComponent(1); } }
+    public ActiveRemovedListenerComponent activeRemovedListener { get { return (ActiveRemovedListenerComponent)GetComponent(GameComponentsLookup.ActiveRemovedListener); } }
+    public bool hasActiveRemovedListener { get { return HasComponent(GameComponentsLookup.ActiveRemovedListener); } }
 
     public void AddActiveRemovedListener(System.Collections.Generic.List<IActiveRemovedListener> newValue) {
         // Entitas AddComponent throws if a removed-listener component is already present at index
         // 1.
-        var index = 1;
+        var index = GameComponentsLookup.ActiveRemovedListener;
         var component = CreateComponent<ActiveRemovedListenerComponent>(index);
         component.value = newValue;
         AddComponent(index, component);
     }
 
     public void ReplaceActiveRemovedListener(System.Collections.Generic.List<IActiveRemovedListener> newValue) {
-        var index = 1;
+        var index = GameComponentsLookup.ActiveRemovedListener;
         var component = CreateComponent<ActiveRemovedListenerComponent>(index);
         component.value = newValue;
         ReplaceComponent(index, component);
     }
 
     public void RemoveActiveRemovedListener() {
-        RemoveComponent(1);
+        RemoveComponent(GameComponentsLookup.ActiveRemovedListener);
     }
 
     /// <summary>
@@ -221,10 +221,10 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
     }
 
     public bool isAddMovesTile {
-        get { return HasComponent(20); }
+        get { return HasComponent(GameComponentsLookup.AddMovesTile); }
         set {
             if (value != isAddMovesTile) {
-                var index = 20;
+                var index = GameComponentsLookup.AddMovesTile;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -240,12 +240,12 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
     }
 
     public bool isAICellVisited {
-        get { return HasComponent(21); }
+        get { return HasComponent(GameComponentsLookup.AICellVisited); }
         set {
             // Setting the same value twice is a no-op, so repeated marking in a search pass does
             // not throw.
             if (value != isAICellVisited) {
-                var index = 21;
+                var index = GameComponentsLookup.AICellVisited;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -261,10 +261,10 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
     }
 
     public bool isAICleanCells {
-        get { return HasComponent(22); }
+        get { return HasComponent(GameComponentsLookup.AICleanCells); }
         set {
             if (value != isAICleanCells) {
-                var index = 22;
+                var index = GameComponentsLookup.AICleanCells;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -279,36 +279,36 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
         }
     }
 
-    public Priravex.QUASALOR.AIMatcherCellComponent aIMatcherCell { get { return (Priravex.QUASALOR.AIMatcherCellComponent)GetComponent(23); } }
-    public bool hasAIMatcherCell { get { return HasComponent(23); } }
+    public Priravex.QUASALOR.AIMatcherCellComponent aIMatcherCell { get { return (Priravex.QUASALOR.AIMatcherCellComponent)GetComponent(GameComponentsLookup.AIMatcherCell); } }
+    public bool hasAIMatcherCell { get { return HasComponent(GameComponentsLookup.AIMatcherCell); } }
 
     /// <summary>
     /// Only the reference to the other entity is stored. Nothing here checks that it is non-null or
     /// still alive.
     /// </summary>
     public void AddAIMatcherCell(GameEntity newMatcher) {
-        var index = 23;
+        var index = GameComponentsLookup.AIMatcherCell;
         var component = CreateComponent<Priravex.QUASALOR.AIMatcherCellComponent>(index);
         component.matcher = newMatcher;
         AddComponent(index, component);
     }
 
     public void ReplaceAIMatcherCell(GameEntity newMatcher) {
-        var index = 23;
+        var index = GameComponentsLookup.AIMatcherCell;
         var component = CreateComponent<Priravex.QUASALOR.AIMatcherCellComponent>(index);
         component.matcher = newMatcher;
         ReplaceComponent(index, component);
     }
 
     public void RemoveAIMatcherCell() {
-        RemoveComponent(23);
+        RemoveComponent(GameComponentsLookup.AIMatcherCell);
     }
 
     public bool isAim {
-        get { return HasComponent(24); }
+        get { return HasComponent(GameComponentsLookup.Aim); }
         set {
             if (value != isAim) {
-                var index = 24;
+                var index = GameComponentsLookup.Aim;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -323,15 +323,15 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
         }
     }
 
-    public Priravex.QUASALOR.AimHelperComponent aimHelper { get { return (Priravex.QUASALOR.AimHelperComponent)GetComponent(25); } }
-    public bool hasAimHelper { get { return HasComponent(25); } }
+    public Priravex.QUASALOR.AimHelperComponent aimHelper { get { return (Priravex.QUASALOR.AimHelperComponent)GetComponent(GameComponentsLookup.AimHelper); } }
+    public bool hasAimHelper { get { return HasComponent(GameComponentsLookup.AimHelper); } }
 
     /// <summary>
     /// Both values are always written together. Replacing only the radius needs the current range
     /// passed back in, e.g. ReplaceAimHelper(2.5f, aimHelper.range).
     /// </summary>
     public void AddAimHelper(float newRadius, int newRange) {
-        var index = 25;
+        var index = GameComponentsLookup.AimHelper;
         var component = CreateComponent<Priravex.QUASALOR.AimHelperComponent>(index);
         component.radius = newRadius;
         component.range = newRange;
@@ -339,7 +339,7 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
     }
 
     public void ReplaceAimHelper(float newRadius, int newRange) {
-        var index = 25;
+        var index = GameComponentsLookup.AimHelper;
         var component = CreateComponent<Priravex.QUASALOR.AimHelperComponent>(index);
         component.radius = newRadius;
         component.range = newRange;
@@ -347,14 +347,14 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
     }
 
     public void RemoveAimHelper() {
-        RemoveComponent(25);
+        RemoveComponent(GameComponentsLookup.AimHelper);
     }
 
     public bool isAiming {
-        get { return HasComponent(26); }
+        get { return HasComponent(GameComponentsLookup.Aiming); }
         set {
             if (value != isAiming) {
-                var index = 26;
+                var index = GameComponentsLookup.Aiming;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -369,128 +369,128 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
         }
     }
 
-    public Priravex.QUASALOR.AimSectionsComponent aimSections { get { return (Priravex.QUASALOR.AimSectionsComponent)GetComponent(27); } }
-    public bool hasAimSections { get { return HasComponent(27); } }
+    public Priravex.QUASALOR.AimSectionsComponent aimSections { get { return (Priravex.QUASALOR.AimSectionsComponent)GetComponent(GameComponentsLookup.AimSections); } }
+    public bool hasAimSections { get { return HasComponent(GameComponentsLookup.AimSections); } }
 
     /// <summary>
     /// The list object itself is kept. Changing its contents later changes the sections seen
     /// through aimSections without a replace event.
     /// </summary>
     public void AddAimSections(System.Collections.Generic.List<GameEntity> newSections) {
-        var index = 27;
+        var index = GameComponentsLookup.AimSections;
         var component = CreateComponent<Priravex.QUASALOR.AimSectionsComponent>(index);
         component.sections = newSections;
         AddComponent(index, component);
     }
 
     public void ReplaceAimSections(System.Collections.Generic.List<GameEntity> newSections) {
-        var index = 27;
+        var index = GameComponentsLookup.AimSections;
         var component = CreateComponent<Priravex.QUASALOR.AimSectionsComponent>(index);
         component.sections = newSections;
         ReplaceComponent(index, component);
     }
 
     public void RemoveAimSections() {
-        RemoveComponent(27);
+        RemoveComponent(GameComponentsLookup.AimSections);
     }
 
-    public Priravex.QUASALOR.AISimulatedMimeticColorsComponent aISimulatedMimeticColors { get { return (Priravex.QUASALOR.AISimulatedMimeticColorsComponent)GetComponent(28); } }
-    public bool hasAISimulatedMimeticColors { get { return HasComponent(28); } }
+    public Priravex.QUASALOR.AISimulatedMimeticColorsComponent aISimulatedMimeticColors { get { return (Priravex.QUASALOR.AISimulatedMimeticColorsComponent)GetComponent(GameComponentsLookup.AISimulatedMimeticColors); } }
+    public bool hasAISimulatedMimeticColors { get { return HasComponent(GameComponentsLookup.AISimulatedMimeticColors); } }
 
     /// <summary>
     /// The caller's list is stored as is. Mutating it afterwards changes the stored colours without
     /// notifying anything.
     /// </summary>
     public void AddAISimulatedMimeticColors(System.Collections.Generic.List<Priravex.QUASALOR.TileColor> newColors) {
-        var index = 28;
+        var index = GameComponentsLookup.AISimulatedMimeticColors;
         var component = CreateComponent<Priravex.QUASALOR.AISimulatedMimeticColorsComponent>(index);
         component.colors = newColors;
         AddComponent(index, component);
     }
 
     public void ReplaceAISimulatedMimeticColors(System.Collections.Generic.List<Priravex.QUASALOR.TileColor> newColors) {
-        var index = 28;
+        var index = GameComponentsLookup.AISimulatedMimeticColors;
         var component = CreateComponent<Priravex.QUASALOR.AISimulatedMimeticColorsComponent>(index);
         component.colors = newColors;
         ReplaceComponent(index, component);
     }
 
     public void RemoveAISimulatedMimeticColors() {
-        RemoveComponent(28);
+        RemoveComponent(GameComponentsLookup.AISimulatedMimeticColors);
     }
 
-    public Priravex.QUASALOR.AITileIsolatedMatchedComponent aITileIsolatedMatched { get { return (Priravex.QUASALOR.AITileIsolatedMatchedComponent)GetComponent(29); } }
-    public bool hasAITileIsolatedMatched { get { return HasComponent(29); } }
+    public Priravex.QUASALOR.AITileIsolatedMatchedComponent aITileIsolatedMatched { get { return (Priravex.QUASALOR.AITileIsolatedMatchedComponent)GetComponent(GameComponentsLookup.AITileIsolatedMatched); } }
+    public bool hasAITileIsolatedMatched { get { return HasComponent(GameComponentsLookup.AITileIsolatedMatched); } }
 
     /// <summary>
     /// The id string is stored unchecked, so null or an empty string is accepted.
     /// </summary>
     public void AddAITileIsolatedMatched(string newSourceId) {
-        var index = 29;
+        var index = GameComponentsLookup.AITileIsolatedMatched;
         var component = CreateComponent<Priravex.QUASALOR.AITileIsolatedMatchedComponent>(index);
         component.sourceId = newSourceId;
         AddComponent(index, component);
     }
 
     public void ReplaceAITileIsolatedMatched(string newSourceId) {
-        var index = 29;
+        var index = GameComponentsLookup.AITileIsolatedMatched;
         var component = CreateComponent<Priravex.QUASALOR.AITileIsolatedMatchedComponent>(index);
         component.sourceId = newSourceId;
         ReplaceComponent(index, component);
     }
 
     public void RemoveAITileIsolatedMatched() {
-        RemoveComponent(29);
+        RemoveComponent(GameComponentsLookup.AITileIsolatedMatched);
     }
 
-    public Priravex.QUASALOR.AITileMatchedComponent aITileMatched { get { return (Priravex.QUASALOR.AITileMatchedComponent)GetComponent(30); } }
-    public bool hasAITileMatched { get { return HasComponent(30); } }
+    public Priravex.QUASALOR.AITileMatchedComponent aITileMatched { get { return (Priravex.QUASALOR.AITileMatchedComponent)GetComponent(GameComponentsLookup.AITileMatched); } }
+    public bool hasAITileMatched { get { return HasComponent(GameComponentsLookup.AITileMatched); } }
 
     public void AddAITileMatched(string newSourceId) {
-        var index = 30;
+        var index = GameComponentsLookup.AITileMatched;
         var component = CreateComponent<Priravex.QUASALOR.AITileMatchedComponent>(index);
         component.sourceId = newSourceId;
         AddComponent(index, component);
     }
 
     public void ReplaceAITileMatched(string newSourceId) {
-        var index = 30;
+        var index = GameComponentsLookup.AITileMatched;
         var component = CreateComponent<Priravex.QUASALOR.AITileMatchedComponent>(index);
         component.sourceId = newSourceId;
         ReplaceComponent(index, component);
     }
 
     public void RemoveAITileMatched() {
-        RemoveComponent(30);
+        RemoveComponent(GameComponentsLookup.AITileMatched);
     }
 
-    public Priravex.QUASALOR.AITileNearbyMatchedComponent aITileNearbyMatched { get { return (Priravex.QUASALOR.AITileNearbyMatchedComponent)GetComponent(31); } }
-    public bool hasAITileNearbyMatched { get { return HasComponent(31); } }
+    public Priravex.QUASALOR.AITileNearbyMatchedComponent aITileNearbyMatched { get { return (Priravex.QUASALOR.AITileNearbyMatchedComponent)GetComponent(GameComponentsLookup.AITileNearbyMatched); } }
+    public bool hasAITileNearbyMatched { get { return HasComponent(GameComponentsLookup.AITileNearbyMatched); } }
 
     public void AddAITileNearbyMatched(string newSourceId) {
-        var index = 31;
+        var index = GameComponentsLookup.AITileNearbyMatched;
         var component = CreateComponent<Priravex.QUASALOR.AITileNearbyMatchedComponent>(index);
         component.sourceId = newSourceId;
         AddComponent(index, component);
     }
 
     public void ReplaceAITileNearbyMatched(string newSourceId) {
-        var index = 31;
+        var index = GameComponentsLookup.AITileNearbyMatched;
         var component = CreateComponent<Priravex.QUASALOR.AITileNearbyMatchedComponent>(index);
         component.sourceId = newSourceId;
         ReplaceComponent(index, component);
     }
 
     public void RemoveAITileNearbyMatched() {
-        RemoveComponent(31);
+        RemoveComponent(GameComponentsLookup.AITileNearbyMatched);
     }
 
     public bool isAITileVisited {
-        get { return HasComponent(32); }
+        get { return HasComponent(GameComponentsLookup.AITileVisited); }
         set {
             // Re-marking an already visited tile changes nothing and raises no event.
             if (value != isAITileVisited) {
-                var index = 32;
+                var index = GameComponentsLookup.AITileVisited;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -506,10 +506,10 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
     }
 
     public bool isAlmostThereShowed {
-        get { return HasComponent(33); }
+        get { return HasComponent(GameComponentsLookup.AlmostThereShowed); }
         set {
             if (value != isAlmostThereShowed) {
-                var index = 33;
+                var index = GameComponentsLookup.AlmostThereShowed;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -524,14 +524,14 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
         }
     }
 
-    public Priravex.QUASALOR.AmountComponent amount { get { return (Priravex.QUASALOR.AmountComponent)GetComponent(34); } }
-    public bool hasAmount { get { return HasComponent(34); } }
+    public Priravex.QUASALOR.AmountComponent amount { get { return (Priravex.QUASALOR.AmountComponent)GetComponent(GameComponentsLookup.Amount); } }
+    public bool hasAmount { get { return HasComponent(GameComponentsLookup.Amount); } }
 
     /// <summary>
     /// Any int, including zero or a negative number, is stored as given. No range is enforced here.
     /// </summary>
     public void AddAmount(int newValue) {
-        var index = 34;
+        var index = GameComponentsLookup.Amount;
         var component = CreateComponent<Priravex.QUASALOR.AmountComponent>(index);
         component.value = newValue;
         AddComponent(index, component);
@@ -539,35 +539,35 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
 
     public void ReplaceAmount(int newValue) {
         // Every call raises a replace event, even when newValue equals the current amount.
-        var index = 34;
+        var index = GameComponentsLookup.Amount;
         var component = CreateComponent<Priravex.QUASALOR.AmountComponent>(index);
         component.value = newValue;
         ReplaceComponent(index, component);
     }
 
     public void RemoveAmount() {
-        RemoveComponent(34);
+        RemoveComponent(GameComponentsLookup.Amount);
     }
 
-    public AmountListenerComponent amountListener { get { return (AmountListenerComponent)GetComponent(2); } }
-    public bool hasAmountListener { get { return HasComponent(2); } }
+    public AmountListenerComponent amountListener { get { return (AmountListenerComponent)GetComponent(GameComponentsLookup.AmountListener); } }
+    public bool hasAmountListener { get { return HasComponent(GameComponentsLookup.AmountListener); } }
 
     public void AddAmountListener(System.Collections.Generic.List<IAmountListener> newValue) {
-        var index = 2;
+        var index = GameComponentsLookup.AmountListener;
         var component = CreateComponent<AmountListenerComponent>(index);
         component.value = newValue;
         AddComponent(index, component);
     }
 
     public void ReplaceAmountListener(System.Collections.Generic.List<IAmountListener> newValue) {
-        var index = 2;
+        var index = GameComponentsLookup.AmountListener;
         var component = CreateComponent<AmountListenerComponent>(index);
         component.value = newValue;
         ReplaceComponent(index, component);
     }
 
     public void RemoveAmountListener() {
-        RemoveComponent(2);
+        RemoveComponent(GameComponentsLookup.AmountListener);
     }
 
     /// <summary>
@@ -600,108 +600,108 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
     /// Index 339 lies far from the other slots shown. It must still match the index used by
     /// analyticsService, hasAnalyticsService and the other members.
     /// </summary>
-    public Priravex.BSM.AnalyticsServiceComponent analyticsService { get { return (Priravex.BSM.AnalyticsServiceComponent)GetComponent(339); } }
-    public bool hasAnalyticsService { get { return HasComponent(339); } }
+    public Priravex.BSM.AnalyticsServiceComponent analyticsService { get { return (Priravex.BSM.AnalyticsServiceComponent)GetComponent(GameComponentsLookup.AnalyticsService); } }
+    public bool hasAnalyticsService { get { return HasComponent(GameComponentsLookup.AnalyticsService); } }
 
     /// <summary>
     /// Entitas AddComponent throws if a service is already attached at 339. Use
     /// ReplaceAnalyticsService to swap one in.
     /// </summary>
     public void AddAnalyticsService(Priravex.BSM.IAnalyticsService newInstance) {
-        var index = 339;
+        var index = GameComponentsLookup.AnalyticsService;
         var component = CreateComponent<Priravex.BSM.AnalyticsServiceComponent>(index);
         component.instance = newInstance;
         AddComponent(index, component);
     }
 
     public void ReplaceAnalyticsService(Priravex.BSM.IAnalyticsService newInstance) {
-        var index = 339;
+        var index = GameComponentsLookup.AnalyticsService;
         var component = CreateComponent<Priravex.BSM.AnalyticsServiceComponent>(index);
         component.instance = newInstance;
         ReplaceComponent(index, component);
     }
 
     public void RemoveAnalyticsService() {
-        RemoveComponent(339);
+        RemoveComponent(GameComponentsLookup.AnalyticsService);
     }
 
-    public Priravex.QUASALOR.AnimationComponent animation { get { return (Priravex.QUASALOR.AnimationComponent)GetComponent(35); } }
-    public bool hasAnimation { get { return HasComponent(35); } }
+    public Priravex.QUASALOR.AnimationComponent animation { get { return (Priravex.QUASALOR.AnimationComponent)GetComponent(GameComponentsLookup.Animation); } }
+    public bool hasAnimation { get { return HasComponent(GameComponentsLookup.Animation); } }
 
     /// <summary>
     /// Any string is accepted, including null.
     /// </summary>
     public void AddAnimation(string newAnimation) {
-        var index = 35;
+        var index = GameComponentsLookup.Animation;
         var component = CreateComponent<Priravex.QUASALOR.AnimationComponent>(index);
         component.animation = newAnimation;
         AddComponent(index, component);
     }
 
     public void ReplaceAnimation(string newAnimation) {
-        var index = 35;
+        var index = GameComponentsLookup.Animation;
         var component = CreateComponent<Priravex.QUASALOR.AnimationComponent>(index);
         component.animation = newAnimation;
         ReplaceComponent(index, component);
     }
 
     public void RemoveAnimation() {
-        RemoveComponent(35);
+        RemoveComponent(GameComponentsLookup.Animation);
     }
 
-    public Priravex.QUASALOR.AnimatorComponent animator { get { return (Priravex.QUASALOR.AnimatorComponent)GetComponent(36); } }
-    public bool hasAnimator { get { return HasComponent(36); } }
+    public Priravex.QUASALOR.AnimatorComponent animator { get { return (Priravex.QUASALOR.AnimatorComponent)GetComponent(GameComponentsLookup.Animator); } }
+    public bool hasAnimator { get { return HasComponent(GameComponentsLookup.Animator); } }
 
     /// <summary>
     /// The controller is stored by reference. Replacing it does not touch the previous instance.
     /// </summary>
     public void AddAnimator(Priravex.QUASALOR.IAnimatorController newInstance) {
-        var index = 36;
+        var index = GameComponentsLookup.Animator;
         var component = CreateComponent<Priravex.QUASALOR.AnimatorComponent>(index);
         component.instance = newInstance;
         AddComponent(index, component);
     }
 
     public void ReplaceAnimator(Priravex.QUASALOR.IAnimatorController newInstance) {
-        var index = 36;
+        var index = GameComponentsLookup.Animator;
         var component = CreateComponent<Priravex.QUASALOR.AnimatorComponent>(index);
         component.instance = newInstance;
         ReplaceComponent(index, component);
     }
 
     public void RemoveAnimator() {
-        RemoveComponent(36);
+        RemoveComponent(GameComponentsLookup.Animator);
     }
 
-    public Priravex.QUASALOR.ApplicationServiceComponent applicationService { get { return (Priravex.QUASALOR.ApplicationServiceComponent)GetComponent(37); } }
-    public bool hasApplicationService { get { return HasComponent(37); } }
+    public Priravex.QUASALOR.ApplicationServiceComponent applicationService { get { return (Priravex.QUASALOR.ApplicationServiceComponent)GetComponent(GameComponentsLookup.ApplicationService); } }
+    public bool hasApplicationService { get { return HasComponent(GameComponentsLookup.ApplicationService); } }
 
     /// <summary>
     /// The service instance is stored by reference, and a null argument is accepted.
     /// </summary>
     public void AddApplicationService(Priravex.QUASALOR.IApplicationService newInstance) {
-        var index = 37;
+        var index = GameComponentsLookup.ApplicationService;
         var component = CreateComponent<Priravex.QUASALOR.ApplicationServiceComponent>(index);
         component.instance = newInstance;
         AddComponent(index, component);
     }
 
     public void ReplaceApplicationService(Priravex.QUASALOR.IApplicationService newInstance) {
-        var index = 37;
+        var index = GameComponentsLookup.ApplicationService;
         var component = CreateComponent<Priravex.QUASALOR.ApplicationServiceComponent>(index);
         component.instance = newInstance;
         ReplaceComponent(index, component);
     }
 
     public void RemoveApplicationService() {
-        RemoveComponent(37);
+        RemoveComponent(GameComponentsLookup.ApplicationService);
     }
 
     public bool isApplyButterflyBooster {
-        get { return HasComponent(38); }
+        get { return HasComponent(GameComponentsLookup.ApplyButterflyBooster); }
         set {
             if (value != isApplyButterflyBooster) {
-                var index = 38;
+                var index = GameComponentsLookup.ApplyButterflyBooster;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -717,10 +717,10 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
     }
 
     public bool isApplyExplosiveBooster {
-        get { return HasComponent(39); }
+        get { return HasComponent(GameComponentsLookup.ApplyExplosiveBooster); }
         set {
             if (value != isApplyExplosiveBooster) {
-                var index = 39;
+                var index = GameComponentsLookup.ApplyExplosiveBooster;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -736,10 +736,10 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
     }
 
     public bool isApplyMovesBooster {
-        get { return HasComponent(40); }
+        get { return HasComponent(GameComponentsLookup.ApplyMovesBooster); }
         set {
             if (value != isApplyMovesBooster) {
-                var index = 40;
+                var index = GameComponentsLookup.ApplyMovesBooster;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -754,80 +754,80 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
         }
     }
 
-    public Priravex.QUASALOR.AssetComponent asset { get { return (Priravex.QUASALOR.AssetComponent)GetComponent(41); } }
-    public bool hasAsset { get { return HasComponent(41); } }
+    public Priravex.QUASALOR.AssetComponent asset { get { return (Priravex.QUASALOR.AssetComponent)GetComponent(GameComponentsLookup.Asset); } }
+    public bool hasAsset { get { return HasComponent(GameComponentsLookup.Asset); } }
 
     /// <summary>
     /// The name is stored unchecked, so null or empty values are kept as given.
     /// </summary>
     public void AddAsset(string newName) {
-        var index = 41;
+        var index = GameComponentsLookup.Asset;
         var component = CreateComponent<Priravex.QUASALOR.AssetComponent>(index);
         component.name = newName;
         AddComponent(index, component);
     }
 
     public void ReplaceAsset(string newName) {
-        var index = 41;
+        var index = GameComponentsLookup.Asset;
         var component = CreateComponent<Priravex.QUASALOR.AssetComponent>(index);
         component.name = newName;
         ReplaceComponent(index, component);
     }
 
     public void RemoveAsset() {
-        RemoveComponent(41);
+        RemoveComponent(GameComponentsLookup.Asset);
     }
 
-    public Priravex.QUASALOR.AttachedComponent attached { get { return (Priravex.QUASALOR.AttachedComponent)GetComponent(42); } }
-    public bool hasAttached { get { return HasComponent(42); } }
+    public Priravex.QUASALOR.AttachedComponent attached { get { return (Priravex.QUASALOR.AttachedComponent)GetComponent(GameComponentsLookup.Attached); } }
+    public bool hasAttached { get { return HasComponent(GameComponentsLookup.Attached); } }
 
     /// <summary>
     /// Holds a reference to another entity, and a null argument is stored as given.
     /// </summary>
     public void AddAttached(GameEntity newEntity) {
-        var index = 42;
+        var index = GameComponentsLookup.Attached;
         var component = CreateComponent<Priravex.QUASALOR.AttachedComponent>(index);
         component.entity = newEntity;
         AddComponent(index, component);
     }
 
     public void ReplaceAttached(GameEntity newEntity) {
-        var index = 42;
+        var index = GameComponentsLookup.Attached;
         var component = CreateComponent<Priravex.QUASALOR.AttachedComponent>(index);
         component.entity = newEntity;
         ReplaceComponent(index, component);
     }
 
     public void RemoveAttached() {
-        RemoveComponent(42);
+        RemoveComponent(GameComponentsLookup.Attached);
     }
 
-    public Priravex.QUASALOR.AttachedTileComponent attachedTile { get { return (Priravex.QUASALOR.AttachedTileComponent)GetComponent(43); } }
-    public bool hasAttachedTile { get { return HasComponent(43); } }
+    public Priravex.QUASALOR.AttachedTileComponent attachedTile { get { return (Priravex.QUASALOR.AttachedTileComponent)GetComponent(GameComponentsLookup.AttachedTile); } }
+    public bool hasAttachedTile { get { return HasComponent(GameComponentsLookup.AttachedTile); } }
 
     public void AddAttachedTile(GameEntity newEntity) {
-        var index = 43;
+        var index = GameComponentsLookup.AttachedTile;
         var component = CreateComponent<Priravex.QUASALOR.AttachedTileComponent>(index);
         component.entity = newEntity;
         AddComponent(index, component);
     }
 
     public void ReplaceAttachedTile(GameEntity newEntity) {
-        var index = 43;
+        var index = GameComponentsLookup.AttachedTile;
         var component = CreateComponent<Priravex.QUASALOR.AttachedTileComponent>(index);
         component.entity = newEntity;
         ReplaceComponent(index, component);
     }
 
     public void RemoveAttachedTile() {
-        RemoveComponent(43);
+        RemoveComponent(GameComponentsLookup.AttachedTile);
     }
 
     public bool isBigMatch {
-        get { return HasComponent(44); }
+        get { return HasComponent(GameComponentsLookup.BigMatch); }
         set {
             if (value != isBigMatch) {
-                var index = 44;
+                var index = GameComponentsLookup.BigMatch;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -842,25 +842,25 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
         }
     }
 
-    public BigMatchListenerComponent bigMatchListener { get { return (BigMatchListenerComponent)GetComponent(3); } }
-    public bool hasBigMatchListener { get { return HasComponent(3); } }
+    public BigMatchListenerComponent bigMatchListener { get { return (BigMatchListenerComponent)GetComponent(GameComponentsLookup.BigMatchListener); } }
+    public bool hasBigMatchListener { get { return HasComponent(GameComponentsLookup.BigMatchListener); } }
 
     public void AddBigMatchListener(System.Collections.Generic.List<IBigMatchListener> newValue) {
-        var index = 3;
+        var index = GameComponentsLookup.BigMatchListener;
         var component = CreateComponent<BigMatchListenerComponent>(index);
         component.value = newValue;
         AddComponent(index, component);
     }
 
     public void ReplaceBigMatchListener(System.Collections.Generic.List<IBigMatchListener> newValue) {
-        var index = 3;
+        var index = GameComponentsLookup.BigMatchListener;
         var component = CreateComponent<BigMatchListenerComponent>(index);
         component.value = newValue;
         ReplaceComponent(index, component);
     }
 
     public void RemoveBigMatchListener() {
-        RemoveComponent(3);
+        RemoveComponent(GameComponentsLookup.BigMatchListener);
     }
 
     /// <summary>
@@ -889,10 +889,10 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
     }
 
     public bool isBlockerLayer {
-        get { return HasComponent(45); }
+        get { return HasComponent(GameComponentsLookup.BlockerLayer); }
         set {
             if (value != isBlockerLayer) {
-                var index = 45;
+                var index = GameComponentsLookup.BlockerLayer;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -908,10 +908,10 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
     }
 
     public bool isBlockerTile {
-        get { return HasComponent(46); }
+        get { return HasComponent(GameComponentsLookup.BlockerTile); }
         set {
             if (value != isBlockerTile) {
-                var index = 46;
+                var index = GameComponentsLookup.BlockerTile;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -927,10 +927,10 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
     }
 
     public bool isBoardAccelerate {
-        get { return HasComponent(47); }
+        get { return HasComponent(GameComponentsLookup.BoardAccelerate); }
         set {
             if (value != isBoardAccelerate) {
-                var index = 47;
+                var index = GameComponentsLookup.BoardAccelerate;
                 if (value) {
                     var componentPool = GetComponentPool(index);
                     var component = componentPool.Count > 0
@@ -945,15 +945,15 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
         }
     }
 
-    public Priravex.QUASALOR.BoardActivateComponent boardActivate { get { return (Priravex.QUASALOR.BoardActivateComponent)GetComponent(48); } }
-    public bool hasBoardActivate { get { return HasComponent(48); } }
+    public Priravex.QUASALOR.BoardActivateComponent boardActivate { get { return (Priravex.QUASALOR.BoardActivateComponent)GetComponent(GameComponentsLookup.BoardActivate); } }
+    public bool hasBoardActivate { get { return HasComponent(GameComponentsLookup.BoardActivate); } }
 
     /// <summary>
     /// Both fields are written on every call. There is no way to change just the flag without also
     /// passing the board entity.
     /// </summary>
     public void AddBoardActivate(GameEntity newBoardEntity, bool newActivate) {
-        var index = 48;
+        var index = GameComponentsLookup.BoardActivate;
         var component = CreateComponent<Priravex.QUASALOR.BoardActivateComponent>(index);
         component.boardEntity = newBoardEntity;
         component.activate = newActivate;
@@ -961,7 +961,7 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
     }
 
     public void ReplaceBoardActivate(GameEntity newBoardEntity, bool newActivate) {
-        var index = 48;
+        var index = GameComponentsLookup.BoardActivate;
         var component = CreateComponent<Priravex.QUASALOR.BoardActivateComponent>(index);
         component.boardEntity = newBoardEntity;
         component.activate = newActivate;
@@ -969,18 +969,18 @@ public sealed partial class GameEntity : Entitas.Entity, IActivatedEntity, ICons
     }
 
     public void RemoveBoardActivate() {
-        RemoveComponent(48);
+        RemoveComponent(GameComponentsLookup.BoardActivate);
     }
 
-    public Priravex.QUASALOR.BoardComponent board { get { return (Priravex.QUASALOR.BoardComponent)GetComponent(49); } }
-    public bool hasBoard { get { return HasComponent(49); } }
+    public Priravex.QUASALOR.BoardComponent board { get { return (Priravex.QUASALOR.BoardComponent)GetComponent(GameComponentsLookup.Board); } }
+    public bool hasBoard { get { return HasComponent(GameComponentsLookup.Board); } }
 
     /// <summary>
     /// All three fields are set together. A replace with a null config stores null rather than
     /// keeping the old one.
     /// </summary>
     public void AddBoard(Priravex.QUASALOR.IBoardController newInstance, string newBoardId, Priravex.QUASALOR.BoardConfigData newConfig) {
-        var index = 49;
+        var index = GameComponentsLookup.Board;
         var component = CreateComponent<Priravex.QUASALOR.BoardComponent>(index);
         component.instance = newInstance;
         component.boardId = newBoardId;

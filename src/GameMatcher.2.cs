@@ -14,7 +14,7 @@ public sealed partial class GameMatcher {
                 // The cast to the concrete Matcher type is needed because AllOf hands back an
                 // interface that has no settable componentNames. The single index means an entity
                 // matches when it has that one component, whatever else it carries.
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(83);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.CellCreate);
                 // The names only shape how the matcher prints itself when inspected or logged.
                 // They play no part in which entities match. If this assignment is dropped,
                 // matching still works but the printed form shows bare indices.
@@ -34,7 +34,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> CellDestroy {
         get {
             if (_matcherCellDestroy == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(84);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.CellDestroy);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCellDestroy = matcher;
             }
@@ -45,7 +45,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> CellFill {
         get {
             if (_matcherCellFill == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(85);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.CellFill);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCellFill = matcher;
             }
@@ -56,7 +56,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> CellLayer {
         get {
             if (_matcherCellLayer == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(86);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.CellLayer);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCellLayer = matcher;
             }
@@ -71,7 +71,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> CellLayerList {
         get {
             if (_matcherCellLayerList == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(87);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.CellLayerList);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCellLayerList = matcher;
             }
@@ -82,7 +82,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> CellRemoveTile {
         get {
             if (_matcherCellRemoveTile == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(88);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.CellRemoveTile);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCellRemoveTile = matcher;
             }
@@ -93,7 +93,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Character {
         get {
             if (_matcherCharacter == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(89);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Character);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCharacter = matcher;
             }
@@ -104,7 +104,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> CharacterInitialize {
         get {
             if (_matcherCharacterInitialize == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(90);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.CharacterInitialize);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCharacterInitialize = matcher;
             }
@@ -119,7 +119,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> CharacterService {
         get {
             if (_matcherCharacterService == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(91);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.CharacterService);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCharacterService = matcher;
             }
@@ -130,7 +130,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> CharacterShow {
         get {
             if (_matcherCharacterShow == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(92);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.CharacterShow);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCharacterShow = matcher;
             }
@@ -141,7 +141,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ChargeAmount {
         get {
             if (_matcherChargeAmount == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(93);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ChargeAmount);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherChargeAmount = matcher;
             }
@@ -152,7 +152,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> CheckMatchEffects {
         get {
             if (_matcherCheckMatchEffects == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(94);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.CheckMatchEffects);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCheckMatchEffects = matcher;
             }
@@ -163,7 +163,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> CheckShooterInventory {
         get {
             if (_matcherCheckShooterInventory == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(95);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.CheckShooterInventory);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCheckShooterInventory = matcher;
             }
@@ -174,7 +174,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> CleanBoard {
         get {
             if (_matcherCleanBoard == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(96);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.CleanBoard);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCleanBoard = matcher;
             }
@@ -185,7 +185,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> CleanBoardWinCondition {
         get {
             if (_matcherCleanBoardWinCondition == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(97);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.CleanBoardWinCondition);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCleanBoardWinCondition = matcher;
             }
@@ -201,7 +201,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ClearColumnsWinCondition {
         get {
             if (_matcherClearColumnsWinCondition == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(98);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ClearColumnsWinCondition);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherClearColumnsWinCondition = matcher;
             }
@@ -215,7 +215,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ClearColumnWinCondition {
         get {
             if (_matcherClearColumnWinCondition == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(99);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ClearColumnWinCondition);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherClearColumnWinCondition = matcher;
             }
@@ -226,7 +226,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Collected {
         get {
             if (_matcherCollected == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(100);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Collected);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCollected = matcher;
             }
@@ -237,7 +237,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> CollectTilesWinCondition {
         get {
             if (_matcherCollectTilesWinCondition == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(101);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.CollectTilesWinCondition);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCollectTilesWinCondition = matcher;
             }
@@ -252,7 +252,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Collidable {
         get {
             if (_matcherCollidable == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(102);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Collidable);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCollidable = matcher;
             }
@@ -263,7 +263,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Collider {
         get {
             if (_matcherCollider == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(103);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Collider);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCollider = matcher;
             }
@@ -274,7 +274,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Collision {
         get {
             if (_matcherCollision == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(104);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Collision);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCollision = matcher;
             }
@@ -285,7 +285,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ColorChangerTile {
         get {
             if (_matcherColorChangerTile == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(105);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ColorChangerTile);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherColorChangerTile = matcher;
             }
@@ -296,7 +296,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Command {
         get {
             if (_matcherCommand == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(106);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Command);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCommand = matcher;
             }
@@ -307,7 +307,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Completed {
         get {
             if (_matcherCompleted == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(107);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Completed);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCompleted = matcher;
             }
@@ -322,7 +322,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ConditionsCreate {
         get {
             if (_matcherConditionsCreate == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(108);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ConditionsCreate);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherConditionsCreate = matcher;
             }
@@ -333,7 +333,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ConditionsInitialize {
         get {
             if (_matcherConditionsInitialize == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(109);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ConditionsInitialize);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherConditionsInitialize = matcher;
             }
@@ -344,7 +344,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Consumed {
         get {
             if (_matcherConsumed == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(110);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Consumed);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherConsumed = matcher;
             }
@@ -359,7 +359,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ContinueLose {
         get {
             if (_matcherContinueLose == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(111);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ContinueLose);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherContinueLose = matcher;
             }
@@ -370,7 +370,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ContinueLoseFinish {
         get {
             if (_matcherContinueLoseFinish == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(112);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ContinueLoseFinish);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherContinueLoseFinish = matcher;
             }
@@ -381,7 +381,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> CurrentLevelBoard {
         get {
             if (_matcherCurrentLevelBoard == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(113);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.CurrentLevelBoard);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCurrentLevelBoard = matcher;
             }
@@ -392,7 +392,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> CurrentVisibleRow {
         get {
             if (_matcherCurrentVisibleRow == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(114);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.CurrentVisibleRow);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCurrentVisibleRow = matcher;
             }
@@ -407,7 +407,7 @@ public sealed partial class GameMatcher {
                 // components. In this file that is 7 to 15 for listeners versus 83 to 143 for the
                 // rest. An entity holding the listener at 7 does not match CurrentVisibleRow at
                 // 114, and the reverse holds too.
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(7);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.CurrentVisibleRowListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCurrentVisibleRowListener = matcher;
             }
@@ -418,7 +418,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Damage {
         get {
             if (_matcherDamage == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(115);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Damage);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherDamage = matcher;
             }
@@ -429,7 +429,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> DamagedByIsolatedMatch {
         get {
             if (_matcherDamagedByIsolatedMatch == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(116);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.DamagedByIsolatedMatch);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherDamagedByIsolatedMatch = matcher;
             }
@@ -440,7 +440,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> DamagedByMatch {
         get {
             if (_matcherDamagedByMatch == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(117);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.DamagedByMatch);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherDamagedByMatch = matcher;
             }
@@ -451,7 +451,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> DamagedByPowerUp {
         get {
             if (_matcherDamagedByPowerUp == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(118);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.DamagedByPowerUp);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherDamagedByPowerUp = matcher;
             }
@@ -462,7 +462,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> DamagedBySpecials {
         get {
             if (_matcherDamagedBySpecials == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(119);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.DamagedBySpecials);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherDamagedBySpecials = matcher;
             }
@@ -478,7 +478,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Damaged {
         get {
             if (_matcherDamaged == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(120);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Damaged);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherDamaged = matcher;
             }
@@ -493,7 +493,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> DamagedListener {
         get {
             if (_matcherDamagedListener == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(8);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.DamagedListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherDamagedListener = matcher;
             }
@@ -504,7 +504,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> DamagedRemovedListener {
         get {
             if (_matcherDamagedRemovedListener == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(9);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.DamagedRemovedListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherDamagedRemovedListener = matcher;
             }
@@ -515,7 +515,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Delay {
         get {
             if (_matcherDelay == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(121);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Delay);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherDelay = matcher;
             }
@@ -530,7 +530,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> DelayedAddMoves {
         get {
             if (_matcherDelayedAddMoves == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(122);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.DelayedAddMoves);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherDelayedAddMoves = matcher;
             }
@@ -545,7 +545,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> DelayedAddMovesRemovedListener {
         get {
             if (_matcherDelayedAddMovesRemovedListener == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(10);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.DelayedAddMovesRemovedListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherDelayedAddMovesRemovedListener = matcher;
             }
@@ -556,7 +556,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> DestroyableBlockerTile {
         get {
             if (_matcherDestroyableBlockerTile == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(123);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.DestroyableBlockerTile);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherDestroyableBlockerTile = matcher;
             }
@@ -567,7 +567,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> DestroyDirectionalLineTile {
         get {
             if (_matcherDestroyDirectionalLineTile == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(124);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.DestroyDirectionalLineTile);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherDestroyDirectionalLineTile = matcher;
             }
@@ -582,7 +582,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Destroyed {
         get {
             if (_matcherDestroyed == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(125);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Destroyed);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherDestroyed = matcher;
             }
@@ -593,7 +593,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> DestroyLayer {
         get {
             if (_matcherDestroyLayer == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(126);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.DestroyLayer);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherDestroyLayer = matcher;
             }
@@ -604,7 +604,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> DestroyLineTile {
         get {
             if (_matcherDestroyLineTile == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(127);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.DestroyLineTile);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherDestroyLineTile = matcher;
             }
@@ -615,7 +615,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> DestroySameColorTile {
         get {
             if (_matcherDestroySameColorTile == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(128);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.DestroySameColorTile);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherDestroySameColorTile = matcher;
             }
@@ -630,7 +630,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> DestroyTilesWinCondition {
         get {
             if (_matcherDestroyTilesWinCondition == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(129);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.DestroyTilesWinCondition);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherDestroyTilesWinCondition = matcher;
             }
@@ -641,7 +641,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> DestroyVerticalLineTile {
         get {
             if (_matcherDestroyVerticalLineTile == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(130);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.DestroyVerticalLineTile);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherDestroyVerticalLineTile = matcher;
             }
@@ -652,7 +652,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> DetachableByIsland {
         get {
             if (_matcherDetachableByIsland == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(131);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.DetachableByIsland);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherDetachableByIsland = matcher;
             }
@@ -667,7 +667,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Detachable {
         get {
             if (_matcherDetachable == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(132);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Detachable);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherDetachable = matcher;
             }
@@ -678,7 +678,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Direction {
         get {
             if (_matcherDirection == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(133);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Direction);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherDirection = matcher;
             }
@@ -689,7 +689,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Effect {
         get {
             if (_matcherEffect == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(134);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Effect);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherEffect = matcher;
             }
@@ -704,7 +704,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> EffectService {
         get {
             if (_matcherEffectService == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(135);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.EffectService);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherEffectService = matcher;
             }
@@ -719,7 +719,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Empty {
         get {
             if (_matcherEmpty == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(136);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Empty);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherEmpty = matcher;
             }
@@ -734,7 +734,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> EmptyListener {
         get {
             if (_matcherEmptyListener == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(11);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.EmptyListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherEmptyListener = matcher;
             }
@@ -745,7 +745,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> EmptyRemovedListener {
         get {
             if (_matcherEmptyRemovedListener == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(12);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.EmptyRemovedListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherEmptyRemovedListener = matcher;
             }
@@ -756,7 +756,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> EnemyLose {
         get {
             if (_matcherEnemyLose == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(137);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.EnemyLose);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherEnemyLose = matcher;
             }
@@ -767,7 +767,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> EnemyWin {
         get {
             if (_matcherEnemyWin == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(138);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.EnemyWin);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherEnemyWin = matcher;
             }
@@ -778,7 +778,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ExplosiveTile {
         get {
             if (_matcherExplosiveTile == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(139);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ExplosiveTile);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherExplosiveTile = matcher;
             }
@@ -789,7 +789,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> FindIsolatedIsland {
         get {
             if (_matcherFindIsolatedIsland == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(140);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.FindIsolatedIsland);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherFindIsolatedIsland = matcher;
             }
@@ -800,7 +800,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Finished {
         get {
             if (_matcherFinished == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(141);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Finished);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherFinished = matcher;
             }
@@ -811,7 +811,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Force {
         get {
             if (_matcherForce == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(142);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Force);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherForce = matcher;
             }
@@ -827,7 +827,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> GameActivatedListener {
         get {
             if (_matcherGameActivatedListener == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(13);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.GameActivatedListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherGameActivatedListener = matcher;
             }
@@ -838,7 +838,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> GameActivatedRemovedListener {
         get {
             if (_matcherGameActivatedRemovedListener == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(14);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.GameActivatedRemovedListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherGameActivatedRemovedListener = matcher;
             }
@@ -852,7 +852,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> GameDestroyedListener {
         get {
             if (_matcherGameDestroyedListener == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(15);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.GameDestroyedListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherGameDestroyedListener = matcher;
             }
@@ -867,7 +867,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> GameModeStart {
         get {
             if (_matcherGameModeStart == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(143);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.GameModeStart);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherGameModeStart = matcher;
             }

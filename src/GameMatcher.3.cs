@@ -11,7 +11,7 @@ public sealed partial class GameMatcher {
             if (_matcherGameplayTrigger == null) {
                 // The cast to the concrete Matcher type is needed because componentNames is set on
                 // that class, not on the IMatcher interface that AllOf returns.
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(144);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.GameplayTrigger);
                 // Attaching the names makes the matcher print component names instead of bare
                 // indices when it is logged or shown in a debugger; matching itself uses only the
                 // index.
@@ -34,7 +34,7 @@ public sealed partial class GameMatcher {
                 // Index 145 follows GameplayTrigger at 144; the matchers in this part use
                 // consecutive indices from 144 to 205, so inserting a component shifts every
                 // number after it.
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(145);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Grid);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherGrid = matcher;
             }
@@ -49,7 +49,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> GroupSpawn {
         get {
             if (_matcherGroupSpawn == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(146);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.GroupSpawn);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherGroupSpawn = matcher;
             }
@@ -64,7 +64,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Health {
         get {
             if (_matcherHealth == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(147);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Health);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherHealth = matcher;
             }
@@ -83,7 +83,7 @@ public sealed partial class GameMatcher {
                 // Listener matchers use indices from 340 upward, apart from the main run from 144
                 // to 205, so they must be kept in step with the listener entries of
                 // GameComponentsLookup, not with their neighbours here.
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(340);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.HealthListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherHealthListener = matcher;
             }
@@ -99,7 +99,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Hidden {
         get {
             if (_matcherHidden == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(148);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Hidden);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherHidden = matcher;
             }
@@ -114,7 +114,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> HiddenLayer {
         get {
             if (_matcherHiddenLayer == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(149);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.HiddenLayer);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherHiddenLayer = matcher;
             }
@@ -129,7 +129,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Hook {
         get {
             if (_matcherHook == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(150);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Hook);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherHook = matcher;
             }
@@ -144,7 +144,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> HookLayer {
         get {
             if (_matcherHookLayer == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(151);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.HookLayer);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherHookLayer = matcher;
             }
@@ -159,7 +159,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> HudInitialize {
         get {
             if (_matcherHudInitialize == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(152);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.HudInitialize);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherHudInitialize = matcher;
             }
@@ -174,7 +174,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Impulse {
         get {
             if (_matcherImpulse == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(153);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Impulse);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherImpulse = matcher;
             }
@@ -189,7 +189,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> InputService {
         get {
             if (_matcherInputService == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(154);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.InputService);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherInputService = matcher;
             }
@@ -204,7 +204,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> IslandMatchRule {
         get {
             if (_matcherIslandMatchRule == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(155);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.IslandMatchRule);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherIslandMatchRule = matcher;
             }
@@ -219,7 +219,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> IsolatedIsland {
         get {
             if (_matcherIsolatedIsland == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(156);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.IsolatedIsland);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherIsolatedIsland = matcher;
             }
@@ -234,7 +234,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> IsolatedMatched {
         get {
             if (_matcherIsolatedMatched == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(157);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.IsolatedMatched);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherIsolatedMatched = matcher;
             }
@@ -249,7 +249,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Landed {
         get {
             if (_matcherLanded == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(158);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Landed);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLanded = matcher;
             }
@@ -263,7 +263,7 @@ public sealed partial class GameMatcher {
             if (_matcherLandedListener == null) {
                 // LandedListener and LandedRemovedListener take the separate indices 341 and 342,
                 // so a filter on one never selects entities that only carry the other.
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(341);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.LandedListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLandedListener = matcher;
             }
@@ -279,7 +279,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> LandedRemovedListener {
         get {
             if (_matcherLandedRemovedListener == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(342);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.LandedRemovedListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLandedRemovedListener = matcher;
             }
@@ -294,7 +294,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> LayerActivate {
         get {
             if (_matcherLayerActivate == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(159);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.LayerActivate);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLayerActivate = matcher;
             }
@@ -310,7 +310,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Layer {
         get {
             if (_matcherLayer == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(160);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Layer);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLayer = matcher;
             }
@@ -325,7 +325,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> LayerCountDownSpecialActions {
         get {
             if (_matcherLayerCountDownSpecialActions == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(161);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.LayerCountDownSpecialActions);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLayerCountDownSpecialActions = matcher;
             }
@@ -340,7 +340,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> LayerCreate {
         get {
             if (_matcherLayerCreate == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(162);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.LayerCreate);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLayerCreate = matcher;
             }
@@ -355,7 +355,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> LayerDestroyed {
         get {
             if (_matcherLayerDestroyed == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(163);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.LayerDestroyed);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLayerDestroyed = matcher;
             }
@@ -369,7 +369,7 @@ public sealed partial class GameMatcher {
             if (_matcherLayerDestroyedListener == null) {
                 // The listener for LayerDestroyed sits at 343, far from LayerDestroyed at 163;
                 // changing one index does not move the other.
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(343);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.LayerDestroyedListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLayerDestroyedListener = matcher;
             }
@@ -384,7 +384,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> LeftBound {
         get {
             if (_matcherLeftBound == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(164);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.LeftBound);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLeftBound = matcher;
             }
@@ -400,7 +400,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Level {
         get {
             if (_matcherLevel == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(165);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Level);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLevel = matcher;
             }
@@ -415,7 +415,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> LevelConfig {
         get {
             if (_matcherLevelConfig == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(166);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.LevelConfig);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLevelConfig = matcher;
             }
@@ -430,7 +430,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> LevelFinish {
         get {
             if (_matcherLevelFinish == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(167);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.LevelFinish);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLevelFinish = matcher;
             }
@@ -445,7 +445,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> LevelInitialize {
         get {
             if (_matcherLevelInitialize == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(168);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.LevelInitialize);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLevelInitialize = matcher;
             }
@@ -460,7 +460,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> LevelLose {
         get {
             if (_matcherLevelLose == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(169);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.LevelLose);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLevelLose = matcher;
             }
@@ -475,7 +475,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> LevelRechargablePowerUpData {
         get {
             if (_matcherLevelRechargablePowerUpData == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(170);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.LevelRechargablePowerUpData);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLevelRechargablePowerUpData = matcher;
             }
@@ -490,7 +490,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> LevelService {
         get {
             if (_matcherLevelService == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(171);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.LevelService);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLevelService = matcher;
             }
@@ -505,7 +505,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> LevelWin {
         get {
             if (_matcherLevelWin == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(172);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.LevelWin);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLevelWin = matcher;
             }
@@ -520,7 +520,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> LifeTime {
         get {
             if (_matcherLifeTime == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(173);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.LifeTime);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLifeTime = matcher;
             }
@@ -535,7 +535,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ListenTriggerWinCondition {
         get {
             if (_matcherListenTriggerWinCondition == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(174);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ListenTriggerWinCondition);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherListenTriggerWinCondition = matcher;
             }
@@ -550,7 +550,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> LookAt {
         get {
             if (_matcherLookAt == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(175);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.LookAt);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLookAt = matcher;
             }
@@ -565,7 +565,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> LoseConditionActivate {
         get {
             if (_matcherLoseConditionActivate == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(176);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.LoseConditionActivate);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLoseConditionActivate = matcher;
             }
@@ -580,7 +580,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> LoseConditionComplete {
         get {
             if (_matcherLoseConditionComplete == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(177);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.LoseConditionComplete);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLoseConditionComplete = matcher;
             }
@@ -596,7 +596,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> LoseCondition {
         get {
             if (_matcherLoseCondition == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(178);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.LoseCondition);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLoseCondition = matcher;
             }
@@ -611,7 +611,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> LoseConditionCreate {
         get {
             if (_matcherLoseConditionCreate == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(179);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.LoseConditionCreate);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLoseConditionCreate = matcher;
             }
@@ -626,7 +626,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> LoseConditionEffectConfig {
         get {
             if (_matcherLoseConditionEffectConfig == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(180);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.LoseConditionEffectConfig);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLoseConditionEffectConfig = matcher;
             }
@@ -641,7 +641,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> LoseConditionFinish {
         get {
             if (_matcherLoseConditionFinish == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(181);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.LoseConditionFinish);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLoseConditionFinish = matcher;
             }
@@ -656,7 +656,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> LoseConditionUpdate {
         get {
             if (_matcherLoseConditionUpdate == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(182);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.LoseConditionUpdate);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLoseConditionUpdate = matcher;
             }
@@ -670,7 +670,7 @@ public sealed partial class GameMatcher {
             if (_matcherLoseConditionUpdateListener == null) {
                 // LoseConditionUpdateListener at 344 is matched on its own; entities that only
                 // carry LoseConditionUpdate at 182 are not selected.
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(344);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.LoseConditionUpdateListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherLoseConditionUpdateListener = matcher;
             }
@@ -685,7 +685,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Match {
         get {
             if (_matcherMatch == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(183);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Match);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherMatch = matcher;
             }
@@ -700,7 +700,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> MatchCount {
         get {
             if (_matcherMatchCount == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(184);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.MatchCount);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherMatchCount = matcher;
             }
@@ -716,7 +716,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> MatchedByAny {
         get {
             if (_matcherMatchedByAny == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(185);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.MatchedByAny);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherMatchedByAny = matcher;
             }
@@ -731,7 +731,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> MatchedByColor {
         get {
             if (_matcherMatchedByColor == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(186);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.MatchedByColor);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherMatchedByColor = matcher;
             }
@@ -746,7 +746,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> MatchedByNeighbours {
         get {
             if (_matcherMatchedByNeighbours == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(187);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.MatchedByNeighbours);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherMatchedByNeighbours = matcher;
             }
@@ -761,7 +761,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> MatchedByNone {
         get {
             if (_matcherMatchedByNone == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(188);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.MatchedByNone);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherMatchedByNone = matcher;
             }
@@ -776,7 +776,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> MatchedBySource {
         get {
             if (_matcherMatchedBySource == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(189);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.MatchedBySource);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherMatchedBySource = matcher;
             }
@@ -792,7 +792,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> MatchedByTypeAndColor {
         get {
             if (_matcherMatchedByTypeAndColor == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(190);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.MatchedByTypeAndColor);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherMatchedByTypeAndColor = matcher;
             }
@@ -807,7 +807,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> MatchedByType {
         get {
             if (_matcherMatchedByType == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(191);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.MatchedByType);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherMatchedByType = matcher;
             }
@@ -822,7 +822,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Matched {
         get {
             if (_matcherMatched == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(192);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Matched);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherMatched = matcher;
             }
@@ -836,7 +836,7 @@ public sealed partial class GameMatcher {
             if (_matcherMatchedListener == null) {
                 // MatchedListener at 345 and MatchListener at 346 are distinct components, as are
                 // Matched at 192 and Match at 183, so each pair needs its own filter.
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(345);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.MatchedListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherMatchedListener = matcher;
             }
@@ -851,7 +851,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> MatchesFinderService {
         get {
             if (_matcherMatchesFinderService == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(193);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.MatchesFinderService);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherMatchesFinderService = matcher;
             }
@@ -866,7 +866,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> MatchFinderBlocker {
         get {
             if (_matcherMatchFinderBlocker == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(194);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.MatchFinderBlocker);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherMatchFinderBlocker = matcher;
             }
@@ -878,7 +878,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> MatchListener {
         get {
             if (_matcherMatchListener == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(346);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.MatchListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherMatchListener = matcher;
             }
@@ -894,7 +894,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> MatchRule {
         get {
             if (_matcherMatchRule == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(195);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.MatchRule);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherMatchRule = matcher;
             }
@@ -909,7 +909,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> MatchTilesWinCondition {
         get {
             if (_matcherMatchTilesWinCondition == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(196);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.MatchTilesWinCondition);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherMatchTilesWinCondition = matcher;
             }
@@ -924,7 +924,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> MaxVelocity {
         get {
             if (_matcherMaxVelocity == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(197);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.MaxVelocity);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherMaxVelocity = matcher;
             }
@@ -940,7 +940,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> MimeticTile {
         get {
             if (_matcherMimeticTile == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(198);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.MimeticTile);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherMimeticTile = matcher;
             }
@@ -955,7 +955,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> MimeticV2Tile {
         get {
             if (_matcherMimeticV2Tile == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(199);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.MimeticV2Tile);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherMimeticV2Tile = matcher;
             }
@@ -970,7 +970,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> MissionCheck {
         get {
             if (_matcherMissionCheck == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(200);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.MissionCheck);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherMissionCheck = matcher;
             }
@@ -985,7 +985,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> MoreLessTile {
         get {
             if (_matcherMoreLessTile == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(201);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.MoreLessTile);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherMoreLessTile = matcher;
             }
@@ -1000,7 +1000,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Movable {
         get {
             if (_matcherMovable == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(202);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Movable);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherMovable = matcher;
             }
@@ -1013,7 +1013,7 @@ public sealed partial class GameMatcher {
         get {
             if (_matcherMovableListener == null) {
                 // MovableListener at 347 is the highest index in this part.
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(347);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.MovableListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherMovableListener = matcher;
             }
@@ -1028,7 +1028,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Move {
         get {
             if (_matcherMove == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(203);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Move);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherMove = matcher;
             }
@@ -1043,7 +1043,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> MovesCountDownLayer {
         get {
             if (_matcherMovesCountDownLayer == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(204);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.MovesCountDownLayer);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherMovesCountDownLayer = matcher;
             }
@@ -1059,7 +1059,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> MovesLoseCondition {
         get {
             if (_matcherMovesLoseCondition == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(205);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.MovesLoseCondition);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherMovesLoseCondition = matcher;
             }

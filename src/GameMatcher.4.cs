@@ -15,7 +15,7 @@ public sealed partial class GameMatcher {
                 // The cast is needed because AllOf returns an interface that does not expose
                 // componentNames. Only Entitas.Matcher lets the names array be assigned before the
                 // matcher is cached and shared.
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(363);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ShooterTileRemovedListener);
                 // The names array makes the matcher's text form show component names instead of
                 // bare indices, which helps when reading logs or debugging group contents.
                 // Matching does not use the names. The array must be indexed the same way as the
@@ -38,7 +38,7 @@ public sealed partial class GameMatcher {
             if (_matcherShowBooster == null) {
                 // AllOf with a single index matches any entity that carries that one component,
                 // whatever else it has. Index 261 is the lowest data-component index shown here.
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(261);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ShowBooster);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherShowBooster = matcher;
             }
@@ -54,7 +54,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ShowBoosterListener {
         get {
             if (_matcherShowBoosterListener == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(364);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ShowBoosterListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherShowBoosterListener = matcher;
             }
@@ -66,7 +66,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ShowButterflyBooster {
         get {
             if (_matcherShowButterflyBooster == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(262);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ShowButterflyBooster);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherShowButterflyBooster = matcher;
             }
@@ -78,7 +78,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ShowExplosiveBooster {
         get {
             if (_matcherShowExplosiveBooster == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(263);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ShowExplosiveBooster);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherShowExplosiveBooster = matcher;
             }
@@ -90,7 +90,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ShowMoreInventoryBooster {
         get {
             if (_matcherShowMoreInventoryBooster == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(264);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ShowMoreInventoryBooster);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherShowMoreInventoryBooster = matcher;
             }
@@ -102,7 +102,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ShowMovesBooster {
         get {
             if (_matcherShowMovesBooster == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(265);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ShowMovesBooster);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherShowMovesBooster = matcher;
             }
@@ -114,7 +114,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ShowPopulatingEffect {
         get {
             if (_matcherShowPopulatingEffect == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(266);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ShowPopulatingEffect);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherShowPopulatingEffect = matcher;
             }
@@ -130,7 +130,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ShowPopulatingEffectListener {
         get {
             if (_matcherShowPopulatingEffectListener == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(365);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ShowPopulatingEffectListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherShowPopulatingEffectListener = matcher;
             }
@@ -146,7 +146,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ShowPopulatingEffectRemovedListener {
         get {
             if (_matcherShowPopulatingEffectRemovedListener == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(366);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ShowPopulatingEffectRemovedListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherShowPopulatingEffectRemovedListener = matcher;
             }
@@ -158,7 +158,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ShowTile {
         get {
             if (_matcherShowTile == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(267);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ShowTile);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherShowTile = matcher;
             }
@@ -174,7 +174,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> SoundService {
         get {
             if (_matcherSoundService == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(268);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.SoundService);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherSoundService = matcher;
             }
@@ -186,7 +186,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Source {
         get {
             if (_matcherSource == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(269);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Source);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherSource = matcher;
             }
@@ -201,7 +201,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> SourceListener {
         get {
             if (_matcherSourceListener == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(367);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.SourceListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherSourceListener = matcher;
             }
@@ -213,7 +213,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> SpawnRule {
         get {
             if (_matcherSpawnRule == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(270);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.SpawnRule);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherSpawnRule = matcher;
             }
@@ -225,7 +225,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> SpecialActions {
         get {
             if (_matcherSpecialActions == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(271);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.SpecialActions);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherSpecialActions = matcher;
             }
@@ -237,7 +237,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> SpecialMatchRule {
         get {
             if (_matcherSpecialMatchRule == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(272);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.SpecialMatchRule);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherSpecialMatchRule = matcher;
             }
@@ -249,7 +249,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> SpecialTile {
         get {
             if (_matcherSpecialTile == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(273);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.SpecialTile);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherSpecialTile = matcher;
             }
@@ -261,7 +261,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> SpecialTileMatchAction {
         get {
             if (_matcherSpecialTileMatchAction == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(274);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.SpecialTileMatchAction);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherSpecialTileMatchAction = matcher;
             }
@@ -273,7 +273,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> StageActivate {
         get {
             if (_matcherStageActivate == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(275);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.StageActivate);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherStageActivate = matcher;
             }
@@ -285,7 +285,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> StageAdjust {
         get {
             if (_matcherStageAdjust == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(276);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.StageAdjust);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherStageAdjust = matcher;
             }
@@ -302,7 +302,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Stage {
         get {
             if (_matcherStage == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(277);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Stage);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherStage = matcher;
             }
@@ -314,7 +314,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> StageCreate {
         get {
             if (_matcherStageCreate == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(278);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.StageCreate);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherStageCreate = matcher;
             }
@@ -326,7 +326,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> StageDestroy {
         get {
             if (_matcherStageDestroy == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(279);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.StageDestroy);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherStageDestroy = matcher;
             }
@@ -338,7 +338,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> StageElement {
         get {
             if (_matcherStageElement == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(280);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.StageElement);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherStageElement = matcher;
             }
@@ -350,7 +350,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> StageElementData {
         get {
             if (_matcherStageElementData == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(281);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.StageElementData);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherStageElementData = matcher;
             }
@@ -365,7 +365,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> StageElementListener {
         get {
             if (_matcherStageElementListener == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(368);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.StageElementListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherStageElementListener = matcher;
             }
@@ -377,7 +377,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> StageInitialize {
         get {
             if (_matcherStageInitialize == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(282);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.StageInitialize);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherStageInitialize = matcher;
             }
@@ -389,7 +389,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> StageObstacleData {
         get {
             if (_matcherStageObstacleData == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(283);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.StageObstacleData);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherStageObstacleData = matcher;
             }
@@ -405,7 +405,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> StartDelayedMatch {
         get {
             if (_matcherStartDelayedMatch == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(284);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.StartDelayedMatch);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherStartDelayedMatch = matcher;
             }
@@ -417,7 +417,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> StartMatch {
         get {
             if (_matcherStartMatch == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(285);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.StartMatch);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherStartMatch = matcher;
             }
@@ -429,7 +429,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> SwitchBoard {
         get {
             if (_matcherSwitchBoard == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(286);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.SwitchBoard);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherSwitchBoard = matcher;
             }
@@ -441,7 +441,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> SwitchTargetReached {
         get {
             if (_matcherSwitchTargetReached == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(287);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.SwitchTargetReached);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherSwitchTargetReached = matcher;
             }
@@ -453,7 +453,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Sync {
         get {
             if (_matcherSync == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(288);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Sync);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherSync = matcher;
             }
@@ -468,7 +468,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> SyncRemovedListener {
         get {
             if (_matcherSyncRemovedListener == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(369);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.SyncRemovedListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherSyncRemovedListener = matcher;
             }
@@ -484,7 +484,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TargetCell {
         get {
             if (_matcherTargetCell == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(289);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TargetCell);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTargetCell = matcher;
             }
@@ -496,7 +496,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Target {
         get {
             if (_matcherTarget == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(290);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Target);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTarget = matcher;
             }
@@ -512,7 +512,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TargetReached {
         get {
             if (_matcherTargetReached == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(291);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TargetReached);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTargetReached = matcher;
             }
@@ -524,7 +524,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Template {
         get {
             if (_matcherTemplate == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(292);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Template);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTemplate = matcher;
             }
@@ -536,7 +536,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileAttach {
         get {
             if (_matcherTileAttach == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(293);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileAttach);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileAttach = matcher;
             }
@@ -549,7 +549,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileChangeDirection {
         get {
             if (_matcherTileChangeDirection == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(294);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileChangeDirection);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileChangeDirection = matcher;
             }
@@ -561,7 +561,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileCollect {
         get {
             if (_matcherTileCollect == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(295);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileCollect);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileCollect = matcher;
             }
@@ -576,7 +576,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileCollectListener {
         get {
             if (_matcherTileCollectListener == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(370);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileCollectListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileCollectListener = matcher;
             }
@@ -588,7 +588,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileCollectorData {
         get {
             if (_matcherTileCollectorData == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(296);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileCollectorData);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileCollectorData = matcher;
             }
@@ -600,7 +600,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileCollectorZoneShow {
         get {
             if (_matcherTileCollectorZoneShow == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(297);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileCollectorZoneShow);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileCollectorZoneShow = matcher;
             }
@@ -615,7 +615,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileCollectorZoneShowListener {
         get {
             if (_matcherTileCollectorZoneShowListener == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(371);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileCollectorZoneShowListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileCollectorZoneShowListener = matcher;
             }
@@ -631,7 +631,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Tile {
         get {
             if (_matcherTile == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(298);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Tile);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTile = matcher;
             }
@@ -647,7 +647,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileCreateByBooster {
         get {
             if (_matcherTileCreateByBooster == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(299);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileCreateByBooster);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileCreateByBooster = matcher;
             }
@@ -659,7 +659,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileCreateByCell {
         get {
             if (_matcherTileCreateByCell == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(300);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileCreateByCell);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileCreateByCell = matcher;
             }
@@ -671,7 +671,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileCreateByPartyTime {
         get {
             if (_matcherTileCreateByPartyTime == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(301);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileCreateByPartyTime);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileCreateByPartyTime = matcher;
             }
@@ -683,7 +683,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileCreateByShooter {
         get {
             if (_matcherTileCreateByShooter == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(302);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileCreateByShooter);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileCreateByShooter = matcher;
             }
@@ -699,7 +699,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileDamage {
         get {
             if (_matcherTileDamage == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(303);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileDamage);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileDamage = matcher;
             }
@@ -711,7 +711,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileDestroy {
         get {
             if (_matcherTileDestroy == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(304);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileDestroy);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileDestroy = matcher;
             }
@@ -726,7 +726,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileDestroyListener {
         get {
             if (_matcherTileDestroyListener == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(372);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileDestroyListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileDestroyListener = matcher;
             }
@@ -738,7 +738,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileDetach {
         get {
             if (_matcherTileDetach == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(305);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileDetach);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileDetach = matcher;
             }
@@ -750,7 +750,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileDirectionalDirection {
         get {
             if (_matcherTileDirectionalDirection == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(306);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileDirectionalDirection);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileDirectionalDirection = matcher;
             }
@@ -762,7 +762,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileDirectionalSpecialActions {
         get {
             if (_matcherTileDirectionalSpecialActions == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(307);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileDirectionalSpecialActions);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileDirectionalSpecialActions = matcher;
             }
@@ -774,7 +774,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileEffectDestiny {
         get {
             if (_matcherTileEffectDestiny == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(308);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileEffectDestiny);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileEffectDestiny = matcher;
             }
@@ -790,7 +790,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileFollowPath {
         get {
             if (_matcherTileFollowPath == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(309);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileFollowPath);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileFollowPath = matcher;
             }
@@ -802,7 +802,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileFollowPathFinish {
         get {
             if (_matcherTileFollowPathFinish == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(310);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileFollowPathFinish);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileFollowPathFinish = matcher;
             }
@@ -814,7 +814,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileIsolatedMatched {
         get {
             if (_matcherTileIsolatedMatched == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(311);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileIsolatedMatched);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileIsolatedMatched = matcher;
             }
@@ -829,7 +829,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileLayer {
         get {
             if (_matcherTileLayer == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(312);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileLayer);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileLayer = matcher;
             }
@@ -841,7 +841,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileLayerList {
         get {
             if (_matcherTileLayerList == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(313);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileLayerList);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileLayerList = matcher;
             }
@@ -853,7 +853,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileMatch {
         get {
             if (_matcherTileMatch == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(314);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileMatch);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileMatch = matcher;
             }
@@ -865,7 +865,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileMoreLessSpecialActions {
         get {
             if (_matcherTileMoreLessSpecialActions == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(315);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileMoreLessSpecialActions);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileMoreLessSpecialActions = matcher;
             }
@@ -881,7 +881,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileMoveFinish {
         get {
             if (_matcherTileMoveFinish == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(316);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileMoveFinish);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileMoveFinish = matcher;
             }
@@ -893,7 +893,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileMoveToBoardPosition {
         get {
             if (_matcherTileMoveToBoardPosition == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(317);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileMoveToBoardPosition);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileMoveToBoardPosition = matcher;
             }
@@ -905,7 +905,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileMoveToPosition {
         get {
             if (_matcherTileMoveToPosition == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(318);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileMoveToPosition);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileMoveToPosition = matcher;
             }
@@ -920,7 +920,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TileScore {
         get {
             if (_matcherTileScore == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(319);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TileScore);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTileScore = matcher;
             }

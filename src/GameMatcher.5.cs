@@ -11,7 +11,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> PhysicService {
         get {
             if (_matcherPhysicService == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(218);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.PhysicService);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherPhysicService = matcher;
             }
@@ -23,7 +23,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> PowerUpService {
         get {
             if (_matcherPowerUpService == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(226);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.PowerUpService);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherPowerUpService = matcher;
             }
@@ -35,7 +35,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ScoreService {
         get {
             if (_matcherScoreService == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(237);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ScoreService);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherScoreService = matcher;
             }
@@ -47,7 +47,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> SelectedEntity {
         get {
             if (_matcherSelectedEntity == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(240);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.SelectedEntity);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherSelectedEntity = matcher;
             }
@@ -59,7 +59,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Shooter {
         get {
             if (_matcherShooter == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(248);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Shooter);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherShooter = matcher;
             }
@@ -71,7 +71,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ShooterService {
         get {
             if (_matcherShooterService == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(255);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ShooterService);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherShooterService = matcher;
             }
@@ -83,7 +83,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> TimeService {
         get {
             if (_matcherTimeService == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(320);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.TimeService);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherTimeService = matcher;
             }
@@ -95,7 +95,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ViewService {
         get {
             if (_matcherViewService == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(325);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ViewService);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherViewService = matcher;
             }

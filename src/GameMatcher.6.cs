@@ -7,7 +7,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Position {
         get {
             if (_matcherPosition == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(219);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Position);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherPosition = matcher;
             }
@@ -19,7 +19,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Velocity {
         get {
             if (_matcherVelocity == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(323);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Velocity);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherVelocity = matcher;
             }

@@ -774,7 +774,7 @@ public sealed partial class GameMatcher {
                 // Matcher<GameEntity> is what exposes the writable componentNames field. The
                 // argument is a component index, so this matcher accepts every entity that has
                 // that one component, whatever other components it carries.
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(16);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Acceleration);
                 // Without names the matcher can only show bare component indices in its text form.
                 // Attaching the lookup array lets logs and debuggers show component names instead.
                 // Assigning an array copies only the reference, so every matcher in this class
@@ -798,7 +798,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ActionApplied {
         get {
             if (_matcherActionApplied == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(17);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ActionApplied);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherActionApplied = matcher;
             }
@@ -814,7 +814,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Activated {
         get {
             if (_matcherActivated == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(18);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Activated);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherActivated = matcher;
             }
@@ -830,7 +830,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Active {
         get {
             if (_matcherActive == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(19);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Active);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherActive = matcher;
             }
@@ -850,7 +850,7 @@ public sealed partial class GameMatcher {
                 // the order of the fields or properties in this class. When adding or moving an
                 // entry, take its index from GameComponentsLookup rather than from its position
                 // here.
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(0);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ActiveListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherActiveListener = matcher;
             }

@@ -64,13 +64,13 @@ public sealed class GameStateEntity : Entity,
 	{
 		// Index 3 belongs to Activated. The listener components sit at indices 0 to 2, ahead of
 		// it.
-		get { return HasComponent(3); }
-		set { SetFlag(3, value, activatedComponent); }
+		get { return HasComponent(GameStateComponentsLookup.Activated); }
+		set { SetFlag(GameStateComponentsLookup.Activated, value, activatedComponent); }
 	}
 
 	// CurrentPhase
-	public Priravex.QUASALOR.CurrentPhaseComponent currentPhase { get { return (Priravex.QUASALOR.CurrentPhaseComponent)GetComponent(4); } }
-	public bool hasCurrentPhase { get { return HasComponent(4); } }
+	public Priravex.QUASALOR.CurrentPhaseComponent currentPhase { get { return (Priravex.QUASALOR.CurrentPhaseComponent)GetComponent(GameStateComponentsLookup.CurrentPhase); } }
+	public bool hasCurrentPhase { get { return HasComponent(GameStateComponentsLookup.CurrentPhase); } }
 
 	/// <summary>
 	/// Add expects index 4 to be empty, and Replace works whether or not the component is present.
@@ -80,10 +80,10 @@ public sealed class GameStateEntity : Entity,
 	{
 		// CreateComponent may return a pooled instance that still holds old values. Every field is
 		// therefore assigned before the component is attached.
-		var component = CreateComponent<Priravex.QUASALOR.CurrentPhaseComponent>(4);
+		var component = CreateComponent<Priravex.QUASALOR.CurrentPhaseComponent>(GameStateComponentsLookup.CurrentPhase);
 		component.id = newId;
 		component.entity = newEntity;
-		AddComponent(4, component);
+		AddComponent(GameStateComponentsLookup.CurrentPhase, component);
 	}
 
 	/// <summary>
@@ -92,20 +92,20 @@ public sealed class GameStateEntity : Entity,
 	/// </summary>
 	public void ReplaceCurrentPhase(string newId, GameStateEntity newEntity)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.CurrentPhaseComponent>(4);
+		var component = CreateComponent<Priravex.QUASALOR.CurrentPhaseComponent>(GameStateComponentsLookup.CurrentPhase);
 		component.id = newId;
 		component.entity = newEntity;
-		ReplaceComponent(4, component);
+		ReplaceComponent(GameStateComponentsLookup.CurrentPhase, component);
 	}
 
 	public void RemoveCurrentPhase()
 	{
-		RemoveComponent(4);
+		RemoveComponent(GameStateComponentsLookup.CurrentPhase);
 	}
 
 	// Delay
-	public Priravex.QUASALOR.DelayComponent delay { get { return (Priravex.QUASALOR.DelayComponent)GetComponent(5); } }
-	public bool hasDelay { get { return HasComponent(5); } }
+	public Priravex.QUASALOR.DelayComponent delay { get { return (Priravex.QUASALOR.DelayComponent)GetComponent(GameStateComponentsLookup.Delay); } }
+	public bool hasDelay { get { return HasComponent(GameStateComponentsLookup.Delay); } }
 
 	/// <summary>
 	/// The value is stored exactly as passed. This method does no range check, so a zero or
@@ -113,84 +113,84 @@ public sealed class GameStateEntity : Entity,
 	/// </summary>
 	public void AddDelay(float newValue)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.DelayComponent>(5);
+		var component = CreateComponent<Priravex.QUASALOR.DelayComponent>(GameStateComponentsLookup.Delay);
 		component.value = newValue;
-		AddComponent(5, component);
+		AddComponent(GameStateComponentsLookup.Delay, component);
 	}
 
 	public void ReplaceDelay(float newValue)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.DelayComponent>(5);
+		var component = CreateComponent<Priravex.QUASALOR.DelayComponent>(GameStateComponentsLookup.Delay);
 		component.value = newValue;
-		ReplaceComponent(5, component);
+		ReplaceComponent(GameStateComponentsLookup.Delay, component);
 	}
 
 	public void RemoveDelay()
 	{
-		RemoveComponent(5);
+		RemoveComponent(GameStateComponentsLookup.Delay);
 	}
 
 	// Destroyed
 	public bool isDestroyed
 	{
-		get { return HasComponent(6); }
-		set { SetFlag(6, value, destroyedComponent); }
+		get { return HasComponent(GameStateComponentsLookup.Destroyed); }
+		set { SetFlag(GameStateComponentsLookup.Destroyed, value, destroyedComponent); }
 	}
 
 	// FindMatchSource
-	public Priravex.QUASALOR.FindMatchSourceComponent findMatchSource { get { return (Priravex.QUASALOR.FindMatchSourceComponent)GetComponent(7); } }
-	public bool hasFindMatchSource { get { return HasComponent(7); } }
+	public Priravex.QUASALOR.FindMatchSourceComponent findMatchSource { get { return (Priravex.QUASALOR.FindMatchSourceComponent)GetComponent(GameStateComponentsLookup.FindMatchSource); } }
+	public bool hasFindMatchSource { get { return HasComponent(GameStateComponentsLookup.FindMatchSource); } }
 
 	public void AddFindMatchSource(GameEntity newEntity)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.FindMatchSourceComponent>(7);
+		var component = CreateComponent<Priravex.QUASALOR.FindMatchSourceComponent>(GameStateComponentsLookup.FindMatchSource);
 		component.entity = newEntity;
-		AddComponent(7, component);
+		AddComponent(GameStateComponentsLookup.FindMatchSource, component);
 	}
 
 	public void ReplaceFindMatchSource(GameEntity newEntity)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.FindMatchSourceComponent>(7);
+		var component = CreateComponent<Priravex.QUASALOR.FindMatchSourceComponent>(GameStateComponentsLookup.FindMatchSource);
 		component.entity = newEntity;
-		ReplaceComponent(7, component);
+		ReplaceComponent(GameStateComponentsLookup.FindMatchSource, component);
 	}
 
 	public void RemoveFindMatchSource()
 	{
-		RemoveComponent(7);
+		RemoveComponent(GameStateComponentsLookup.FindMatchSource);
 	}
 
 	// FinishBoosterShow
 	public bool isFinishBoosterShow
 	{
-		get { return HasComponent(8); }
-		set { SetFlag(8, value, finishBoosterShowComponent); }
+		get { return HasComponent(GameStateComponentsLookup.FinishBoosterShow); }
+		set { SetFlag(GameStateComponentsLookup.FinishBoosterShow, value, finishBoosterShowComponent); }
 	}
 
 	// Finished
 	public bool isFinished
 	{
-		get { return HasComponent(9); }
-		set { SetFlag(9, value, finishedComponent); }
+		get { return HasComponent(GameStateComponentsLookup.Finished); }
+		set { SetFlag(GameStateComponentsLookup.Finished, value, finishedComponent); }
 	}
 
 	// FinishShowStoryPhase
 	public bool isFinishShowStoryPhase
 	{
-		get { return HasComponent(10); }
-		set { SetFlag(10, value, finishShowStoryPhaseComponent); }
+		get { return HasComponent(GameStateComponentsLookup.FinishShowStoryPhase); }
+		set { SetFlag(GameStateComponentsLookup.FinishShowStoryPhase, value, finishShowStoryPhaseComponent); }
 	}
 
 	// FinishShowTutorialPhase
 	public bool isFinishShowTutorialPhase
 	{
-		get { return HasComponent(11); }
-		set { SetFlag(11, value, finishShowTutorialPhaseComponent); }
+		get { return HasComponent(GameStateComponentsLookup.FinishShowTutorialPhase); }
+		set { SetFlag(GameStateComponentsLookup.FinishShowTutorialPhase, value, finishShowTutorialPhaseComponent); }
 	}
 
 	// FixedTick
-	public Priravex.QUASALOR.FixedTickComponent fixedTick { get { return (Priravex.QUASALOR.FixedTickComponent)GetComponent(12); } }
-	public bool hasFixedTick { get { return HasComponent(12); } }
+	public Priravex.QUASALOR.FixedTickComponent fixedTick { get { return (Priravex.QUASALOR.FixedTickComponent)GetComponent(GameStateComponentsLookup.FixedTick); } }
+	public bool hasFixedTick { get { return HasComponent(GameStateComponentsLookup.FixedTick); } }
 
 	/// <summary>
 	/// Only the fixed step length is stored here. Per-frame tick data is kept in the separate Tick
@@ -198,26 +198,26 @@ public sealed class GameStateEntity : Entity,
 	/// </summary>
 	public void AddFixedTick(float newFixedDeltaTime)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.FixedTickComponent>(12);
+		var component = CreateComponent<Priravex.QUASALOR.FixedTickComponent>(GameStateComponentsLookup.FixedTick);
 		component.fixedDeltaTime = newFixedDeltaTime;
-		AddComponent(12, component);
+		AddComponent(GameStateComponentsLookup.FixedTick, component);
 	}
 
 	public void ReplaceFixedTick(float newFixedDeltaTime)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.FixedTickComponent>(12);
+		var component = CreateComponent<Priravex.QUASALOR.FixedTickComponent>(GameStateComponentsLookup.FixedTick);
 		component.fixedDeltaTime = newFixedDeltaTime;
-		ReplaceComponent(12, component);
+		ReplaceComponent(GameStateComponentsLookup.FixedTick, component);
 	}
 
 	public void RemoveFixedTick()
 	{
-		RemoveComponent(12);
+		RemoveComponent(GameStateComponentsLookup.FixedTick);
 	}
 
 	// GameConfig
-	public Priravex.QUASALOR.GameConfigComponent gameConfig { get { return (Priravex.QUASALOR.GameConfigComponent)GetComponent(13); } }
-	public bool hasGameConfig { get { return HasComponent(13); } }
+	public Priravex.QUASALOR.GameConfigComponent gameConfig { get { return (Priravex.QUASALOR.GameConfigComponent)GetComponent(GameStateComponentsLookup.GameConfig); } }
+	public bool hasGameConfig { get { return HasComponent(GameStateComponentsLookup.GameConfig); } }
 
 	/// <summary>
 	/// The config data object is stored by reference, not copied. Changes made to it later are
@@ -225,109 +225,109 @@ public sealed class GameStateEntity : Entity,
 	/// </summary>
 	public void AddGameConfig(Priravex.QUASALOR.GameConfigData newData)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.GameConfigComponent>(13);
+		var component = CreateComponent<Priravex.QUASALOR.GameConfigComponent>(GameStateComponentsLookup.GameConfig);
 		component.data = newData;
-		AddComponent(13, component);
+		AddComponent(GameStateComponentsLookup.GameConfig, component);
 	}
 
 	public void ReplaceGameConfig(Priravex.QUASALOR.GameConfigData newData)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.GameConfigComponent>(13);
+		var component = CreateComponent<Priravex.QUASALOR.GameConfigComponent>(GameStateComponentsLookup.GameConfig);
 		component.data = newData;
-		ReplaceComponent(13, component);
+		ReplaceComponent(GameStateComponentsLookup.GameConfig, component);
 	}
 
 	public void RemoveGameConfig()
 	{
-		RemoveComponent(13);
+		RemoveComponent(GameStateComponentsLookup.GameConfig);
 	}
 
 	// GameModeChangeTurn
-	public Priravex.QUASALOR.GameModeChangeTurnComponent gameModeChangeTurn { get { return (Priravex.QUASALOR.GameModeChangeTurnComponent)GetComponent(14); } }
-	public bool hasGameModeChangeTurn { get { return HasComponent(14); } }
+	public Priravex.QUASALOR.GameModeChangeTurnComponent gameModeChangeTurn { get { return (Priravex.QUASALOR.GameModeChangeTurnComponent)GetComponent(GameStateComponentsLookup.GameModeChangeTurn); } }
+	public bool hasGameModeChangeTurn { get { return HasComponent(GameStateComponentsLookup.GameModeChangeTurn); } }
 
 	public void AddGameModeChangeTurn(string newTurnId)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.GameModeChangeTurnComponent>(14);
+		var component = CreateComponent<Priravex.QUASALOR.GameModeChangeTurnComponent>(GameStateComponentsLookup.GameModeChangeTurn);
 		component.turnId = newTurnId;
-		AddComponent(14, component);
+		AddComponent(GameStateComponentsLookup.GameModeChangeTurn, component);
 	}
 
 	public void ReplaceGameModeChangeTurn(string newTurnId)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.GameModeChangeTurnComponent>(14);
+		var component = CreateComponent<Priravex.QUASALOR.GameModeChangeTurnComponent>(GameStateComponentsLookup.GameModeChangeTurn);
 		component.turnId = newTurnId;
-		ReplaceComponent(14, component);
+		ReplaceComponent(GameStateComponentsLookup.GameModeChangeTurn, component);
 	}
 
 	public void RemoveGameModeChangeTurn()
 	{
-		RemoveComponent(14);
+		RemoveComponent(GameStateComponentsLookup.GameModeChangeTurn);
 	}
 
 	// GameModeNextTurn
 	public bool isGameModeNextTurn
 	{
-		get { return HasComponent(15); }
-		set { SetFlag(15, value, gameModeNextTurnComponent); }
+		get { return HasComponent(GameStateComponentsLookup.GameModeNextTurn); }
+		set { SetFlag(GameStateComponentsLookup.GameModeNextTurn, value, gameModeNextTurnComponent); }
 	}
 
 	// GameModePause
-	public Priravex.QUASALOR.GameModePauseComponent gameModePause { get { return (Priravex.QUASALOR.GameModePauseComponent)GetComponent(16); } }
-	public bool hasGameModePause { get { return HasComponent(16); } }
+	public Priravex.QUASALOR.GameModePauseComponent gameModePause { get { return (Priravex.QUASALOR.GameModePauseComponent)GetComponent(GameStateComponentsLookup.GameModePause); } }
+	public bool hasGameModePause { get { return HasComponent(GameStateComponentsLookup.GameModePause); } }
 
 	public void AddGameModePause(bool newPause)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.GameModePauseComponent>(16);
+		var component = CreateComponent<Priravex.QUASALOR.GameModePauseComponent>(GameStateComponentsLookup.GameModePause);
 		component.pause = newPause;
-		AddComponent(16, component);
+		AddComponent(GameStateComponentsLookup.GameModePause, component);
 	}
 
 	public void ReplaceGameModePause(bool newPause)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.GameModePauseComponent>(16);
+		var component = CreateComponent<Priravex.QUASALOR.GameModePauseComponent>(GameStateComponentsLookup.GameModePause);
 		component.pause = newPause;
-		ReplaceComponent(16, component);
+		ReplaceComponent(GameStateComponentsLookup.GameModePause, component);
 	}
 
 	public void RemoveGameModePause()
 	{
-		RemoveComponent(16);
+		RemoveComponent(GameStateComponentsLookup.GameModePause);
 	}
 
 	// GameModeStart
-	public Priravex.QUASALOR.GameModeStartComponent gameModeStart { get { return (Priravex.QUASALOR.GameModeStartComponent)GetComponent(17); } }
-	public bool hasGameModeStart { get { return HasComponent(17); } }
+	public Priravex.QUASALOR.GameModeStartComponent gameModeStart { get { return (Priravex.QUASALOR.GameModeStartComponent)GetComponent(GameStateComponentsLookup.GameModeStart); } }
+	public bool hasGameModeStart { get { return HasComponent(GameStateComponentsLookup.GameModeStart); } }
 
 	public void AddGameModeStart(string newGameModeId)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.GameModeStartComponent>(17);
+		var component = CreateComponent<Priravex.QUASALOR.GameModeStartComponent>(GameStateComponentsLookup.GameModeStart);
 		component.gameModeId = newGameModeId;
-		AddComponent(17, component);
+		AddComponent(GameStateComponentsLookup.GameModeStart, component);
 	}
 
 	public void ReplaceGameModeStart(string newGameModeId)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.GameModeStartComponent>(17);
+		var component = CreateComponent<Priravex.QUASALOR.GameModeStartComponent>(GameStateComponentsLookup.GameModeStart);
 		component.gameModeId = newGameModeId;
-		ReplaceComponent(17, component);
+		ReplaceComponent(GameStateComponentsLookup.GameModeStart, component);
 	}
 
 	public void RemoveGameModeStart()
 	{
-		RemoveComponent(17);
+		RemoveComponent(GameStateComponentsLookup.GameModeStart);
 	}
 
 	// GameModeStop
 	public bool isGameModeStop
 	{
-		get { return HasComponent(18); }
-		set { SetFlag(18, value, gameModeStopComponent); }
+		get { return HasComponent(GameStateComponentsLookup.GameModeStop); }
+		set { SetFlag(GameStateComponentsLookup.GameModeStop, value, gameModeStopComponent); }
 	}
 
 	// GameplayGameMode
-	public Priravex.QUASALOR.GameplayGameModeComponent gameplayGameMode { get { return (Priravex.QUASALOR.GameplayGameModeComponent)GetComponent(19); } }
-	public bool hasGameplayGameMode { get { return HasComponent(19); } }
+	public Priravex.QUASALOR.GameplayGameModeComponent gameplayGameMode { get { return (Priravex.QUASALOR.GameplayGameModeComponent)GetComponent(GameStateComponentsLookup.GameplayGameMode); } }
+	public bool hasGameplayGameMode { get { return HasComponent(GameStateComponentsLookup.GameplayGameMode); } }
 
 	/// <summary>
 	/// The turns list is stored by reference, so changing it in place raises no event. Each turn id
@@ -336,59 +336,59 @@ public sealed class GameStateEntity : Entity,
 	/// </summary>
 	public void AddGameplayGameMode(string newId, List<string> newTurns, string newWinTurn, string newLoseTurn, string newChangeBoardTurn, string newCurrentTurnId)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.GameplayGameModeComponent>(19);
+		var component = CreateComponent<Priravex.QUASALOR.GameplayGameModeComponent>(GameStateComponentsLookup.GameplayGameMode);
 		component.id = newId;
 		component.turns = newTurns;
 		component.winTurn = newWinTurn;
 		component.loseTurn = newLoseTurn;
 		component.changeBoardTurn = newChangeBoardTurn;
 		component.currentTurnId = newCurrentTurnId;
-		AddComponent(19, component);
+		AddComponent(GameStateComponentsLookup.GameplayGameMode, component);
 	}
 
 	public void ReplaceGameplayGameMode(string newId, List<string> newTurns, string newWinTurn, string newLoseTurn, string newChangeBoardTurn, string newCurrentTurnId)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.GameplayGameModeComponent>(19);
+		var component = CreateComponent<Priravex.QUASALOR.GameplayGameModeComponent>(GameStateComponentsLookup.GameplayGameMode);
 		component.id = newId;
 		component.turns = newTurns;
 		component.winTurn = newWinTurn;
 		component.loseTurn = newLoseTurn;
 		component.changeBoardTurn = newChangeBoardTurn;
 		component.currentTurnId = newCurrentTurnId;
-		ReplaceComponent(19, component);
+		ReplaceComponent(GameStateComponentsLookup.GameplayGameMode, component);
 	}
 
 	public void RemoveGameplayGameMode()
 	{
-		RemoveComponent(19);
+		RemoveComponent(GameStateComponentsLookup.GameplayGameMode);
 	}
 
 	// GameResult
-	public Priravex.QUASALOR.GameResultComponent gameResult { get { return (Priravex.QUASALOR.GameResultComponent)GetComponent(20); } }
-	public bool hasGameResult { get { return HasComponent(20); } }
+	public Priravex.QUASALOR.GameResultComponent gameResult { get { return (Priravex.QUASALOR.GameResultComponent)GetComponent(GameStateComponentsLookup.GameResult); } }
+	public bool hasGameResult { get { return HasComponent(GameStateComponentsLookup.GameResult); } }
 
 	public void AddGameResult(bool newWon)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.GameResultComponent>(20);
+		var component = CreateComponent<Priravex.QUASALOR.GameResultComponent>(GameStateComponentsLookup.GameResult);
 		component.won = newWon;
-		AddComponent(20, component);
+		AddComponent(GameStateComponentsLookup.GameResult, component);
 	}
 
 	public void ReplaceGameResult(bool newWon)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.GameResultComponent>(20);
+		var component = CreateComponent<Priravex.QUASALOR.GameResultComponent>(GameStateComponentsLookup.GameResult);
 		component.won = newWon;
-		ReplaceComponent(20, component);
+		ReplaceComponent(GameStateComponentsLookup.GameResult, component);
 	}
 
 	public void RemoveGameResult()
 	{
-		RemoveComponent(20);
+		RemoveComponent(GameStateComponentsLookup.GameResult);
 	}
 
 	// GameStateActivatedListener
-	public GameStateActivatedListenerComponent gameStateActivatedListener { get { return (GameStateActivatedListenerComponent)GetComponent(0); } }
-	public bool hasGameStateActivatedListener { get { return HasComponent(0); } }
+	public GameStateActivatedListenerComponent gameStateActivatedListener { get { return (GameStateActivatedListenerComponent)GetComponent(GameStateComponentsLookup.GameStateActivatedListener); } }
+	public bool hasGameStateActivatedListener { get { return HasComponent(GameStateComponentsLookup.GameStateActivatedListener); } }
 
 	/// <summary>
 	/// This overload stores the given list as the listener container, so the same list object is
@@ -396,21 +396,21 @@ public sealed class GameStateEntity : Entity,
 	/// </summary>
 	public void AddGameStateActivatedListener(List<IGameStateActivatedListener> newValue)
 	{
-		var component = CreateComponent<GameStateActivatedListenerComponent>(0);
+		var component = CreateComponent<GameStateActivatedListenerComponent>(GameStateComponentsLookup.GameStateActivatedListener);
 		component.value = newValue;
-		AddComponent(0, component);
+		AddComponent(GameStateComponentsLookup.GameStateActivatedListener, component);
 	}
 
 	public void ReplaceGameStateActivatedListener(List<IGameStateActivatedListener> newValue)
 	{
-		var component = CreateComponent<GameStateActivatedListenerComponent>(0);
+		var component = CreateComponent<GameStateActivatedListenerComponent>(GameStateComponentsLookup.GameStateActivatedListener);
 		component.value = newValue;
-		ReplaceComponent(0, component);
+		ReplaceComponent(GameStateComponentsLookup.GameStateActivatedListener, component);
 	}
 
 	public void RemoveGameStateActivatedListener()
 	{
-		RemoveComponent(0);
+		RemoveComponent(GameStateComponentsLookup.GameStateActivatedListener);
 	}
 
 	/// <summary>
@@ -447,26 +447,26 @@ public sealed class GameStateEntity : Entity,
 	}
 
 	// GameStateActivatedRemovedListener
-	public GameStateActivatedRemovedListenerComponent gameStateActivatedRemovedListener { get { return (GameStateActivatedRemovedListenerComponent)GetComponent(1); } }
-	public bool hasGameStateActivatedRemovedListener { get { return HasComponent(1); } }
+	public GameStateActivatedRemovedListenerComponent gameStateActivatedRemovedListener { get { return (GameStateActivatedRemovedListenerComponent)GetComponent(GameStateComponentsLookup.GameStateActivatedRemovedListener); } }
+	public bool hasGameStateActivatedRemovedListener { get { return HasComponent(GameStateComponentsLookup.GameStateActivatedRemovedListener); } }
 
 	public void AddGameStateActivatedRemovedListener(List<IGameStateActivatedRemovedListener> newValue)
 	{
-		var component = CreateComponent<GameStateActivatedRemovedListenerComponent>(1);
+		var component = CreateComponent<GameStateActivatedRemovedListenerComponent>(GameStateComponentsLookup.GameStateActivatedRemovedListener);
 		component.value = newValue;
-		AddComponent(1, component);
+		AddComponent(GameStateComponentsLookup.GameStateActivatedRemovedListener, component);
 	}
 
 	public void ReplaceGameStateActivatedRemovedListener(List<IGameStateActivatedRemovedListener> newValue)
 	{
-		var component = CreateComponent<GameStateActivatedRemovedListenerComponent>(1);
+		var component = CreateComponent<GameStateActivatedRemovedListenerComponent>(GameStateComponentsLookup.GameStateActivatedRemovedListener);
 		component.value = newValue;
-		ReplaceComponent(1, component);
+		ReplaceComponent(GameStateComponentsLookup.GameStateActivatedRemovedListener, component);
 	}
 
 	public void RemoveGameStateActivatedRemovedListener()
 	{
-		RemoveComponent(1);
+		RemoveComponent(GameStateComponentsLookup.GameStateActivatedRemovedListener);
 	}
 
 	/// <summary>
@@ -499,26 +499,26 @@ public sealed class GameStateEntity : Entity,
 	}
 
 	// GameStateDestroyedListener
-	public GameStateDestroyedListenerComponent gameStateDestroyedListener { get { return (GameStateDestroyedListenerComponent)GetComponent(2); } }
-	public bool hasGameStateDestroyedListener { get { return HasComponent(2); } }
+	public GameStateDestroyedListenerComponent gameStateDestroyedListener { get { return (GameStateDestroyedListenerComponent)GetComponent(GameStateComponentsLookup.GameStateDestroyedListener); } }
+	public bool hasGameStateDestroyedListener { get { return HasComponent(GameStateComponentsLookup.GameStateDestroyedListener); } }
 
 	public void AddGameStateDestroyedListener(List<IGameStateDestroyedListener> newValue)
 	{
-		var component = CreateComponent<GameStateDestroyedListenerComponent>(2);
+		var component = CreateComponent<GameStateDestroyedListenerComponent>(GameStateComponentsLookup.GameStateDestroyedListener);
 		component.value = newValue;
-		AddComponent(2, component);
+		AddComponent(GameStateComponentsLookup.GameStateDestroyedListener, component);
 	}
 
 	public void ReplaceGameStateDestroyedListener(List<IGameStateDestroyedListener> newValue)
 	{
-		var component = CreateComponent<GameStateDestroyedListenerComponent>(2);
+		var component = CreateComponent<GameStateDestroyedListenerComponent>(GameStateComponentsLookup.GameStateDestroyedListener);
 		component.value = newValue;
-		ReplaceComponent(2, component);
+		ReplaceComponent(GameStateComponentsLookup.GameStateDestroyedListener, component);
 	}
 
 	public void RemoveGameStateDestroyedListener()
 	{
-		RemoveComponent(2);
+		RemoveComponent(GameStateComponentsLookup.GameStateDestroyedListener);
 	}
 
 	/// <summary>
@@ -551,54 +551,54 @@ public sealed class GameStateEntity : Entity,
 	}
 
 	// InputState
-	public Priravex.QUASALOR.InputStateComponent inputState { get { return (Priravex.QUASALOR.InputStateComponent)GetComponent(21); } }
-	public bool hasInputState { get { return HasComponent(21); } }
+	public Priravex.QUASALOR.InputStateComponent inputState { get { return (Priravex.QUASALOR.InputStateComponent)GetComponent(GameStateComponentsLookup.InputState); } }
+	public bool hasInputState { get { return HasComponent(GameStateComponentsLookup.InputState); } }
 
 	public void AddInputState(bool newEnabled)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.InputStateComponent>(21);
+		var component = CreateComponent<Priravex.QUASALOR.InputStateComponent>(GameStateComponentsLookup.InputState);
 		component.enabled = newEnabled;
-		AddComponent(21, component);
+		AddComponent(GameStateComponentsLookup.InputState, component);
 	}
 
 	public void ReplaceInputState(bool newEnabled)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.InputStateComponent>(21);
+		var component = CreateComponent<Priravex.QUASALOR.InputStateComponent>(GameStateComponentsLookup.InputState);
 		component.enabled = newEnabled;
-		ReplaceComponent(21, component);
+		ReplaceComponent(GameStateComponentsLookup.InputState, component);
 	}
 
 	public void RemoveInputState()
 	{
-		RemoveComponent(21);
+		RemoveComponent(GameStateComponentsLookup.InputState);
 	}
 
 	// LifeTime
-	public Priravex.QUASALOR.LifeTimeComponent lifeTime { get { return (Priravex.QUASALOR.LifeTimeComponent)GetComponent(22); } }
-	public bool hasLifeTime { get { return HasComponent(22); } }
+	public Priravex.QUASALOR.LifeTimeComponent lifeTime { get { return (Priravex.QUASALOR.LifeTimeComponent)GetComponent(GameStateComponentsLookup.LifeTime); } }
+	public bool hasLifeTime { get { return HasComponent(GameStateComponentsLookup.LifeTime); } }
 
 	public void AddLifeTime(float newValue)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.LifeTimeComponent>(22);
+		var component = CreateComponent<Priravex.QUASALOR.LifeTimeComponent>(GameStateComponentsLookup.LifeTime);
 		component.value = newValue;
-		AddComponent(22, component);
+		AddComponent(GameStateComponentsLookup.LifeTime, component);
 	}
 
 	public void ReplaceLifeTime(float newValue)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.LifeTimeComponent>(22);
+		var component = CreateComponent<Priravex.QUASALOR.LifeTimeComponent>(GameStateComponentsLookup.LifeTime);
 		component.value = newValue;
-		ReplaceComponent(22, component);
+		ReplaceComponent(GameStateComponentsLookup.LifeTime, component);
 	}
 
 	public void RemoveLifeTime()
 	{
-		RemoveComponent(22);
+		RemoveComponent(GameStateComponentsLookup.LifeTime);
 	}
 
 	// MetagameGameMode
-	public Priravex.QUASALOR.MetagameGameModeComponent metagameGameMode { get { return (Priravex.QUASALOR.MetagameGameModeComponent)GetComponent(23); } }
-	public bool hasMetagameGameMode { get { return HasComponent(23); } }
+	public Priravex.QUASALOR.MetagameGameModeComponent metagameGameMode { get { return (Priravex.QUASALOR.MetagameGameModeComponent)GetComponent(GameStateComponentsLookup.MetagameGameMode); } }
+	public bool hasMetagameGameMode { get { return HasComponent(GameStateComponentsLookup.MetagameGameMode); } }
 
 	/// <summary>
 	/// The turns list is stored by reference. The init turn and current turn ids are stored as
@@ -606,107 +606,107 @@ public sealed class GameStateEntity : Entity,
 	/// </summary>
 	public void AddMetagameGameMode(string newId, List<string> newTurns, string newInitTurn, string newCurrentTurnId)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.MetagameGameModeComponent>(23);
+		var component = CreateComponent<Priravex.QUASALOR.MetagameGameModeComponent>(GameStateComponentsLookup.MetagameGameMode);
 		component.id = newId;
 		component.turns = newTurns;
 		component.initTurn = newInitTurn;
 		component.currentTurnId = newCurrentTurnId;
-		AddComponent(23, component);
+		AddComponent(GameStateComponentsLookup.MetagameGameMode, component);
 	}
 
 	public void ReplaceMetagameGameMode(string newId, List<string> newTurns, string newInitTurn, string newCurrentTurnId)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.MetagameGameModeComponent>(23);
+		var component = CreateComponent<Priravex.QUASALOR.MetagameGameModeComponent>(GameStateComponentsLookup.MetagameGameMode);
 		component.id = newId;
 		component.turns = newTurns;
 		component.initTurn = newInitTurn;
 		component.currentTurnId = newCurrentTurnId;
-		ReplaceComponent(23, component);
+		ReplaceComponent(GameStateComponentsLookup.MetagameGameMode, component);
 	}
 
 	public void RemoveMetagameGameMode()
 	{
-		RemoveComponent(23);
+		RemoveComponent(GameStateComponentsLookup.MetagameGameMode);
 	}
 
 	// MetaGameModeStart
-	public Priravex.BSM.MetaGameModeStartComponent metaGameModeStart { get { return (Priravex.BSM.MetaGameModeStartComponent)GetComponent(42); } }
+	public Priravex.BSM.MetaGameModeStartComponent metaGameModeStart { get { return (Priravex.BSM.MetaGameModeStartComponent)GetComponent(GameStateComponentsLookup.MetaGameModeStart); } }
 	/// <summary>
 	/// This component comes from the Priravex.BSM namespace and uses index 42, so its index is not in
 	/// line with the alphabetical order of the QUASALOR indices around it.
 	/// </summary>
-	public bool hasMetaGameModeStart { get { return HasComponent(42); } }
+	public bool hasMetaGameModeStart { get { return HasComponent(GameStateComponentsLookup.MetaGameModeStart); } }
 
 	public void AddMetaGameModeStart(string newGameModeId)
 	{
-		var component = CreateComponent<Priravex.BSM.MetaGameModeStartComponent>(42);
+		var component = CreateComponent<Priravex.BSM.MetaGameModeStartComponent>(GameStateComponentsLookup.MetaGameModeStart);
 		component.gameModeId = newGameModeId;
-		AddComponent(42, component);
+		AddComponent(GameStateComponentsLookup.MetaGameModeStart, component);
 	}
 
 	public void ReplaceMetaGameModeStart(string newGameModeId)
 	{
-		var component = CreateComponent<Priravex.BSM.MetaGameModeStartComponent>(42);
+		var component = CreateComponent<Priravex.BSM.MetaGameModeStartComponent>(GameStateComponentsLookup.MetaGameModeStart);
 		component.gameModeId = newGameModeId;
-		ReplaceComponent(42, component);
+		ReplaceComponent(GameStateComponentsLookup.MetaGameModeStart, component);
 	}
 
 	public void RemoveMetaGameModeStart()
 	{
-		RemoveComponent(42);
+		RemoveComponent(GameStateComponentsLookup.MetaGameModeStart);
 	}
 
 	// Moves
-	public Priravex.QUASALOR.MovesComponent moves { get { return (Priravex.QUASALOR.MovesComponent)GetComponent(24); } }
-	public bool hasMoves { get { return HasComponent(24); } }
+	public Priravex.QUASALOR.MovesComponent moves { get { return (Priravex.QUASALOR.MovesComponent)GetComponent(GameStateComponentsLookup.Moves); } }
+	public bool hasMoves { get { return HasComponent(GameStateComponentsLookup.Moves); } }
 
 	/// <summary>
 	/// The count is stored exactly as passed. Nothing here stops a negative count.
 	/// </summary>
 	public void AddMoves(int newCount)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.MovesComponent>(24);
+		var component = CreateComponent<Priravex.QUASALOR.MovesComponent>(GameStateComponentsLookup.Moves);
 		component.count = newCount;
-		AddComponent(24, component);
+		AddComponent(GameStateComponentsLookup.Moves, component);
 	}
 
 	public void ReplaceMoves(int newCount)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.MovesComponent>(24);
+		var component = CreateComponent<Priravex.QUASALOR.MovesComponent>(GameStateComponentsLookup.Moves);
 		component.count = newCount;
-		ReplaceComponent(24, component);
+		ReplaceComponent(GameStateComponentsLookup.Moves, component);
 	}
 
 	public void RemoveMoves()
 	{
-		RemoveComponent(24);
+		RemoveComponent(GameStateComponentsLookup.Moves);
 	}
 
 	// MovesListener
-	public MovesListenerComponent movesListener { get { return (MovesListenerComponent)GetComponent(43); } }
+	public MovesListenerComponent movesListener { get { return (MovesListenerComponent)GetComponent(GameStateComponentsLookup.MovesListener); } }
 	/// <summary>
 	/// Index 43 is the highest used in this entity, so the context's component count must be at
 	/// least 44.
 	/// </summary>
-	public bool hasMovesListener { get { return HasComponent(43); } }
+	public bool hasMovesListener { get { return HasComponent(GameStateComponentsLookup.MovesListener); } }
 
 	public void AddMovesListener(List<IMovesListener> newValue)
 	{
-		var component = CreateComponent<MovesListenerComponent>(43);
+		var component = CreateComponent<MovesListenerComponent>(GameStateComponentsLookup.MovesListener);
 		component.value = newValue;
-		AddComponent(43, component);
+		AddComponent(GameStateComponentsLookup.MovesListener, component);
 	}
 
 	public void ReplaceMovesListener(List<IMovesListener> newValue)
 	{
-		var component = CreateComponent<MovesListenerComponent>(43);
+		var component = CreateComponent<MovesListenerComponent>(GameStateComponentsLookup.MovesListener);
 		component.value = newValue;
-		ReplaceComponent(43, component);
+		ReplaceComponent(GameStateComponentsLookup.MovesListener, component);
 	}
 
 	public void RemoveMovesListener()
 	{
-		RemoveComponent(43);
+		RemoveComponent(GameStateComponentsLookup.MovesListener);
 	}
 
 	/// <summary>
@@ -741,13 +741,13 @@ public sealed class GameStateEntity : Entity,
 	// Paused
 	public bool isPaused
 	{
-		get { return HasComponent(25); }
-		set { SetFlag(25, value, pausedComponent); }
+		get { return HasComponent(GameStateComponentsLookup.Paused); }
+		set { SetFlag(GameStateComponentsLookup.Paused, value, pausedComponent); }
 	}
 
 	// PhaseActivate
-	public Priravex.QUASALOR.PhaseActivateComponent phaseActivate { get { return (Priravex.QUASALOR.PhaseActivateComponent)GetComponent(26); } }
-	public bool hasPhaseActivate { get { return HasComponent(26); } }
+	public Priravex.QUASALOR.PhaseActivateComponent phaseActivate { get { return (Priravex.QUASALOR.PhaseActivateComponent)GetComponent(GameStateComponentsLookup.PhaseActivate); } }
+	public bool hasPhaseActivate { get { return HasComponent(GameStateComponentsLookup.PhaseActivate); } }
 
 	/// <summary>
 	/// The phase entity is stored as a reference. This method does not check whether that entity is
@@ -755,122 +755,122 @@ public sealed class GameStateEntity : Entity,
 	/// </summary>
 	public void AddPhaseActivate(GameStateEntity newPhaseEntity)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.PhaseActivateComponent>(26);
+		var component = CreateComponent<Priravex.QUASALOR.PhaseActivateComponent>(GameStateComponentsLookup.PhaseActivate);
 		component.phaseEntity = newPhaseEntity;
-		AddComponent(26, component);
+		AddComponent(GameStateComponentsLookup.PhaseActivate, component);
 	}
 
 	public void ReplacePhaseActivate(GameStateEntity newPhaseEntity)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.PhaseActivateComponent>(26);
+		var component = CreateComponent<Priravex.QUASALOR.PhaseActivateComponent>(GameStateComponentsLookup.PhaseActivate);
 		component.phaseEntity = newPhaseEntity;
-		ReplaceComponent(26, component);
+		ReplaceComponent(GameStateComponentsLookup.PhaseActivate, component);
 	}
 
 	public void RemovePhaseActivate()
 	{
-		RemoveComponent(26);
+		RemoveComponent(GameStateComponentsLookup.PhaseActivate);
 	}
 
 	// Phase
-	public Priravex.QUASALOR.PhaseComponent phase { get { return (Priravex.QUASALOR.PhaseComponent)GetComponent(27); } }
-	public bool hasPhase { get { return HasComponent(27); } }
+	public Priravex.QUASALOR.PhaseComponent phase { get { return (Priravex.QUASALOR.PhaseComponent)GetComponent(GameStateComponentsLookup.Phase); } }
+	public bool hasPhase { get { return HasComponent(GameStateComponentsLookup.Phase); } }
 
 	public void AddPhase(string newId, float newStartDelay, string newTurnId)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.PhaseComponent>(27);
+		var component = CreateComponent<Priravex.QUASALOR.PhaseComponent>(GameStateComponentsLookup.Phase);
 		component.id = newId;
 		component.startDelay = newStartDelay;
 		component.turnId = newTurnId;
-		AddComponent(27, component);
+		AddComponent(GameStateComponentsLookup.Phase, component);
 	}
 
 	public void ReplacePhase(string newId, float newStartDelay, string newTurnId)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.PhaseComponent>(27);
+		var component = CreateComponent<Priravex.QUASALOR.PhaseComponent>(GameStateComponentsLookup.Phase);
 		component.id = newId;
 		component.startDelay = newStartDelay;
 		component.turnId = newTurnId;
-		ReplaceComponent(27, component);
+		ReplaceComponent(GameStateComponentsLookup.Phase, component);
 	}
 
 	public void RemovePhase()
 	{
-		RemoveComponent(27);
+		RemoveComponent(GameStateComponentsLookup.Phase);
 	}
 
 	// PhaseFinish
-	public Priravex.QUASALOR.PhaseFinishComponent phaseFinish { get { return (Priravex.QUASALOR.PhaseFinishComponent)GetComponent(28); } }
-	public bool hasPhaseFinish { get { return HasComponent(28); } }
+	public Priravex.QUASALOR.PhaseFinishComponent phaseFinish { get { return (Priravex.QUASALOR.PhaseFinishComponent)GetComponent(GameStateComponentsLookup.PhaseFinish); } }
+	public bool hasPhaseFinish { get { return HasComponent(GameStateComponentsLookup.PhaseFinish); } }
 
 	public void AddPhaseFinish(GameStateEntity newPhaseEntity)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.PhaseFinishComponent>(28);
+		var component = CreateComponent<Priravex.QUASALOR.PhaseFinishComponent>(GameStateComponentsLookup.PhaseFinish);
 		component.phaseEntity = newPhaseEntity;
-		AddComponent(28, component);
+		AddComponent(GameStateComponentsLookup.PhaseFinish, component);
 	}
 
 	public void ReplacePhaseFinish(GameStateEntity newPhaseEntity)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.PhaseFinishComponent>(28);
+		var component = CreateComponent<Priravex.QUASALOR.PhaseFinishComponent>(GameStateComponentsLookup.PhaseFinish);
 		component.phaseEntity = newPhaseEntity;
-		ReplaceComponent(28, component);
+		ReplaceComponent(GameStateComponentsLookup.PhaseFinish, component);
 	}
 
 	public void RemovePhaseFinish()
 	{
-		RemoveComponent(28);
+		RemoveComponent(GameStateComponentsLookup.PhaseFinish);
 	}
 
 	// PhaseService
-	public Priravex.QUASALOR.PhaseServiceComponent phaseService { get { return (Priravex.QUASALOR.PhaseServiceComponent)GetComponent(29); } }
-	public bool hasPhaseService { get { return HasComponent(29); } }
+	public Priravex.QUASALOR.PhaseServiceComponent phaseService { get { return (Priravex.QUASALOR.PhaseServiceComponent)GetComponent(GameStateComponentsLookup.PhaseService); } }
+	public bool hasPhaseService { get { return HasComponent(GameStateComponentsLookup.PhaseService); } }
 
 	public void AddPhaseService(Priravex.QUASALOR.IPhaseService newInstance)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.PhaseServiceComponent>(29);
+		var component = CreateComponent<Priravex.QUASALOR.PhaseServiceComponent>(GameStateComponentsLookup.PhaseService);
 		component.instance = newInstance;
-		AddComponent(29, component);
+		AddComponent(GameStateComponentsLookup.PhaseService, component);
 	}
 
 	public void ReplacePhaseService(Priravex.QUASALOR.IPhaseService newInstance)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.PhaseServiceComponent>(29);
+		var component = CreateComponent<Priravex.QUASALOR.PhaseServiceComponent>(GameStateComponentsLookup.PhaseService);
 		component.instance = newInstance;
-		ReplaceComponent(29, component);
+		ReplaceComponent(GameStateComponentsLookup.PhaseService, component);
 	}
 
 	public void RemovePhaseService()
 	{
-		RemoveComponent(29);
+		RemoveComponent(GameStateComponentsLookup.PhaseService);
 	}
 
 	// PhaseStart
-	public Priravex.QUASALOR.PhaseStartComponent phaseStart { get { return (Priravex.QUASALOR.PhaseStartComponent)GetComponent(30); } }
-	public bool hasPhaseStart { get { return HasComponent(30); } }
+	public Priravex.QUASALOR.PhaseStartComponent phaseStart { get { return (Priravex.QUASALOR.PhaseStartComponent)GetComponent(GameStateComponentsLookup.PhaseStart); } }
+	public bool hasPhaseStart { get { return HasComponent(GameStateComponentsLookup.PhaseStart); } }
 
 	public void AddPhaseStart(string newPhaseId)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.PhaseStartComponent>(30);
+		var component = CreateComponent<Priravex.QUASALOR.PhaseStartComponent>(GameStateComponentsLookup.PhaseStart);
 		component.phaseId = newPhaseId;
-		AddComponent(30, component);
+		AddComponent(GameStateComponentsLookup.PhaseStart, component);
 	}
 
 	public void ReplacePhaseStart(string newPhaseId)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.PhaseStartComponent>(30);
+		var component = CreateComponent<Priravex.QUASALOR.PhaseStartComponent>(GameStateComponentsLookup.PhaseStart);
 		component.phaseId = newPhaseId;
-		ReplaceComponent(30, component);
+		ReplaceComponent(GameStateComponentsLookup.PhaseStart, component);
 	}
 
 	public void RemovePhaseStart()
 	{
-		RemoveComponent(30);
+		RemoveComponent(GameStateComponentsLookup.PhaseStart);
 	}
 
 	// RemoveMove
-	public Priravex.QUASALOR.RemoveMoveComponent removeMove { get { return (Priravex.QUASALOR.RemoveMoveComponent)GetComponent(31); } }
-	public bool hasRemoveMove { get { return HasComponent(31); } }
+	public Priravex.QUASALOR.RemoveMoveComponent removeMove { get { return (Priravex.QUASALOR.RemoveMoveComponent)GetComponent(GameStateComponentsLookup.RemoveMove); } }
+	public bool hasRemoveMove { get { return HasComponent(GameStateComponentsLookup.RemoveMove); } }
 
 	/// <summary>
 	/// The count is stored exactly as given. This method does not subtract it from Moves; it only
@@ -878,33 +878,33 @@ public sealed class GameStateEntity : Entity,
 	/// </summary>
 	public void AddRemoveMove(int newCount)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.RemoveMoveComponent>(31);
+		var component = CreateComponent<Priravex.QUASALOR.RemoveMoveComponent>(GameStateComponentsLookup.RemoveMove);
 		component.count = newCount;
-		AddComponent(31, component);
+		AddComponent(GameStateComponentsLookup.RemoveMove, component);
 	}
 
 	public void ReplaceRemoveMove(int newCount)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.RemoveMoveComponent>(31);
+		var component = CreateComponent<Priravex.QUASALOR.RemoveMoveComponent>(GameStateComponentsLookup.RemoveMove);
 		component.count = newCount;
-		ReplaceComponent(31, component);
+		ReplaceComponent(GameStateComponentsLookup.RemoveMove, component);
 	}
 
 	public void RemoveRemoveMove()
 	{
-		RemoveComponent(31);
+		RemoveComponent(GameStateComponentsLookup.RemoveMove);
 	}
 
 	// ShowCharacterFinishedPhase
 	public bool isShowCharacterFinishedPhase
 	{
-		get { return HasComponent(32); }
-		set { SetFlag(32, value, showCharacterFinishedPhaseComponent); }
+		get { return HasComponent(GameStateComponentsLookup.ShowCharacterFinishedPhase); }
+		set { SetFlag(GameStateComponentsLookup.ShowCharacterFinishedPhase, value, showCharacterFinishedPhaseComponent); }
 	}
 
 	// Stats
-	public Priravex.QUASALOR.StatsComponent stats { get { return (Priravex.QUASALOR.StatsComponent)GetComponent(33); } }
-	public bool hasStats { get { return HasComponent(33); } }
+	public Priravex.QUASALOR.StatsComponent stats { get { return (Priravex.QUASALOR.StatsComponent)GetComponent(GameStateComponentsLookup.Stats); } }
+	public bool hasStats { get { return HasComponent(GameStateComponentsLookup.Stats); } }
 
 	/// <summary>
 	/// The ten parameters are assigned in the same order as the fields. The aiming times are
@@ -913,7 +913,7 @@ public sealed class GameStateEntity : Entity,
 	/// </summary>
 	public void AddStats(float newTotalBubblesCauldron, float newTotalBubblesExploded, float newTotalBubblesSimple, int newUsedMoves, float newTotalBubblesFallen, string newStartAimingTime, string newEndAimigTime, string newShootType, List<Priravex.QUASALOR.TileDestroyedData> newTilesDestoyed, int newLayersDestoyed)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.StatsComponent>(33);
+		var component = CreateComponent<Priravex.QUASALOR.StatsComponent>(GameStateComponentsLookup.Stats);
 		component.totalBubblesCauldron = newTotalBubblesCauldron;
 		component.totalBubblesExploded = newTotalBubblesExploded;
 		component.totalBubblesSimple = newTotalBubblesSimple;
@@ -924,7 +924,7 @@ public sealed class GameStateEntity : Entity,
 		component.shootType = newShootType;
 		component.tilesDestoyed = newTilesDestoyed;
 		component.layersDestoyed = newLayersDestoyed;
-		AddComponent(33, component);
+		AddComponent(GameStateComponentsLookup.Stats, component);
 	}
 
 	/// <summary>
@@ -933,7 +933,7 @@ public sealed class GameStateEntity : Entity,
 	/// </summary>
 	public void ReplaceStats(float newTotalBubblesCauldron, float newTotalBubblesExploded, float newTotalBubblesSimple, int newUsedMoves, float newTotalBubblesFallen, string newStartAimingTime, string newEndAimigTime, string newShootType, List<Priravex.QUASALOR.TileDestroyedData> newTilesDestoyed, int newLayersDestoyed)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.StatsComponent>(33);
+		var component = CreateComponent<Priravex.QUASALOR.StatsComponent>(GameStateComponentsLookup.Stats);
 		component.totalBubblesCauldron = newTotalBubblesCauldron;
 		component.totalBubblesExploded = newTotalBubblesExploded;
 		component.totalBubblesSimple = newTotalBubblesSimple;
@@ -944,17 +944,17 @@ public sealed class GameStateEntity : Entity,
 		component.shootType = newShootType;
 		component.tilesDestoyed = newTilesDestoyed;
 		component.layersDestoyed = newLayersDestoyed;
-		ReplaceComponent(33, component);
+		ReplaceComponent(GameStateComponentsLookup.Stats, component);
 	}
 
 	public void RemoveStats()
 	{
-		RemoveComponent(33);
+		RemoveComponent(GameStateComponentsLookup.Stats);
 	}
 
 	// Tick
-	public Priravex.QUASALOR.TickComponent tick { get { return (Priravex.QUASALOR.TickComponent)GetComponent(34); } }
-	public bool hasTick { get { return HasComponent(34); } }
+	public Priravex.QUASALOR.TickComponent tick { get { return (Priravex.QUASALOR.TickComponent)GetComponent(GameStateComponentsLookup.Tick); } }
+	public bool hasTick { get { return HasComponent(GameStateComponentsLookup.Tick); } }
 
 	/// <summary>
 	/// The count is a long, so a tick counter kept here can run far past the int range before it
@@ -962,51 +962,51 @@ public sealed class GameStateEntity : Entity,
 	/// </summary>
 	public void AddTick(long newCount, float newDeltaTime)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.TickComponent>(34);
+		var component = CreateComponent<Priravex.QUASALOR.TickComponent>(GameStateComponentsLookup.Tick);
 		component.count = newCount;
 		component.deltaTime = newDeltaTime;
-		AddComponent(34, component);
+		AddComponent(GameStateComponentsLookup.Tick, component);
 	}
 
 	public void ReplaceTick(long newCount, float newDeltaTime)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.TickComponent>(34);
+		var component = CreateComponent<Priravex.QUASALOR.TickComponent>(GameStateComponentsLookup.Tick);
 		component.count = newCount;
 		component.deltaTime = newDeltaTime;
-		ReplaceComponent(34, component);
+		ReplaceComponent(GameStateComponentsLookup.Tick, component);
 	}
 
 	public void RemoveTick()
 	{
-		RemoveComponent(34);
+		RemoveComponent(GameStateComponentsLookup.Tick);
 	}
 
 	// TurnActivate
-	public Priravex.QUASALOR.TurnActivateComponent turnActivate { get { return (Priravex.QUASALOR.TurnActivateComponent)GetComponent(35); } }
-	public bool hasTurnActivate { get { return HasComponent(35); } }
+	public Priravex.QUASALOR.TurnActivateComponent turnActivate { get { return (Priravex.QUASALOR.TurnActivateComponent)GetComponent(GameStateComponentsLookup.TurnActivate); } }
+	public bool hasTurnActivate { get { return HasComponent(GameStateComponentsLookup.TurnActivate); } }
 
 	public void AddTurnActivate(GameStateEntity newTurnEntity)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.TurnActivateComponent>(35);
+		var component = CreateComponent<Priravex.QUASALOR.TurnActivateComponent>(GameStateComponentsLookup.TurnActivate);
 		component.turnEntity = newTurnEntity;
-		AddComponent(35, component);
+		AddComponent(GameStateComponentsLookup.TurnActivate, component);
 	}
 
 	public void ReplaceTurnActivate(GameStateEntity newTurnEntity)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.TurnActivateComponent>(35);
+		var component = CreateComponent<Priravex.QUASALOR.TurnActivateComponent>(GameStateComponentsLookup.TurnActivate);
 		component.turnEntity = newTurnEntity;
-		ReplaceComponent(35, component);
+		ReplaceComponent(GameStateComponentsLookup.TurnActivate, component);
 	}
 
 	public void RemoveTurnActivate()
 	{
-		RemoveComponent(35);
+		RemoveComponent(GameStateComponentsLookup.TurnActivate);
 	}
 
 	// Turn
-	public Priravex.QUASALOR.TurnComponent turn { get { return (Priravex.QUASALOR.TurnComponent)GetComponent(36); } }
-	public bool hasTurn { get { return HasComponent(36); } }
+	public Priravex.QUASALOR.TurnComponent turn { get { return (Priravex.QUASALOR.TurnComponent)GetComponent(GameStateComponentsLookup.Turn); } }
+	public bool hasTurn { get { return HasComponent(GameStateComponentsLookup.Turn); } }
 
 	/// <summary>
 	/// The phases list is stored by reference. The current phase id is stored as passed, and this
@@ -1014,150 +1014,150 @@ public sealed class GameStateEntity : Entity,
 	/// </summary>
 	public void AddTurn(string newId, int newCount, bool newLoop, List<string> newPhases, string newCurrentPhase)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.TurnComponent>(36);
+		var component = CreateComponent<Priravex.QUASALOR.TurnComponent>(GameStateComponentsLookup.Turn);
 		component.id = newId;
 		component.count = newCount;
 		component.loop = newLoop;
 		component.phases = newPhases;
 		component.currentPhase = newCurrentPhase;
-		AddComponent(36, component);
+		AddComponent(GameStateComponentsLookup.Turn, component);
 	}
 
 	public void ReplaceTurn(string newId, int newCount, bool newLoop, List<string> newPhases, string newCurrentPhase)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.TurnComponent>(36);
+		var component = CreateComponent<Priravex.QUASALOR.TurnComponent>(GameStateComponentsLookup.Turn);
 		component.id = newId;
 		component.count = newCount;
 		component.loop = newLoop;
 		component.phases = newPhases;
 		component.currentPhase = newCurrentPhase;
-		ReplaceComponent(36, component);
+		ReplaceComponent(GameStateComponentsLookup.Turn, component);
 	}
 
 	public void RemoveTurn()
 	{
-		RemoveComponent(36);
+		RemoveComponent(GameStateComponentsLookup.Turn);
 	}
 
 	// TurnDestroy
-	public Priravex.QUASALOR.TurnDestroyComponent turnDestroy { get { return (Priravex.QUASALOR.TurnDestroyComponent)GetComponent(37); } }
-	public bool hasTurnDestroy { get { return HasComponent(37); } }
+	public Priravex.QUASALOR.TurnDestroyComponent turnDestroy { get { return (Priravex.QUASALOR.TurnDestroyComponent)GetComponent(GameStateComponentsLookup.TurnDestroy); } }
+	public bool hasTurnDestroy { get { return HasComponent(GameStateComponentsLookup.TurnDestroy); } }
 
 	public void AddTurnDestroy(GameStateEntity newTurnEntity)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.TurnDestroyComponent>(37);
+		var component = CreateComponent<Priravex.QUASALOR.TurnDestroyComponent>(GameStateComponentsLookup.TurnDestroy);
 		component.turnEntity = newTurnEntity;
-		AddComponent(37, component);
+		AddComponent(GameStateComponentsLookup.TurnDestroy, component);
 	}
 
 	public void ReplaceTurnDestroy(GameStateEntity newTurnEntity)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.TurnDestroyComponent>(37);
+		var component = CreateComponent<Priravex.QUASALOR.TurnDestroyComponent>(GameStateComponentsLookup.TurnDestroy);
 		component.turnEntity = newTurnEntity;
-		ReplaceComponent(37, component);
+		ReplaceComponent(GameStateComponentsLookup.TurnDestroy, component);
 	}
 
 	public void RemoveTurnDestroy()
 	{
-		RemoveComponent(37);
+		RemoveComponent(GameStateComponentsLookup.TurnDestroy);
 	}
 
 	// TurnFinish
-	public Priravex.QUASALOR.TurnFinishComponent turnFinish { get { return (Priravex.QUASALOR.TurnFinishComponent)GetComponent(38); } }
-	public bool hasTurnFinish { get { return HasComponent(38); } }
+	public Priravex.QUASALOR.TurnFinishComponent turnFinish { get { return (Priravex.QUASALOR.TurnFinishComponent)GetComponent(GameStateComponentsLookup.TurnFinish); } }
+	public bool hasTurnFinish { get { return HasComponent(GameStateComponentsLookup.TurnFinish); } }
 
 	public void AddTurnFinish(string newTurnId, int newCount)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.TurnFinishComponent>(38);
+		var component = CreateComponent<Priravex.QUASALOR.TurnFinishComponent>(GameStateComponentsLookup.TurnFinish);
 		component.turnId = newTurnId;
 		component.count = newCount;
-		AddComponent(38, component);
+		AddComponent(GameStateComponentsLookup.TurnFinish, component);
 	}
 
 	public void ReplaceTurnFinish(string newTurnId, int newCount)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.TurnFinishComponent>(38);
+		var component = CreateComponent<Priravex.QUASALOR.TurnFinishComponent>(GameStateComponentsLookup.TurnFinish);
 		component.turnId = newTurnId;
 		component.count = newCount;
-		ReplaceComponent(38, component);
+		ReplaceComponent(GameStateComponentsLookup.TurnFinish, component);
 	}
 
 	public void RemoveTurnFinish()
 	{
-		RemoveComponent(38);
+		RemoveComponent(GameStateComponentsLookup.TurnFinish);
 	}
 
 	// TurnService
-	public Priravex.QUASALOR.TurnServiceComponent turnService { get { return (Priravex.QUASALOR.TurnServiceComponent)GetComponent(39); } }
-	public bool hasTurnService { get { return HasComponent(39); } }
+	public Priravex.QUASALOR.TurnServiceComponent turnService { get { return (Priravex.QUASALOR.TurnServiceComponent)GetComponent(GameStateComponentsLookup.TurnService); } }
+	public bool hasTurnService { get { return HasComponent(GameStateComponentsLookup.TurnService); } }
 
 	public void AddTurnService(Priravex.QUASALOR.ITurnService newInstance)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.TurnServiceComponent>(39);
+		var component = CreateComponent<Priravex.QUASALOR.TurnServiceComponent>(GameStateComponentsLookup.TurnService);
 		component.instance = newInstance;
-		AddComponent(39, component);
+		AddComponent(GameStateComponentsLookup.TurnService, component);
 	}
 
 	public void ReplaceTurnService(Priravex.QUASALOR.ITurnService newInstance)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.TurnServiceComponent>(39);
+		var component = CreateComponent<Priravex.QUASALOR.TurnServiceComponent>(GameStateComponentsLookup.TurnService);
 		component.instance = newInstance;
-		ReplaceComponent(39, component);
+		ReplaceComponent(GameStateComponentsLookup.TurnService, component);
 	}
 
 	public void RemoveTurnService()
 	{
-		RemoveComponent(39);
+		RemoveComponent(GameStateComponentsLookup.TurnService);
 	}
 
 	// TurnStart
-	public Priravex.QUASALOR.TurnStartComponent turnStart { get { return (Priravex.QUASALOR.TurnStartComponent)GetComponent(40); } }
-	public bool hasTurnStart { get { return HasComponent(40); } }
+	public Priravex.QUASALOR.TurnStartComponent turnStart { get { return (Priravex.QUASALOR.TurnStartComponent)GetComponent(GameStateComponentsLookup.TurnStart); } }
+	public bool hasTurnStart { get { return HasComponent(GameStateComponentsLookup.TurnStart); } }
 
 	public void AddTurnStart(string newId, int newCount)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.TurnStartComponent>(40);
+		var component = CreateComponent<Priravex.QUASALOR.TurnStartComponent>(GameStateComponentsLookup.TurnStart);
 		component.id = newId;
 		component.count = newCount;
-		AddComponent(40, component);
+		AddComponent(GameStateComponentsLookup.TurnStart, component);
 	}
 
 	public void ReplaceTurnStart(string newId, int newCount)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.TurnStartComponent>(40);
+		var component = CreateComponent<Priravex.QUASALOR.TurnStartComponent>(GameStateComponentsLookup.TurnStart);
 		component.id = newId;
 		component.count = newCount;
-		ReplaceComponent(40, component);
+		ReplaceComponent(GameStateComponentsLookup.TurnStart, component);
 	}
 
 	public void RemoveTurnStart()
 	{
-		RemoveComponent(40);
+		RemoveComponent(GameStateComponentsLookup.TurnStart);
 	}
 
 	// WinConditionAmount
-	public Priravex.QUASALOR.WinConditionAmountComponent winConditionAmount { get { return (Priravex.QUASALOR.WinConditionAmountComponent)GetComponent(41); } }
-	public bool hasWinConditionAmount { get { return HasComponent(41); } }
+	public Priravex.QUASALOR.WinConditionAmountComponent winConditionAmount { get { return (Priravex.QUASALOR.WinConditionAmountComponent)GetComponent(GameStateComponentsLookup.WinConditionAmount); } }
+	public bool hasWinConditionAmount { get { return HasComponent(GameStateComponentsLookup.WinConditionAmount); } }
 
 	/// <summary>
 	/// The target amount is stored as passed. Nothing here stops a zero or negative amount.
 	/// </summary>
 	public void AddWinConditionAmount(int newCount)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.WinConditionAmountComponent>(41);
+		var component = CreateComponent<Priravex.QUASALOR.WinConditionAmountComponent>(GameStateComponentsLookup.WinConditionAmount);
 		component.count = newCount;
-		AddComponent(41, component);
+		AddComponent(GameStateComponentsLookup.WinConditionAmount, component);
 	}
 
 	public void ReplaceWinConditionAmount(int newCount)
 	{
-		var component = CreateComponent<Priravex.QUASALOR.WinConditionAmountComponent>(41);
+		var component = CreateComponent<Priravex.QUASALOR.WinConditionAmountComponent>(GameStateComponentsLookup.WinConditionAmount);
 		component.count = newCount;
-		ReplaceComponent(41, component);
+		ReplaceComponent(GameStateComponentsLookup.WinConditionAmount, component);
 	}
 
 	public void RemoveWinConditionAmount()
 	{
-		RemoveComponent(41);
+		RemoveComponent(GameStateComponentsLookup.WinConditionAmount);
 	}
 }

@@ -22,7 +22,7 @@ public sealed class GameStateMatcher {
     public static Entitas.IMatcher<GameStateEntity> CurrentPhase {
         get {
             if (_matcherCurrentPhase == null) {
-                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(4);
+                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(GameStateComponentsLookup.CurrentPhase);
                 matcher.componentNames = GameStateComponentsLookup.componentNames;
                 _matcherCurrentPhase = matcher;
             }
@@ -34,7 +34,7 @@ public sealed class GameStateMatcher {
     public static Entitas.IMatcher<GameStateEntity> FindMatchSource {
         get {
             if (_matcherFindMatchSource == null) {
-                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(7);
+                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(GameStateComponentsLookup.FindMatchSource);
                 matcher.componentNames = GameStateComponentsLookup.componentNames;
                 _matcherFindMatchSource = matcher;
             }
@@ -46,7 +46,7 @@ public sealed class GameStateMatcher {
     public static Entitas.IMatcher<GameStateEntity> FixedTick {
         get {
             if (_matcherFixedTick == null) {
-                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(12);
+                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(GameStateComponentsLookup.FixedTick);
                 matcher.componentNames = GameStateComponentsLookup.componentNames;
                 _matcherFixedTick = matcher;
             }
@@ -58,7 +58,7 @@ public sealed class GameStateMatcher {
     public static Entitas.IMatcher<GameStateEntity> GameConfig {
         get {
             if (_matcherGameConfig == null) {
-                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(13);
+                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(GameStateComponentsLookup.GameConfig);
                 matcher.componentNames = GameStateComponentsLookup.componentNames;
                 _matcherGameConfig = matcher;
             }
@@ -70,7 +70,7 @@ public sealed class GameStateMatcher {
     public static Entitas.IMatcher<GameStateEntity> GameResult {
         get {
             if (_matcherGameResult == null) {
-                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(20);
+                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(GameStateComponentsLookup.GameResult);
                 matcher.componentNames = GameStateComponentsLookup.componentNames;
                 _matcherGameResult = matcher;
             }
@@ -82,7 +82,7 @@ public sealed class GameStateMatcher {
     public static Entitas.IMatcher<GameStateEntity> GameplayGameMode {
         get {
             if (_matcherGameplayGameMode == null) {
-                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(19);
+                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(GameStateComponentsLookup.GameplayGameMode);
                 matcher.componentNames = GameStateComponentsLookup.componentNames;
                 _matcherGameplayGameMode = matcher;
             }
@@ -94,7 +94,7 @@ public sealed class GameStateMatcher {
     public static Entitas.IMatcher<GameStateEntity> InputState {
         get {
             if (_matcherInputState == null) {
-                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(21);
+                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(GameStateComponentsLookup.InputState);
                 matcher.componentNames = GameStateComponentsLookup.componentNames;
                 _matcherInputState = matcher;
             }
@@ -106,7 +106,7 @@ public sealed class GameStateMatcher {
     public static Entitas.IMatcher<GameStateEntity> MetagameGameMode {
         get {
             if (_matcherMetagameGameMode == null) {
-                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(23);
+                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(GameStateComponentsLookup.MetagameGameMode);
                 matcher.componentNames = GameStateComponentsLookup.componentNames;
                 _matcherMetagameGameMode = matcher;
             }
@@ -118,7 +118,7 @@ public sealed class GameStateMatcher {
     public static Entitas.IMatcher<GameStateEntity> Moves {
         get {
             if (_matcherMoves == null) {
-                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(24);
+                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(GameStateComponentsLookup.Moves);
                 matcher.componentNames = GameStateComponentsLookup.componentNames;
                 _matcherMoves = matcher;
             }
@@ -130,7 +130,7 @@ public sealed class GameStateMatcher {
     public static Entitas.IMatcher<GameStateEntity> PhaseService {
         get {
             if (_matcherPhaseService == null) {
-                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(29);
+                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(GameStateComponentsLookup.PhaseService);
                 matcher.componentNames = GameStateComponentsLookup.componentNames;
                 _matcherPhaseService = matcher;
             }
@@ -142,7 +142,7 @@ public sealed class GameStateMatcher {
     public static Entitas.IMatcher<GameStateEntity> Stats {
         get {
             if (_matcherStats == null) {
-                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(33);
+                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(GameStateComponentsLookup.Stats);
                 matcher.componentNames = GameStateComponentsLookup.componentNames;
                 _matcherStats = matcher;
             }
@@ -154,7 +154,7 @@ public sealed class GameStateMatcher {
     public static Entitas.IMatcher<GameStateEntity> Tick {
         get {
             if (_matcherTick == null) {
-                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(34);
+                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(GameStateComponentsLookup.Tick);
                 matcher.componentNames = GameStateComponentsLookup.componentNames;
                 _matcherTick = matcher;
             }
@@ -166,7 +166,7 @@ public sealed class GameStateMatcher {
     public static Entitas.IMatcher<GameStateEntity> Turn {
         get {
             if (_matcherTurn == null) {
-                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(36);
+                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(GameStateComponentsLookup.Turn);
                 matcher.componentNames = GameStateComponentsLookup.componentNames;
                 _matcherTurn = matcher;
             }
@@ -178,7 +178,7 @@ public sealed class GameStateMatcher {
     public static Entitas.IMatcher<GameStateEntity> TurnService {
         get {
             if (_matcherTurnService == null) {
-                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(39);
+                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(GameStateComponentsLookup.TurnService);
                 matcher.componentNames = GameStateComponentsLookup.componentNames;
                 _matcherTurnService = matcher;
             }
@@ -190,7 +190,7 @@ public sealed class GameStateMatcher {
     public static Entitas.IMatcher<GameStateEntity> WinConditionAmount {
         get {
             if (_matcherWinConditionAmount == null) {
-                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(41);
+                var matcher = (Entitas.Matcher<GameStateEntity>)Entitas.Matcher<GameStateEntity>.AllOf(GameStateComponentsLookup.WinConditionAmount);
                 matcher.componentNames = GameStateComponentsLookup.componentNames;
                 _matcherWinConditionAmount = matcher;
             }

@@ -10,11 +10,11 @@ public sealed partial class GameMatcher {
             // The field starts out null, so only the first read reaches this branch. Later reads
             // return the cached instance and allocate nothing.
             if (_matcherActiveRemovedListener == null) {
-                // AllOf(1) matches an entity only when it has the component at index 1. Other
+                // AllOf(GameComponentsLookup.ActiveRemovedListener) matches an entity only when it has the component at index 1. Other
                 // components on the entity do not exclude it. The cast is needed because
                 // componentNames is defined on the concrete Matcher<GameEntity>, not on the
                 // interface that AllOf returns.
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(1);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ActiveRemovedListener);
                 // The names only make output such as ToString readable; matching uses the index
                 // alone. The names are looked up by index, so for index 339 to resolve, the array
                 // needs at least 340 entries.
@@ -40,7 +40,7 @@ public sealed partial class GameMatcher {
                 // component is inserted before it there, every later hard-coded index in this file
                 // must shift with it; otherwise this matcher silently selects a different
                 // component.
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(20);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.AddMovesTile);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherAddMovesTile = matcher;
             }
@@ -57,7 +57,7 @@ public sealed partial class GameMatcher {
             if (_matcherAICellVisited == null) {
                 // Example: an entity with components 20 and 21 matches both AddMovesTile and this
                 // matcher. An entity with only 20 matches AddMovesTile but not this one.
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(21);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.AICellVisited);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherAICellVisited = matcher;
             }
@@ -72,7 +72,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> AICleanCells {
         get {
             if (_matcherAICleanCells == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(22);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.AICleanCells);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherAICleanCells = matcher;
             }
@@ -88,7 +88,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> AIMatcherCell {
         get {
             if (_matcherAIMatcherCell == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(23);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.AIMatcherCell);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherAIMatcherCell = matcher;
             }
@@ -104,7 +104,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Aim {
         get {
             if (_matcherAim == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(24);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Aim);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherAim = matcher;
             }
@@ -119,7 +119,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> AimHelper {
         get {
             if (_matcherAimHelper == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(25);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.AimHelper);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherAimHelper = matcher;
             }
@@ -134,7 +134,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Aiming {
         get {
             if (_matcherAiming == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(26);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Aiming);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherAiming = matcher;
             }
@@ -149,7 +149,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> AimSections {
         get {
             if (_matcherAimSections == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(27);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.AimSections);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherAimSections = matcher;
             }
@@ -164,7 +164,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> AISimulatedMimeticColors {
         get {
             if (_matcherAISimulatedMimeticColors == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(28);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.AISimulatedMimeticColors);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherAISimulatedMimeticColors = matcher;
             }
@@ -180,7 +180,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> AITileIsolatedMatched {
         get {
             if (_matcherAITileIsolatedMatched == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(29);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.AITileIsolatedMatched);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherAITileIsolatedMatched = matcher;
             }
@@ -195,7 +195,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> AITileMatched {
         get {
             if (_matcherAITileMatched == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(30);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.AITileMatched);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherAITileMatched = matcher;
             }
@@ -210,7 +210,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> AITileNearbyMatched {
         get {
             if (_matcherAITileNearbyMatched == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(31);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.AITileNearbyMatched);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherAITileNearbyMatched = matcher;
             }
@@ -225,7 +225,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> AITileVisited {
         get {
             if (_matcherAITileVisited == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(32);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.AITileVisited);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherAITileVisited = matcher;
             }
@@ -240,7 +240,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> AlmostThereShowed {
         get {
             if (_matcherAlmostThereShowed == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(33);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.AlmostThereShowed);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherAlmostThereShowed = matcher;
             }
@@ -256,7 +256,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Amount {
         get {
             if (_matcherAmount == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(34);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Amount);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherAmount = matcher;
             }
@@ -275,7 +275,7 @@ public sealed partial class GameMatcher {
                 // Index 2 sits apart from Amount's index 34. Only positions in
                 // GameComponentsLookup decide these numbers, not the alphabetical order of the
                 // properties.
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(2);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.AmountListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherAmountListener = matcher;
             }
@@ -292,7 +292,7 @@ public sealed partial class GameMatcher {
             if (_matcherAnalyticsService == null) {
                 // Index 339 breaks the sequence of its neighbours, 34 and 35. It is still just a
                 // position in GameComponentsLookup and must move with that table.
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(339);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.AnalyticsService);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherAnalyticsService = matcher;
             }
@@ -307,7 +307,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Animation {
         get {
             if (_matcherAnimation == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(35);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Animation);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherAnimation = matcher;
             }
@@ -322,7 +322,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Animator {
         get {
             if (_matcherAnimator == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(36);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Animator);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherAnimator = matcher;
             }
@@ -337,7 +337,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ApplicationService {
         get {
             if (_matcherApplicationService == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(37);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ApplicationService);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherApplicationService = matcher;
             }
@@ -352,7 +352,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ApplyButterflyBooster {
         get {
             if (_matcherApplyButterflyBooster == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(38);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ApplyButterflyBooster);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherApplyButterflyBooster = matcher;
             }
@@ -367,7 +367,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ApplyExplosiveBooster {
         get {
             if (_matcherApplyExplosiveBooster == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(39);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ApplyExplosiveBooster);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherApplyExplosiveBooster = matcher;
             }
@@ -382,7 +382,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ApplyMovesBooster {
         get {
             if (_matcherApplyMovesBooster == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(40);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ApplyMovesBooster);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherApplyMovesBooster = matcher;
             }
@@ -397,7 +397,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Asset {
         get {
             if (_matcherAsset == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(41);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Asset);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherAsset = matcher;
             }
@@ -413,7 +413,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Attached {
         get {
             if (_matcherAttached == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(42);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Attached);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherAttached = matcher;
             }
@@ -428,7 +428,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> AttachedTile {
         get {
             if (_matcherAttachedTile == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(43);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.AttachedTile);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherAttachedTile = matcher;
             }
@@ -444,7 +444,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BigMatch {
         get {
             if (_matcherBigMatch == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(44);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BigMatch);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBigMatch = matcher;
             }
@@ -459,7 +459,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BigMatchListener {
         get {
             if (_matcherBigMatchListener == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(3);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BigMatchListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBigMatchListener = matcher;
             }
@@ -474,7 +474,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BlockerLayer {
         get {
             if (_matcherBlockerLayer == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(45);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BlockerLayer);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBlockerLayer = matcher;
             }
@@ -489,7 +489,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BlockerTile {
         get {
             if (_matcherBlockerTile == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(46);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BlockerTile);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBlockerTile = matcher;
             }
@@ -504,7 +504,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BoardAccelerate {
         get {
             if (_matcherBoardAccelerate == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(47);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BoardAccelerate);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBoardAccelerate = matcher;
             }
@@ -519,7 +519,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BoardActivate {
         get {
             if (_matcherBoardActivate == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(48);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BoardActivate);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBoardActivate = matcher;
             }
@@ -535,7 +535,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Board {
         get {
             if (_matcherBoard == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(49);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Board);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBoard = matcher;
             }
@@ -550,7 +550,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BoardDestroy {
         get {
             if (_matcherBoardDestroy == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(50);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BoardDestroy);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBoardDestroy = matcher;
             }
@@ -565,7 +565,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BoardElement {
         get {
             if (_matcherBoardElement == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(51);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BoardElement);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBoardElement = matcher;
             }
@@ -580,7 +580,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BoardElementListener {
         get {
             if (_matcherBoardElementListener == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(4);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BoardElementListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBoardElementListener = matcher;
             }
@@ -596,7 +596,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BoardElementRemovedListener {
         get {
             if (_matcherBoardElementRemovedListener == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(5);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BoardElementRemovedListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBoardElementRemovedListener = matcher;
             }
@@ -611,7 +611,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BoardFill {
         get {
             if (_matcherBoardFill == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(52);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BoardFill);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBoardFill = matcher;
             }
@@ -626,7 +626,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BoardFillFinish {
         get {
             if (_matcherBoardFillFinish == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(53);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BoardFillFinish);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBoardFillFinish = matcher;
             }
@@ -641,7 +641,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BoardId {
         get {
             if (_matcherBoardId == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(54);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BoardId);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBoardId = matcher;
             }
@@ -656,7 +656,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BoardInitialize {
         get {
             if (_matcherBoardInitialize == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(55);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BoardInitialize);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBoardInitialize = matcher;
             }
@@ -671,7 +671,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BoardMove {
         get {
             if (_matcherBoardMove == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(56);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BoardMove);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBoardMove = matcher;
             }
@@ -686,7 +686,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BoardMoveFinish {
         get {
             if (_matcherBoardMoveFinish == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(57);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BoardMoveFinish);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBoardMoveFinish = matcher;
             }
@@ -701,7 +701,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BoardPosition {
         get {
             if (_matcherBoardPosition == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(58);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BoardPosition);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBoardPosition = matcher;
             }
@@ -716,7 +716,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BoardService {
         get {
             if (_matcherBoardService == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(59);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BoardService);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBoardService = matcher;
             }
@@ -731,7 +731,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BoardSpawnSetting {
         get {
             if (_matcherBoardSpawnSetting == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(60);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BoardSpawnSetting);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBoardSpawnSetting = matcher;
             }
@@ -746,7 +746,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BoardSwitch {
         get {
             if (_matcherBoardSwitch == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(61);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BoardSwitch);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBoardSwitch = matcher;
             }
@@ -761,7 +761,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BoardSwitchFinish {
         get {
             if (_matcherBoardSwitchFinish == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(62);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BoardSwitchFinish);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBoardSwitchFinish = matcher;
             }
@@ -776,7 +776,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BoardSwitchMove {
         get {
             if (_matcherBoardSwitchMove == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(63);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BoardSwitchMove);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBoardSwitchMove = matcher;
             }
@@ -791,7 +791,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BoardSwitchMoveFinish {
         get {
             if (_matcherBoardSwitchMoveFinish == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(64);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BoardSwitchMoveFinish);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBoardSwitchMoveFinish = matcher;
             }
@@ -806,7 +806,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BoosterButterflyCell {
         get {
             if (_matcherBoosterButterflyCell == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(65);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BoosterButterflyCell);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBoosterButterflyCell = matcher;
             }
@@ -821,7 +821,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Booster {
         get {
             if (_matcherBooster == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(66);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Booster);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBooster = matcher;
             }
@@ -836,7 +836,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BoosterExplosiveCell {
         get {
             if (_matcherBoosterExplosiveCell == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(67);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BoosterExplosiveCell);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBoosterExplosiveCell = matcher;
             }
@@ -851,7 +851,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BoostersShow {
         get {
             if (_matcherBoostersShow == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(68);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BoostersShow);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBoostersShow = matcher;
             }
@@ -866,7 +866,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BoosterTile {
         get {
             if (_matcherBoosterTile == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(69);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BoosterTile);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBoosterTile = matcher;
             }
@@ -881,7 +881,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BottomBound {
         get {
             if (_matcherBottomBound == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(70);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BottomBound);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBottomBound = matcher;
             }
@@ -896,7 +896,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> BoundsInitialize {
         get {
             if (_matcherBoundsInitialize == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(71);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.BoundsInitialize);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherBoundsInitialize = matcher;
             }
@@ -911,7 +911,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> ButterflyTile {
         get {
             if (_matcherButterflyTile == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(72);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.ButterflyTile);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherButterflyTile = matcher;
             }
@@ -926,7 +926,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> CameraAdjust {
         get {
             if (_matcherCameraAdjust == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(73);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.CameraAdjust);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCameraAdjust = matcher;
             }
@@ -941,7 +941,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Camera {
         get {
             if (_matcherCamera == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(74);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Camera);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCamera = matcher;
             }
@@ -956,7 +956,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> CameraInitialize {
         get {
             if (_matcherCameraInitialize == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(75);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.CameraInitialize);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCameraInitialize = matcher;
             }
@@ -971,7 +971,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> CameraMove {
         get {
             if (_matcherCameraMove == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(76);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.CameraMove);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCameraMove = matcher;
             }
@@ -986,7 +986,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> CameraMoveFinish {
         get {
             if (_matcherCameraMoveFinish == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(77);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.CameraMoveFinish);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCameraMoveFinish = matcher;
             }
@@ -1001,7 +1001,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> CameraService {
         get {
             if (_matcherCameraService == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(78);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.CameraService);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCameraService = matcher;
             }
@@ -1017,7 +1017,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> CameraShake {
         get {
             if (_matcherCameraShake == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(79);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.CameraShake);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCameraShake = matcher;
             }
@@ -1032,7 +1032,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> CameraShakeListener {
         get {
             if (_matcherCameraShakeListener == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(6);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.CameraShakeListener);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCameraShakeListener = matcher;
             }
@@ -1047,7 +1047,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Ceil {
         get {
             if (_matcherCeil == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(80);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Ceil);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCeil = matcher;
             }
@@ -1062,7 +1062,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> CellAddTile {
         get {
             if (_matcherCellAddTile == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(81);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.CellAddTile);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCellAddTile = matcher;
             }
@@ -1078,7 +1078,7 @@ public sealed partial class GameMatcher {
     public static Entitas.IMatcher<GameEntity> Cell {
         get {
             if (_matcherCell == null) {
-                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(82);
+                var matcher = (Entitas.Matcher<GameEntity>)Entitas.Matcher<GameEntity>.AllOf(GameComponentsLookup.Cell);
                 matcher.componentNames = GameComponentsLookup.componentNames;
                 _matcherCell = matcher;
             }
