@@ -63,7 +63,7 @@ namespace Priravex.Common
             T retVal = null;
             if (data != null && !string.IsNullOrEmpty(data.resourcePath))
             {
-                retVal = (T)Resources.Load<T>(data.resourcePath);
+                retVal = Resources.Load<T>(data.resourcePath);
                 if (retVal == null)
                 {
                     Debug.LogWarning("[" + GetType().Name + "] Unable to get prefab: " + data.id);
@@ -87,7 +87,7 @@ namespace Priravex.Common
             T prefab = GetPrefab<T, K>(data);
             if (prefab != null)
             {
-                retVal = (T)GameObject.Instantiate(prefab);
+                retVal = GameObject.Instantiate(prefab);
                 if (retVal == null)
                 {
                     Debug.LogWarning("[" + GetType().Name + "] Unable to get instance: " + data.id);
