@@ -14,6 +14,12 @@ namespace Game.Tests
     public class TestScreen : UIScreenController
     {
         public int refreshes;
+        public TestScreen child;
+
+        public void LocateChild()
+        {
+            LoadController(ref child);
+        }
 
         public override void Refresh()
         {
@@ -83,6 +89,15 @@ namespace Game.Tests
             Assert.Equal(0, screen.refreshes);
             PlayerLoop.RunFrame(0.6f);
             Assert.Equal(1, screen.refreshes);
+        }
+
+        [Fact]
+        public void AControllerLocatesAnUnassignedChildControllerInTheScene()
+        {
+            var screen = new GameObject("Screen").AddComponent<TestScreen>();
+            screen.LocateChild();
+
+            Assert.Same(screen, screen.child);
         }
 
         [Fact]

@@ -16,9 +16,9 @@ namespace Priravex.Common.UI
             }
         }
 
-        protected virtual void LoadController<T>(T controllerAttribute) where T : UIController
+        protected virtual void LoadController<T>(ref T controllerAttribute) where T : UIController
         {
-            // Assigns only the local parameter, so the caller's field is left unchanged.
+            // Locates the controller in the scene when the caller's field is unassigned.
             if (controllerAttribute == null)
             {
                 controllerAttribute = FindObjectOfType<T>() as T;
