@@ -176,6 +176,18 @@ namespace Game.Tests
             // A colour tile matches by colour alone, as its match config row says.
             Assert.True(tileClone.matchConfig.isMatchedByColor && !tileClone.matchConfig.isMatchedBySource);
             Assert.Equal(6, tile.getItemIds().Length);
+
+            // The special tiles copy the nested configs too, not share or drop them.
+            foreach (var special in new TileData[] { new MimeticTileData(), new ExplosiveTileData() })
+            {
+                special.velocityModifier = 0.5f;
+                special.shape = new ShapeData();
+                var specialClone = (TileData)special.Clone();
+                Assert.NotSame(special.matchConfig, specialClone.matchConfig);
+                Assert.NotSame(special.soundConfig, specialClone.soundConfig);
+                Assert.NotNull(specialClone.shape);
+                Assert.Equal(0.5f, specialClone.velocityModifier);
+            }
         }
     }
 }

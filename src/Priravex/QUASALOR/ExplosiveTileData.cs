@@ -22,15 +22,14 @@ namespace Priravex.QUASALOR
 		}
 
 		/// <summary>
-		/// matchConfig is assigned by reference, so the copy and the source share one match config
-		/// object.
+		/// Deep-copies the nested config objects, as the other tile clones do.
 		/// </summary>
 		public override object Clone()
 		{
 			var clone = new ExplosiveTileData();
 
 			clone.color = color;
-			clone.matchConfig = matchConfig;
+			clone.matchConfig = matchConfig != null ? (TileMatchConfigData)matchConfig.Clone() : null;
 			clone.health = health;
 
 			clone.id = !String.IsNullOrEmpty(id) ? (String)id.Clone() : clone.id;
@@ -40,13 +39,15 @@ namespace Priravex.QUASALOR
 			clone.thumbnail = thumbnail != null ? (ThumbnailData)thumbnail.Clone() : null;
 
 			clone.type = type;
+			clone.velocityModifier = velocityModifier;
+			clone.shape = shape != null ? (ShapeData)shape.Clone() : null;
 			clone.range = range;
 			clone.delay = delay;
 			clone.damage = damage;
 
-			// Only effectConfig is deep-copied here; shape, sound and damage configs keep the new
-			// instance's defaults.
 			clone.effectConfig = effectConfig != null ? (TileEffectConfigData)effectConfig.Clone() : null;
+			clone.soundConfig = soundConfig != null ? (TileSoundConfigData)soundConfig.Clone() : null;
+			clone.damageConfig = damageConfig != null ? (TileDamageConfigData)damageConfig.Clone() : null;
 
 			clone.isDetachable = isDetachable;
 

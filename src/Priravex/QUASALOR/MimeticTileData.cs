@@ -17,15 +17,14 @@ namespace Priravex.QUASALOR
 		}
 
 		/// <summary>
-		/// matchConfig is shared with the source; shape, sound and damage configs are left at
-		/// defaults.
+		/// Deep-copies the nested config objects, as the other tile clones do.
 		/// </summary>
 		public override object Clone()
 		{
 			var clone = new MimeticTileData();
 
 			clone.color = color;
-			clone.matchConfig = matchConfig;
+			clone.matchConfig = matchConfig != null ? (TileMatchConfigData)matchConfig.Clone() : null;
 			clone.health = health;
 
 			clone.id = !String.IsNullOrEmpty(id) ? (String)id.Clone() : clone.id;
@@ -35,10 +34,14 @@ namespace Priravex.QUASALOR
 			clone.thumbnail = thumbnail != null ? (ThumbnailData)thumbnail.Clone() : null;
 
 			clone.type = type;
+			clone.velocityModifier = velocityModifier;
+			clone.shape = shape != null ? (ShapeData)shape.Clone() : null;
 
 			clone.matchDelay = matchDelay;
 
 			clone.effectConfig = effectConfig != null ? (TileEffectConfigData)effectConfig.Clone() : null;
+			clone.soundConfig = soundConfig != null ? (TileSoundConfigData)soundConfig.Clone() : null;
+			clone.damageConfig = damageConfig != null ? (TileDamageConfigData)damageConfig.Clone() : null;
 
 			clone.isDetachable = isDetachable;
 
